@@ -1,0 +1,945 @@
+/*
+ * Exposes the add-in's public entry points that the CAD host's Lisp calls, each answering with 1
+ * or 0, a double array, a string or null rather than throwing when its form is missing. Most calls
+ * first check that a long-lived form field exists and is not disposed, then forward values to it,
+ * so a form has to be created or shown before its setter and getter calls succeed. Modal dialogs
+ * appear as top-most windows when the handle is -1; otherwise they sit over a hidden frmWrapper
+ * shown on the host window, which keeps them in front of it. Three jagged grid fields buffer
+ * points and horizontal and vertical segments: Init calls allocate them, Add calls fill them, and
+ * Find and Exists calls read them back.
+ */
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+using System.Security.Cryptography;
+using System.Security.Policy;
+using System.Security.Permissions;
+using System.Management;
+using System.Web.Services;
+using Microsoft.Win32;
+
+using GMap.NET;
+using EO.WebBrowser;
+using EO.WebBrowser.DOM;
+using GMap.NET.WindowsForms;
+using GMap.NET.WindowsForms.Markers;
+using ICSharpCode.SharpZipLib.Zip;
+
+namespace SOLRERO
+{
+    public partial class Interface : IManagedInterface
+    {
+        /// <summary>
+        /// Passes a picked insertion point into the georeference form. Returns 0 when the form was
+        /// never created or has been disposed, otherwise 1.
+        /// </summary>
+        public int CE_GeoRefDWGPolInsPt(double x, double y)
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return 0;
+            m_frmGeoRefDWG.SetInsertionPoint(x, y);
+            return 1;
+
+        }
+
+        #region Public methods to Lisp
+
+
+        /// <summary>
+        /// Shows the georeference form modally and returns 1 only when it closes with OK. The form
+        /// instance is reused, not rebuilt, so whatever it holds carries over between calls.
+        /// </summary>
+        public int CE_ShowGeoRefDWGfrm()
+        {
+          
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return 0;
+
+            // A value of -1 in this handle field means no host window is known, and the else
+            // branch shows the form on its own as top-most.
+            if (c6453edfb22e2e829ae2211d4efc4b006 != -1)
+            {
+                // The wrapper form exists only to be the owner of the dialog. Showing it with the
+                // host window as owner and then hiding it ties the modal dialog to the host window
+                // without leaving an extra visible window behind.
+                var parentForm = new frmWrapper();
+                parentForm.Show(GetAcadWindow(c6453edfb22e2e829ae2211d4efc4b006));
+                parentForm.Visible = false;
+              
+               
+                DialogResult result = m_frmGeoRefDWG.ShowDialog(parentForm);
+                // ShowDialog blocks until the dialog closes, so the wrapper is closed only after
+                // the user is done.
+                parentForm.Close();
+            }
+
+            else
+            {
+                m_frmGeoRefDWG.TopMost = true;
+                m_frmGeoRefDWG.BringToFront();
+              
+                DialogResult result = m_frmGeoRefDWG.ShowDialog();
+
+            }
+
+            // Reads the form's DialogResult property rather than the local result; after
+            // ShowDialog returns the two hold the same value.
+            if (m_frmGeoRefDWG.DialogResult == DialogResult.OK) return 1;
+            return 0;
+        }
+
+        /// <summary>
+        /// Shows the same georeference form modeless with the caller's owner, so control returns at
+        /// once and the result must be read later through the getter calls.
+        /// </summary>
+        public int CE_ShowGeoRefDWGModelessFrm(Form owner)
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return 0;
+            m_frmGeoRefDWG.Show(owner);
+            return 1;
+        }
+
+        public int CE_LoadGeoRefDWGFrm()
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return 0;
+            // Maximizing, showing and then hiding makes Windows Forms create the form and run its
+            // load handling without leaving it on screen, so later setters have a loaded form to
+            // work on.
+            m_frmGeoRefDWG.WindowState = FormWindowState.Maximized;
+            m_frmGeoRefDWG.Show();
+            m_frmGeoRefDWG.Visible = false;
+            return 1;
+        }
+
+        public int CE_CloseGeoRefDWGFrm()
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return 0;
+            // A form that was last opened with Show is disposed by Close, after which every guard
+            // in this class that tests this field returns 0 or null.
+            m_frmGeoRefDWG.Close();
+            return 1;
+        }
+
+        public double[] CE_GetGeoRefDWGparams()
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return null;
+
+            // Returns the GeoRefParams property of the form as it stands, whether or not the user
+            // confirmed anything.
+            return m_frmGeoRefDWG.GeoRefParams;
+        }
+
+        public int CE_SetGeoRefDWGScale(double scale)
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return 0;
+
+            m_frmGeoRefDWG.ScaleObj = scale;
+            return 1;
+        }
+
+        /// <summary>
+        /// Creates the edit dialog once and keeps it across calls, so values entered earlier are
+        /// still there when it is shown again. Returns the dialog's parameters on OK and null on
+        /// cancel. intHwnd -1 shows it top-most; any other value is treated as the host window
+        /// handle.
+        /// </summary>
+        public double[] CE_ShowEditGeoparamsFrm(int intHwnd)
+        {
+
+            if (c6e91ca6326f10c4cc47c4b017479ab94 == null || c6e91ca6326f10c4cc47c4b017479ab94.IsDisposed)
+            {
+                // The handle is passed to the constructor only when a new instance is built; a
+                // later call with a different handle reuses the existing instance.
+                c6e91ca6326f10c4cc47c4b017479ab94 = new frmEditGeoRefParams(intHwnd);
+            }
+
+            if (intHwnd == -1)
+            {
+                c6e91ca6326f10c4cc47c4b017479ab94.TopMost = true;
+                c6e91ca6326f10c4cc47c4b017479ab94.BringToFront();
+                c6e91ca6326f10c4cc47c4b017479ab94.ShowDialog();
+            }
+            else
+            {
+                var parentForm = new frmWrapper();
+                parentForm.Show(GetAcadWindow(intHwnd));
+                parentForm.Visible = false;
+
+                DialogResult result = c6e91ca6326f10c4cc47c4b017479ab94.ShowDialog(parentForm);
+
+                parentForm.Close();
+            }
+
+
+            if (c6e91ca6326f10c4cc47c4b017479ab94.DialogResult == DialogResult.OK)
+            {
+                return c6e91ca6326f10c4cc47c4b017479ab94.GetGeoRefParams();
+            }
+            else
+            {
+                return null;
+            }
+
+        }
+
+        /// <summary>
+        /// Preloads the edit dialog with parameters from Lisp. The object must be a double array,
+        /// or the cast throws InvalidCastException; fewer than five values returns 0 and leaves the
+        /// dialog unchanged.
+        /// </summary>
+        public int CE_SetEditGeoparamsFrmParams(object vals)
+        {
+            if (c6e91ca6326f10c4cc47c4b017479ab94 == null || c6e91ca6326f10c4cc47c4b017479ab94.IsDisposed) return 0;
+            double[] geoparams = (double[])vals;
+            if (geoparams.Length < 5) return 0;
+            c6e91ca6326f10c4cc47c4b017479ab94.SetGeoRefParams(geoparams);
+            return 1;
+        }
+
+        public double[] CE_GetEditGeoparamsFrmParams()
+        {
+            if (c6e91ca6326f10c4cc47c4b017479ab94 == null || c6e91ca6326f10c4cc47c4b017479ab94.IsDisposed) return null;
+            return c6e91ca6326f10c4cc47c4b017479ab94.GetGeoRefParams();
+        }
+
+        /// <summary>
+        /// Draws georeference polygons on the georeference form. With setGeoRefparams 0 the
+        /// caller's array is used as given; with any other value the first five values of
+        /// CE_GetGeoRefParams are copied into a fresh five-element array. zoomToPolygon 1 asks the
+        /// form to zoom to the polygons.
+        /// </summary>
+        public int CE_ShowGeoRefObjs(object lstGeoparams, int zoomToPolygon, int setGeoRefparams)
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return 0;
+            double[] backgrParams;
+            if (setGeoRefparams == 0) backgrParams = (double[])lstGeoparams;
+            else
+            {
+                var backgrParams2 = CE_GetGeoRefParams();
+                backgrParams = new double[5];
+                backgrParams[0] = backgrParams2[0];
+                backgrParams[1] = backgrParams2[1];
+                backgrParams[2] = backgrParams2[2];
+                backgrParams[3] = backgrParams2[3];
+                backgrParams[4] = backgrParams2[4];
+            }
+            // Only the caller-supplied array can be shorter than five here, because the other
+            // branch always builds exactly five values.
+            if (backgrParams.Length < 5) return 0;
+            m_frmGeoRefDWG.ShowGeoRefPolygons(backgrParams, zoomToPolygon == 1, true, true);
+            return 1;
+        }
+
+        /// <summary>
+        /// Throws away any existing edit dialog and its values and replaces it with a new one built
+        /// with handle -1, so the next show starts from a fresh dialog.
+        /// </summary>
+        public void CE_SetEditGeoparamsFrm()
+        {
+            c6e91ca6326f10c4cc47c4b017479ab94 = null;
+            c6e91ca6326f10c4cc47c4b017479ab94 = new frmEditGeoRefParams(-1);
+        }
+
+        /// <summary>
+        /// Shows the reference-point dialog, which is reused across calls. On OK it returns the
+        /// dialog's LispString. On cancel the dialog's FormAction decides the answer: a translated
+        /// message for the first point, another for the second point, or an empty string for a
+        /// plain cancel. The caller can then tell a point-pick request from a real cancel.
+        /// </summary>
+        public string CE_ShowGeoRefPtsFrm(int intHwnd)
+        {
+ 
+            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) c3685febdc40e0142e315f0ec60ee250d = new frmGeoRefDwgPts();
+
+            if (intHwnd == -1)
+            {
+                c3685febdc40e0142e315f0ec60ee250d.TopMost = true;
+                c3685febdc40e0142e315f0ec60ee250d.BringToFront();
+                DialogResult result = c3685febdc40e0142e315f0ec60ee250d.ShowDialog();
+            }
+            else
+            {
+                var parentForm = new frmWrapper();
+                parentForm.Show(GetAcadWindow(intHwnd));
+                parentForm.Visible = false;
+                DialogResult result = c3685febdc40e0142e315f0ec60ee250d.ShowDialog(parentForm);
+
+                parentForm.Close();
+            }
+
+            if (c3685febdc40e0142e315f0ec60ee250d.DialogResult == DialogResult.OK)
+            {
+                return c3685febdc40e0142e315f0ec60ee250d.LispString;
+            }
+            else
+            {
+                if (c3685febdc40e0142e315f0ec60ee250d.FormAction == FormAction.SelectFirstPt)
+                {
+                    return Functions.GetTranslatedMessage(11455);
+                }
+                else if (c3685febdc40e0142e315f0ec60ee250d.FormAction == FormAction.SelectSecondPt)
+                {
+                    return Functions.GetTranslatedMessage(11482);
+                }
+                else
+                {
+                    return "";
+                } 
+            }
+        }
+
+        /// <summary>
+        /// Makes the reference-point dialog visible again, for example after it was hidden while a
+        /// point was picked; returns 0 when no live instance exists.
+        /// </summary>
+        public int CE_SetGeoRefPtsFrmVisible()
+        {
+            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) return 0;
+
+            c3685febdc40e0142e315f0ec60ee250d.Visible = true;
+
+            return 1;
+        }
+
+        public int CE_CloseGeoRefPtsFrm()
+        {
+            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) return 0;
+            c3685febdc40e0142e315f0ec60ee250d.Close();
+            return 1;
+        }
+
+        /// <summary>
+        /// Hands a picked first point to the existing reference-point dialog. This works only
+        /// because that dialog is kept between calls and not rebuilt.
+        /// </summary>
+        public int CE_SetFirstPtCoords(double x, double y)
+        {
+            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) return 0;
+
+            c3685febdc40e0142e315f0ec60ee250d.SetFirstPtCoords(x, y);
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Same as the first-point setter, but for the second reference point.
+        /// </summary>
+        public int CE_SetSecondPtCoords(double x, double y)
+        {
+            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) return 0;
+
+            c3685febdc40e0142e315f0ec60ee250d.SetSecondPtCoords(x, y);
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Builds a new objects dialog on every call, linked to the current georeference form, and
+        /// returns its Geoparams on OK or null on cancel. Returns null at once when the
+        /// georeference form is missing or disposed.
+        /// </summary>
+        public double[] CE_ShowGeoRefObjsFrm(int intHwnd)
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return null;
+
+            frmGeoRefDwgObjs dlg = new frmGeoRefDwgObjs(m_frmGeoRefDWG);
+
+            if (intHwnd == -1)
+            {
+                dlg.TopMost = true;
+                dlg.BringToFront();
+                DialogResult result = dlg.ShowDialog();
+            }
+            else
+            {
+                var parentForm = new frmWrapper();
+                parentForm.Show(GetAcadWindow(intHwnd));
+                parentForm.Visible = false;
+                DialogResult result = dlg.ShowDialog(parentForm);
+
+                parentForm.Close();
+            }
+
+            if (dlg.DialogResult == DialogResult.OK)
+            {
+                return dlg.Geoparams;
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Builds a new coordinate dialog for the given handle and EPSG code. It does not depend on
+        /// the georeference form, so it works even when that form is missing, and it returns the
+        /// dialog's parameters on OK or null otherwise.
+        /// </summary>
+        public double[] CE_ShowGeoRefCoordFrm(int intHwnd, int EPSG)
+        {
+            frmGeoRefDWGCoord dlg = new frmGeoRefDWGCoord(intHwnd, EPSG);
+
+            if (intHwnd == -1)
+            {
+                dlg.TopMost = true;
+                dlg.BringToFront();
+                DialogResult result = dlg.ShowDialog();
+            }
+            else
+            {
+                var parentForm = new frmWrapper();
+                parentForm.Show(GetAcadWindow(intHwnd));
+                parentForm.Visible = false;
+                DialogResult result = dlg.ShowDialog(parentForm);
+
+                parentForm.Close();
+            }
+
+            if (dlg.DialogResult == DialogResult.OK)
+            {
+                return dlg.GetGeoparams();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Captures map imagery for a polygon and returns the resulting geo parameters, or null.
+        /// With getImgFromGE 1 it goes through the GE path, which uses the UTM extent, screenFactor
+        /// and showPercentBar; otherwise it asks the georeference form, which receives only zoom,
+        /// file, grayscale, format, margin, wait, skew and enhance.
+        /// </summary>
+        public double[] CE_GetPolygonImage(int zoomLevel, string fileName, int convertToGrayScale,
+                                           string imageFormat, double marginPercent,
+                                           int getImgFromGE = 0, double xminUTM = 0, double yminUTM = 0, double xmaxUTM = 0, double ymaxUTM = 0,
+                                           double screenFactor = 1, int skewImage = 1, int showPercentBar = 1, double waitSeconds = 5, int enhanceImage = 0)
+        {
+            bool eval = IsEvaluationDemo();
+
+            // Converts the integer flag to a bool: 1 enables enhancement, and every other value,
+            // including 2, disables it.
+            bool enh = enhanceImage == 1 ? true : false;
+
+            if (getImgFromGE == 1)
+            {
+                if (OpenGLMode())
+                {
+                    // The message box gets a new top-most form as its owner, so the question shows
+                    // in front of the host window.
+                    DialogResult result2 = MessageBox.Show(new Form() { TopMost = true }, Functions.GetTranslatedMessage(847, "Post image can't be created while OpenGL mode is turned on. Do you want to turn off OpenGL mode and restart AutoCAD?"), "Geocoordinate", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    if (result2 == DialogResult.Yes)
+                    {
+                        // Opens the per-user key writable, because SetValue on a key opened
+                        // read-only throws.
+                        var regKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\autodesk\AutoCAD", true);
+                        if (regKey == null)
+                        {
+                            DialogResult result = MessageBox.Show(Functions.GetTranslatedMessage(848, "Couldn't turn off OpenGL Mode"));
+                        }
+                        else
+                        {
+                            var fail = false;
+                            try
+                            {
+                                // Writes a DWORD 0 under the value name OpenGl. A failure is
+                                // caught and reported, and the restart steps below are skipped.
+                                regKey.SetValue("OpenGl", 0, RegistryValueKind.DWord);
+                            }
+                            catch
+                            {
+                                DialogResult result = MessageBox.Show(Functions.GetTranslatedMessage(848, "Couldn't turn off OpenGL Mode"));
+                                fail = true;
+                            }
+                            if (!fail)
+                            {
+                                regKey.Close();
+                                // After the registry change the GE application is closed and
+                                // initialised again; a failed start returns null.
+                                CE_CloseGE();
+                                if (!CE_initGEApp()) return null;
+                            }
+                        }
+                    }
+                }
+
+                // Runs on every GE request whether or not OpenGL mode was found, so a failed start
+                // always ends the call with null before any image is requested.
+                if (!CE_initGEApp()) return null;
+              
+                return GetPolygonGEImage(zoomLevel, fileName, convertToGrayScale, imageFormat, marginPercent, xminUTM, yminUTM, xmaxUTM, ymaxUTM, screenFactor, skewImage, showPercentBar, waitSeconds, eval, enh);
+            }
+
+            // On the non-GE path only a null form is rejected; the form's own GetPolygonImage does
+            // the capture.
+            if (m_frmGeoRefDWG == null) return null;
+
+            double[] geoparams = m_frmGeoRefDWG.GetPolygonImage(zoomLevel, fileName, convertToGrayScale, imageFormat, marginPercent, waitSeconds, skewImage, enh);
+           
+            return geoparams;
+        }
+
+        /// <summary>
+        /// Maps Lisp integers to the provider and image-mode enums: provider 0 to 3 gives Google,
+        /// Bing, ESRI or Mapbox, and mode 0 to 2 gives Satellite, Map or Hybrid. For example, (1,
+        /// 2) selects Bing with Hybrid. Any other number returns 0 without changing the form.
+        /// </summary>
+        public int CE_SetProviderImageMode(int serviceProvider, int imageMode)
+        {
+            if (m_frmGeoRefDWG == null) return 0;
+
+            ServiceProvider p;
+            if (serviceProvider == 0) p = ServiceProvider.Google;
+            else if (serviceProvider == 1) p = ServiceProvider.Bing;
+            else if (serviceProvider == 2) p = ServiceProvider.ESRI;
+            else if (serviceProvider == 3) p = ServiceProvider.Mapbox;
+            else return 0;
+
+            ImageMode m;
+            if (imageMode == 0) m = ImageMode.Satellite;
+            else if (imageMode == 1) m = ImageMode.Map;
+            else if (imageMode == 2) m = ImageMode.Hybrid;
+            else return 0;
+
+            m_frmGeoRefDWG.SetProviderImageMode(p, m);
+            return 1;
+        }
+
+        public string CE_GrabGeoImage( string dwgPath, int intHwnd)
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed)
+            {
+                return "";
+            }
+
+            // The georeference form field is passed by ref, so the dialog's constructor can
+            // replace the field itself and not only a copy of the reference.
+            frmGrabMapImage dlg = new frmGrabMapImage(dwgPath, ref m_frmGeoRefDWG);
+
+            if (intHwnd == -1)
+            {
+                dlg.TopMost = true;
+                dlg.BringToFront();
+                dlg.ShowDialog();
+            }
+            else
+            {
+                var parentForm = new frmWrapper();
+                parentForm.Show(GetAcadWindow(intHwnd));
+                parentForm.Visible = false;
+                DialogResult result = dlg.ShowDialog(parentForm);
+
+                parentForm.Close();
+            }
+
+
+            // On OK it returns the dialog's LispString; a cancel gives an empty string, the same
+            // answer as a missing georeference form.
+            if (dlg.DialogResult == DialogResult.OK)
+            {
+                return dlg.LispString;
+            }
+            else
+            {
+                return "";
+            }
+        }
+
+        public int CE_CheckLicense(int feature, int intHwnd)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// Allocates a fresh nrows by ncols grid of point slots, all null, and discards any earlier
+        /// grid with its points. For example, Init(2, 3) gives six empty slots.
+        /// </summary>
+        public void CE_InitPtArray(int nrows, int ncols)
+        {
+            ccd717529b5dc512ce8a9874ca20de7e1 = null;
+            ccd717529b5dc512ce8a9874ca20de7e1 = new double[nrows, ncols][];
+        }
+
+        /// <summary>
+        /// Stores a new three-element array of x, y and z at row i and column j, replacing whatever
+        /// the slot held. Indexes at or past the grid size return 0; with a 2 by 3 grid, i = 2 is
+        /// rejected while (1, 2) is accepted.
+        /// </summary>
+        public int CE_AddPtArray(double x, double y, double z, int i, int j)
+        {
+            if (ccd717529b5dc512ce8a9874ca20de7e1 == null) return 0;
+
+            if (i >= ccd717529b5dc512ce8a9874ca20de7e1.GetLength(0)) return 0;
+            if (j >= ccd717529b5dc512ce8a9874ca20de7e1.GetLength(1)) return 0;
+
+            ccd717529b5dc512ce8a9874ca20de7e1[i, j] = new double[3];
+            ccd717529b5dc512ce8a9874ca20de7e1[i, j][0] = x;
+            ccd717529b5dc512ce8a9874ca20de7e1[i, j][1] = y;
+            ccd717529b5dc512ce8a9874ca20de7e1[i, j][2] = z;
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns the array stored at the slot, or null when the grid is missing, the index is at
+        /// or past the bound, or nothing was added there.
+        /// </summary>
+        public double[] CE_FindPtInArray(int i, int j)
+        {
+            if (ccd717529b5dc512ce8a9874ca20de7e1 == null) return null;
+
+            if (i >= ccd717529b5dc512ce8a9874ca20de7e1.GetLength(0)) return null;
+
+            if (j >= ccd717529b5dc512ce8a9874ca20de7e1.GetLength(1)) return null;
+
+
+            return ccd717529b5dc512ce8a9874ca20de7e1[i, j];
+        }
+
+        /// <summary>
+        /// Allocates the horizontal-segment grid the same way as the point grid; each filled slot
+        /// later holds the six values of one segment.
+        /// </summary>
+        public void CE_InitLineHArray(int nrows, int ncols)
+        {
+            c833e89c60674ac100974b37eb8543585 = null;
+            c833e89c60674ac100974b37eb8543585 = new double[nrows, ncols][];
+        }
+
+        /// <summary>
+        /// Stores one segment as six values: start x, y, z at indexes 0 to 2 and end x1, y1, z1 at
+        /// indexes 3 to 5.
+        /// </summary>
+        public int CE_AddLineHInArray(double x, double y, double z, double x1, double y1, double z1, int i, int j)
+        {
+            if (c833e89c60674ac100974b37eb8543585 == null) return 0;
+
+            if (i >= c833e89c60674ac100974b37eb8543585.GetLength(0)) return 0;
+            if (j >= c833e89c60674ac100974b37eb8543585.GetLength(1)) return 0;
+
+
+            c833e89c60674ac100974b37eb8543585[i, j] = new double[6];
+            c833e89c60674ac100974b37eb8543585[i, j][0] = x;
+            c833e89c60674ac100974b37eb8543585[i, j][1] = y;
+            c833e89c60674ac100974b37eb8543585[i, j][2] = z;
+            c833e89c60674ac100974b37eb8543585[i, j][3] = x1;
+            c833e89c60674ac100974b37eb8543585[i, j][4] = y1;
+            c833e89c60674ac100974b37eb8543585[i, j][5] = z1;
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 1 only when the grid exists, the index lies within its upper bounds and a
+        /// segment was added at that slot. This lets callers test a slot before reading it.
+        /// </summary>
+        public int CE_LineHExistsInArray(int i, int j)
+        {
+            if (c833e89c60674ac100974b37eb8543585 == null) return 0;
+
+            if (i >= c833e89c60674ac100974b37eb8543585.GetLength(0)) return 0;
+            if (j >= c833e89c60674ac100974b37eb8543585.GetLength(1)) return 0;
+
+            if (c833e89c60674ac100974b37eb8543585[i, j] == null) return 0;
+
+            return 1;
+        }
+
+        public double[] CE_FindLineHInArray(int i, int j)
+        {
+            if (c833e89c60674ac100974b37eb8543585 == null) return null;
+
+            if (i >= c833e89c60674ac100974b37eb8543585.GetLength(0)) return null;
+            if (j >= c833e89c60674ac100974b37eb8543585.GetLength(1)) return null;
+
+
+            return c833e89c60674ac100974b37eb8543585[i, j];
+        }
+
+        /// <summary>
+        /// Allocates the vertical-segment grid. It is kept apart from the horizontal one, so the
+        /// same row and column can hold one segment of each kind.
+        /// </summary>
+        public void CE_InitLineVArray(int nrows, int ncols)
+        {
+            cd225d47bbedc63eb3e5568ed71118180 = null;
+            cd225d47bbedc63eb3e5568ed71118180 = new double[nrows, ncols][];
+        }
+
+        /// <summary>
+        /// Stores one vertical segment with the same six-value layout as the horizontal grid: start
+        /// point first, end point second.
+        /// </summary>
+        public int CE_AddLineVInArray(double x, double y, double z, double x1, double y1, double z1, int i, int j)
+        {
+            if (cd225d47bbedc63eb3e5568ed71118180 == null) return 0;
+
+            if (i >= cd225d47bbedc63eb3e5568ed71118180.GetLength(0)) return 0;
+            if (j >= cd225d47bbedc63eb3e5568ed71118180.GetLength(1)) return 0;
+
+
+            cd225d47bbedc63eb3e5568ed71118180[i, j] = new double[6];
+            cd225d47bbedc63eb3e5568ed71118180[i, j][0] = x;
+            cd225d47bbedc63eb3e5568ed71118180[i, j][1] = y;
+            cd225d47bbedc63eb3e5568ed71118180[i, j][2] = z;
+            cd225d47bbedc63eb3e5568ed71118180[i, j][3] = x1;
+            cd225d47bbedc63eb3e5568ed71118180[i, j][4] = y1;
+            cd225d47bbedc63eb3e5568ed71118180[i, j][5] = z1;
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Same existence test as the horizontal grid, applied to the vertical-segment grid.
+        /// </summary>
+        public int CE_LineVExistsInArray(int i, int j)
+        {
+            if (cd225d47bbedc63eb3e5568ed71118180 == null) return 0;
+
+            if (i >= cd225d47bbedc63eb3e5568ed71118180.GetLength(0)) return 0;
+            if (j >= cd225d47bbedc63eb3e5568ed71118180.GetLength(1)) return 0;
+
+            if (cd225d47bbedc63eb3e5568ed71118180[i, j] == null) return 0;
+
+            return 1;
+        }
+
+        public double[] CE_FindLineVInArray(int i, int j)
+        {
+            if (cd225d47bbedc63eb3e5568ed71118180 == null) return null;
+
+            if (i >= cd225d47bbedc63eb3e5568ed71118180.GetLength(0)) return null;
+            if (j >= cd225d47bbedc63eb3e5568ed71118180.GetLength(1)) return null;
+
+
+            return cd225d47bbedc63eb3e5568ed71118180[i, j];
+        }
+
+        /// <summary>
+        /// Sets Rotation on the object in this field when it exists and is not disposed; otherwise
+        /// it returns 0 and nothing changes.
+        /// </summary>
+        public int CE_SetMeshRotation(double rotation)
+        {
+            if (c22686ae9c8261e6815d7f15c4edc601f == null || c22686ae9c8261e6815d7f15c4edc601f.IsDisposed) return 0;
+
+            c22686ae9c8261e6815d7f15c4edc601f.Rotation = rotation;
+
+            return 1;
+        }
+
+      
+
+        /// <summary>
+        /// Delegates to Functions.LoadGeoRefParams with the host window built from the handle, and
+        /// returns whatever array that produces.
+        /// </summary>
+        public double[] CE_LoadGeoparamsFromFile(int intHwnd)
+        {
+            return Functions.LoadGeoRefParams(GetAcadWindow(intHwnd));
+           
+        }
+
+        public void CE_SaveGeoparamsToFile(object objgeoparams, int intHwnd)
+        {
+            // The object is cast to a double array before saving; any other type throws
+            // InvalidCastException here.
+            Functions.SaveGeoRefParams((double[])objgeoparams, GetAcadWindow(intHwnd));
+        }
+
+        /// <summary>
+        /// ComVisible(true) exposes this method to COM callers. The handle is wrapped in an IntPtr
+        /// and passed on, and a true result becomes 1.
+        /// </summary>
+        [ComVisible(true)]
+        public int CE_SetForegroundWindow(int intHwnd)
+        {
+
+            if (c85554b97df8af4d220dd6d7f1ed12852(new IntPtr(intHwnd)))
+            {
+                return 1;
+            }
+            return 0;
+        }
+
+        public int CE_ShowWindow(int intHwnd, int flag)
+        {
+            // Passes the handle and flag through unchanged and returns that call's integer result
+            // as it is.
+            return c7c434d185b0517608806afc231634dfe(intHwnd, flag);
+        }
+
+        /// <summary>
+        /// Shows the grid-datum dialog, which is reused across calls, and returns its GetGeoparams
+        /// string on OK. On cancel, a FormAction of SelectDwgObjs returns a translated message, so
+        /// the caller can tell a request to pick drawing objects from a plain cancel, which returns
+        /// an empty string.
+        /// </summary>
+        public string CE_ShowSelectGridDatumFrm( int intHwnd)
+        {
+            if (m_frmSelectGridDatum == null || m_frmSelectGridDatum.IsDisposed)
+            {
+                m_frmSelectGridDatum = new frmSelectGridDatum();
+            }
+
+            if (intHwnd == -1)
+            {
+                m_frmSelectGridDatum.TopMost = true;
+                m_frmSelectGridDatum.BringToFront();
+
+                DialogResult result = m_frmSelectGridDatum.ShowDialog();
+            }
+            else
+            {
+                var parentForm = new frmWrapper();
+                parentForm.Show(GetAcadWindow(intHwnd));
+                parentForm.Visible = false;
+                DialogResult result = m_frmSelectGridDatum.ShowDialog(parentForm);
+
+                parentForm.Close();
+            }
+
+            if (m_frmSelectGridDatum.DialogResult == DialogResult.OK)
+            {
+                return m_frmSelectGridDatum.GetGeoparams();
+            }
+            else
+            {
+                if (m_frmSelectGridDatum.FormAction == FormAction.SelectDwgObjs)
+                {
+                    return Functions.GetTranslatedMessage(12247);
+                }
+                else
+                {
+                    return "";
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds one coloured polygon to the grid-datum dialog. The coordinates must arrive as a
+        /// double array, and the result is 1 only when the dialog's AddPolygon accepts them.
+        /// </summary>
+        public int CE_AddSelectGridDatumPol(int colorIndex, object objCoords)
+        {
+            if (m_frmSelectGridDatum == null || m_frmSelectGridDatum.IsDisposed) return 0;
+
+            double[] coords = (double[])objCoords;
+
+            if (m_frmSelectGridDatum.AddPolygon(colorIndex, coords)) return 1;
+
+            return 0;
+        }
+
+        /// <summary>
+        /// Calls the same ClearSourceLstPolygons as CE_ClearSelectGridDatumPolygons, so the two
+        /// entry points behave the same.
+        /// </summary>
+        public int CE_ClearSelectGridDatumLstPol()
+        {
+            if (m_frmSelectGridDatum == null || m_frmSelectGridDatum.IsDisposed) return 0;
+
+            m_frmSelectGridDatum.ClearSourceLstPolygons();
+
+            return 1;
+        }
+
+        public void CE_SetSelectGridDatumFrm()
+        {
+            // Replaces any existing grid-datum dialog without checking it, dropping its polygons
+            // and parameters.
+            m_frmSelectGridDatum = new frmSelectGridDatum();
+        }
+
+        public int CE_ExpandSelectGridDatumForm()
+        {
+            if (m_frmSelectGridDatum == null || m_frmSelectGridDatum.IsDisposed) return 0;
+
+            m_frmSelectGridDatum.ExpandWindow();
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Draws the given parameters as polygons on the grid-datum dialog; fewer than five values
+        /// returns 0 without drawing. zoomToPolygon 1 asks the dialog to zoom to them.
+        /// </summary>
+        public int CE_ShowSelectGridDatumPolygons(object lstGeoparams, int zoomToPolygon)
+        {
+            if (m_frmSelectGridDatum == null || m_frmSelectGridDatum.IsDisposed) return 0;
+
+            double[] backgrParams = (double[])lstGeoparams;
+            if (backgrParams.Length < 5) return 0;
+
+            m_frmSelectGridDatum.ShowGeoRefPolygons(backgrParams, zoomToPolygon == 1);
+
+            return 1;
+        }
+
+        
+
+        /// <summary>
+        /// Writes parameters into the grid-datum dialog, with the same five-value minimum as the
+        /// polygon call.
+        /// </summary>
+        public int CE_SetSelectGridDatumGeoparams(object lstGeoparams)
+        {
+            if (m_frmSelectGridDatum == null || m_frmSelectGridDatum.IsDisposed) return 0;
+
+            double[] backgrParams = (double[])lstGeoparams;
+            if (backgrParams.Length < 5) return 0;
+
+            m_frmSelectGridDatum.SetGeoRefParams(backgrParams);
+
+            return 1;
+        }
+
+        public int CE_ClearSelectGridDatumPolygons()
+        {
+            if (m_frmSelectGridDatum == null || m_frmSelectGridDatum.IsDisposed) return 0;
+
+            m_frmSelectGridDatum.ClearSourceLstPolygons();
+
+            return 1;
+        }
+
+        public double[] CE_GetSelectGridDatumGeoparams()
+        {
+            if (m_frmSelectGridDatum == null || m_frmSelectGridDatum.IsDisposed) return null;
+
+            return m_frmSelectGridDatum.GeoParams;
+        }
+
+        /// <summary>
+        /// Guid.ToString() gives 36 characters in 8-4-4-4-12 hyphenated form. nchars 8 returns
+        /// eight upper-case hex digits, nchars 10 includes the first hyphen, and a value above 36
+        /// or below 0 makes Substring throw ArgumentOutOfRangeException.
+        /// </summary>
+        public string CE_NewGUID(int nchars)
+        {
+            return Guid.NewGuid().ToString().Substring(0, nchars).ToUpper();
+
+        }
+
+
+
+        #endregion
+
+        /// <summary>
+        /// Chooses between two environment variables. In a 64-bit process, or when the
+        /// Wow6432Node-named variable is set, it returns that variable, which may be null;
+        /// otherwise it returns the variable named without Wow6432Node.
+        /// </summary>
+        private string GetAcadEnvironmentPath()
+        {
+            if (IntPtr.Size == 8 || !string.IsNullOrEmpty(System.Environment.GetEnvironmentVariable("SOFTWARE\\Wow6432Node\\Autodesk\\AutoCAD\\R20.1\\ACAD-A001:40A\\Dialogs\\Splash\\1033")))
+            {
+                return System.Environment.GetEnvironmentVariable("SOFTWARE\\Wow6432Node\\Autodesk\\AutoCAD\\R20.1\\ACAD-A001:40A\\Dialogs\\Splash\\1033");
+            }
+            return System.Environment.GetEnvironmentVariable("SOFTWARE\\Autodesk\\AutoCAD\\R20.1\\ACAD-A001:40A\\Dialogs\\Splash\\1033");
+        }
+    }
+}
