@@ -24,15 +24,6 @@ using System.Net.Http;
 
 namespace SOLRERO
 {
-    /// <summary>
-    /// Entry point for callers of the licence check; the DispId attribute fixes the dispatch ID
-    /// that a late-bound COM caller uses for CE_GetLicense.
-    /// </summary>
-    public interface IManagedInterface
-    {
-        [DispId(0x60040000)] int CE_GetLicense(int Hwnd, int verbose);
-    }
-
     public partial class Interface : IManagedInterface
     {
         /// <summary>

@@ -476,15 +476,6 @@ namespace SOLRERO
         }
 
         /// <summary>
-        /// Premium is the value 8 and is tested as a bit in m_Features by IsEvaluationDemo.
-        /// </summary>
-        public enum CEFeature
-        {
-            Basic,
-            Premium = 8
-        }
-
-        /// <summary>
         /// Only Basic gets a translated name; every other value, including undefined ones, returns
         /// the untranslated "Premium".
         /// </summary>
@@ -498,7 +489,7 @@ namespace SOLRERO
 
         /// <summary>
         /// Reports only the cb7b66af977b7c576021747ec28c82701 flag as 1 or 0. Unlike
-        /// IsEvaluationDemo, it ignores the Premium bit.
+        /// IsEvaluationDemo, it ignores the Demo bit.
         /// </summary>
         [ComVisible(true)]
         public int CE_IsEvaluationDemo()
@@ -515,7 +506,7 @@ namespace SOLRERO
         /// </summary>
         public static bool IsEvaluationDemo()
         {
-            return (cb7b66af977b7c576021747ec28c82701 || (m_Features & (int)CEFeature.Premium) != 0);
+            return (cb7b66af977b7c576021747ec28c82701 || (m_Features & (int)CEFeature.Demo) != 0);
         }
 
         /// <summary>

@@ -271,35 +271,6 @@ namespace SOLRERO.LicenseService {
                 this.validateUserCompletedEventHandler_0(this, new ValidateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.ssware.com/GetUserEmail", RequestNamespace="http://www.ssware.com/", ResponseNamespace="http://www.ssware.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string GetUserEmail(string accessKey) {
-            object[] results = this.Invoke("GetUserEmail", new object[] {
-                        accessKey});
-            return ((string)(results[0]));
-        }
-
-        /// <remarks/>
-        public void GetUserEmailAsync(string accessKey) {
-            this.GetUserEmailAsync(accessKey, null);
-        }
-
-        /// <remarks/>
-        public void GetUserEmailAsync(string accessKey, object userState) {
-            if ((this.sendOrPostCallback_6 == null)) {
-                this.sendOrPostCallback_6 = new System.Threading.SendOrPostCallback(OnGetUserEmailOperationCompleted);
-            }
-            this.InvokeAsync("GetUserEmail", new object[] {
-                        accessKey}, this.sendOrPostCallback_6, userState);
-        }
-        
-        private void OnGetUserEmailOperationCompleted(object arg) {
-            if ((this.getUserEmailCompletedEventHandler_0 != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserEmailCompletedEventHandler_0(this, new GetUserEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
     }
 }
 

@@ -342,5 +342,34 @@ namespace SOLRERO.LicenseService {
                 this.cb297b1829474ca2a6492981be212dea3(this, new ValidateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.ssware.com/GetUserEmail", RequestNamespace="http://www.ssware.com/", ResponseNamespace="http://www.ssware.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetUserEmail(string accessKey) {
+            object[] results = this.Invoke("GetUserEmail", new object[] {
+                        accessKey});
+            return ((string)(results[0]));
+        }
+
+        /// <remarks/>
+        public void GetUserEmailAsync(string accessKey) {
+            this.GetUserEmailAsync(accessKey, null);
+        }
+
+        /// <remarks/>
+        public void GetUserEmailAsync(string accessKey, object userState) {
+            if ((this.GetUserEmailOperationCompleted == null)) {
+                this.GetUserEmailOperationCompleted = new System.Threading.SendOrPostCallback(OnGetUserEmailOperationCompleted);
+            }
+            this.InvokeAsync("GetUserEmail", new object[] {
+                        accessKey}, this.GetUserEmailOperationCompleted, userState);
+        }
+        
+        private void OnGetUserEmailOperationCompleted(object arg) {
+            if ((this.GetUserEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUserEmailCompleted(this, new GetUserEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
