@@ -40,10 +40,11 @@ namespace CADEARTHEX
             // rather than taken from the current directory, which can differ when the launcher is
             // started from a shortcut.
             string appPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            // Only the last backslash matters, so nested folders survive intact: in C:\A\B\x.exe
-            // the index points just before x.exe and Substring keeps C:\A\B.
-            index = appPath.LastIndexOf("\\");
-            // With no backslash at all the result is an empty string, and the caller then looks
+            // Only the last separator matters, so nested folders survive intact: in C:\A\B\x.exe
+            // the index points just before x.exe and Substring keeps C:\A\B. The platform's own
+            // separator counts too, so /opt/A/x.exe gives /opt/A where paths have no backslash.
+            index = appPath.LastIndexOfAny(new char[] { '\\', Path.DirectorySeparatorChar });
+            // With no separator at all the result is an empty string, and the caller then looks
             // for the language file relative to the root of the current drive.
             if (index != -1)
                 return appPath.Substring(0, index);
@@ -207,10 +208,8 @@ namespace CADEARTHEX
                     }
                 }
             }
-            // When every entry was filtered out, or the input was empty, the original string is
-            // returned as given instead of an empty list.
-            if (newSupportDirs == "")
-                return supportDirs;
+            // When every entry was filtered out, or the input was empty, the result is empty, so
+            // the caller's fresh set of folders is not appended to an old copy of itself.
             return newSupportDirs;
         }
 
@@ -460,7 +459,7 @@ namespace CADEARTHEX
         /// when slot 2 holds a short name, and starts the process without waiting for it. Returns
         /// false only if Process.Start throws, true as soon as the start request succeeds.
         /// </summary>
-        private static bool StartAcad(string[] acadProdLocation)
+        internal static bool StartAcad(string[] acadProdLocation)
         {
             // Slot 1 is the install folder from AcadLocation.
             string acadExePath = acadProdLocation[1];
@@ -519,6 +518,9 @@ namespace CADEARTHEX
             // display name returns empty strings rather than whatever the caller passed in.
             acProductName = string.Empty;
             acShortName = string.Empty;
+            // Registry key names are case-insensitive on Windows, and some registries hand them
+            // back in lower case, so the product codes below are matched on the upper-case name.
+            productID = productID.ToUpperInvariant();
             // Releases are compared as exact strings, so spelling and case must match the registry
             // key names used by the callers.
             if (acadVer == "R17.0")
