@@ -20,7 +20,7 @@ namespace WebMessage
             int i;
             string rutaApp = System.Reflection.Assembly.GetExecutingAssembly().Location;
 
-            i = rutaApp.LastIndexOf("\\");
+            i = rutaApp.LastIndexOfAny(new char[] { '\\', System.IO.Path.DirectorySeparatorChar });
             if (i != -1)
                 return rutaApp.Substring(0, i);
             else

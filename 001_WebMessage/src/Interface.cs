@@ -116,7 +116,7 @@ namespace WebMessage
                 else
                     tableName = "notifications";
 
-                WebMessage.LicenseService.LicenseServiceClass license = new WebMessage.LicenseService.LicenseServiceClass();
+                SOLRERO.LicenseService.LicenseServiceClass license = new SOLRERO.LicenseService.LicenseServiceClass();
                 
                 string ID = license.GetActiveNotificationId(demo, tableName);
                 if (ID == "")

@@ -75,7 +75,7 @@ namespace WebMessage
 
                 EO.WebBrowser.Runtime.AddLicense("YOUR_EO_LICENSE_KEY");
 
-                WebMessage.LicenseService.LicenseServiceClass license = new WebMessage.LicenseService.LicenseServiceClass();
+                SOLRERO.LicenseService.LicenseServiceClass license = new SOLRERO.LicenseService.LicenseServiceClass();
 
                 ID = license.GetActiveNotificationInfo(demo, _tableName, "ID");
                 if (ID == "")

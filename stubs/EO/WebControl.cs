@@ -48,6 +48,14 @@ namespace EO.WinForm
             }
         }
 
+        // Under Mono a docked multi-line TextBox keeps the height it had before its window was
+        // made; laying out again once the control is shown gives it the room it is docked into.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            PerformLayout();
+        }
+
         private void WebView_Loaded(object sender, EventArgs e)
         {
             ShowPage();
@@ -59,6 +67,7 @@ namespace EO.WinForm
             m_text.Text = m_webView == null ? "" : m_webView.PageText;
 
             m_links.Controls.Clear();
+            m_links.Visible = m_webView != null && m_webView.Links.Count > 0;
             if (m_webView == null)
                 return;
             foreach (string url in m_webView.Links)

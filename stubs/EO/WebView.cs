@@ -124,18 +124,20 @@ namespace EO.WebBrowser
             NewWindow?.Invoke(this, new NewWindowEventArgs(targetUrl));
         }
 
-        // The page's visible text: script and style dropped, block ends as line breaks, tags
-        // removed, entities decoded, blank lines dropped.
+        // The page's visible text: head, script and style dropped, white space collapsed as a
+        // browser does, block ends as line breaks, tags removed, entities decoded, blank lines
+        // dropped.
         private static string ToText(string html)
         {
             string text = Regex.Replace(html, "<(script|style|head)\\b.*?</\\1\\s*>", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            text = Regex.Replace(text, "\\s+", " ");
             text = Regex.Replace(text, "<br\\s*/?>|</(p|div|h[1-6]|li|tr|table|ul|ol)\\s*>", "\n", RegexOptions.IgnoreCase);
             text = WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]*>", ""));
 
             StringBuilder sb = new StringBuilder();
             foreach (string line in text.Split('\n'))
             {
-                string trimmed = Regex.Replace(line, "\\s+", " ").Trim();
+                string trimmed = line.Trim();
                 if (trimmed.Length > 0)
                     sb.Append(trimmed).Append("\r\n");
             }

@@ -71,9 +71,9 @@ namespace SOLRERO
             this.linkLabel1.Links.Remove(linkLabel1.Links[0]);
             // The link covers the label's text from position 0 to its length, and the LinkData
             // built here is what the click handler later passes on to Process.Start.
-            System.Windows.Forms.LinkLabel.Link link = linkLabel1.Links.Add(0, linkLabel1.Text.Length, A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(34002) + A.cb945e7c1037f600cdb72d3bfdb9c6ff1.MAINPRODUCTLNAME + A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(21752));
+            System.Windows.Forms.LinkLabel.Link link = linkLabel1.Links.Add(0, linkLabel1.Text.Length, A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(34002) + c_Constants.MAINPRODUCTLNAME + A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(21752));
             this.linkLabel2.Links.Remove(linkLabel2.Links[0]);
-            System.Windows.Forms.LinkLabel.Link link2 = linkLabel2.Links.Add(0, linkLabel2.Text.Length, A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(34027) + A.cb945e7c1037f600cdb72d3bfdb9c6ff1.MAINPRODUCTLNAME + A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(21752));
+            System.Windows.Forms.LinkLabel.Link link2 = linkLabel2.Links.Add(0, linkLabel2.Text.Length, A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(34027) + c_Constants.MAINPRODUCTLNAME + A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(21752));
             // The evaluation check decides only which message id, 340 or 341, fills the status
             // label.
             if (Interface.IsEvaluationDemo())
@@ -220,7 +220,7 @@ namespace SOLRERO
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = (System.Drawing.Image)A.cb945e7c1037f600cdb72d3bfdb9c6ff1.cadearth_banner_big;
+            this.pictureBox1.Image = (System.Drawing.Image)SOLRERO.Properties.Resources.cadearth_banner_big;
             resources.ApplyResources(this.pictureBox1, A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(33921));
             this.pictureBox1.Name = A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(33921);
             this.pictureBox1.TabStop = false;

@@ -64,6 +64,11 @@ namespace SOLRERO
         /// </summary>
         public static System.Windows.Forms.HelpProvider _helpProv = null;
         /// <summary>
+        /// Section of Settings.xml from which frmPolygonSurfaceOptions reads the mesh Z factor and
+        /// its unit; it saves both in section "FormSettings", so this is the same section.
+        /// </summary>
+        public const string MeshZFactor = "FormSettings";
+        /// <summary>
         /// Passed as nIndex to GetWindowLong/SetWindowLong to address the window style.
         /// </summary>
         public static int GWL_STYLE = (-16);
@@ -592,9 +597,9 @@ namespace SOLRERO
 
             if (string.IsNullOrEmpty(s)) return "";
 
-            // Everything after the last backslash is the file name, so cutting there leaves the
-            // folder; a location with no backslash yields "".
-            int index = s.LastIndexOf("\\");
+            // Everything after the last backslash (or the platform's own separator) is the file
+            // name, so cutting there leaves the folder; a location with neither yields "".
+            int index = s.LastIndexOfAny(new char[] { '\\', System.IO.Path.DirectorySeparatorChar });
             if (index == -1) return "";
             s = s.Substring(0, index);
             return s;
@@ -915,6 +920,14 @@ namespace SOLRERO
         public static string TMSG(int messageID, string defaulString = "")
         {
             return GetTranslatedMessage(messageID, defaulString);
+        }
+        /// <summary>
+        /// A message of the common (application) document, Interface._appMessageDoc, looked up as
+        /// TAMSG does but with no default text: "" when the document or the number is missing.
+        /// </summary>
+        public static string GetTranslatedCommonMessage(int messageID)
+        {
+            return TAMSG(messageID);
         }
         /// <summary>
         /// Same lookup as TAMSG, but against Interface._messageDoc. An ID of -1 returns the default

@@ -267,6 +267,26 @@ namespace SOLRERO
                     Upscale = UpscaleFactor.None;
                 }
             }
+
+            /// <summary>
+            /// Fetches the image at sourceURI, asking for the given tile and overflow as query
+            /// values and sending the access token as a bearer token when there is one, and writes
+            /// the reply to filePath. A reply that is not a success throws.
+            /// </summary>
+            private static async System.Threading.Tasks.Task GetRemoteImage(int tile, int overflow, string sourceURI, string filePath, string accessToken)
+            {
+                using (HttpClient client = new HttpClient())
+                {
+                    if (!string.IsNullOrEmpty(accessToken))
+                        client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", accessToken);
+                    string uri = sourceURI + (sourceURI.Contains("?") ? "&" : "?") + "tile=" + tile.ToString() + "&overflow=" + overflow.ToString();
+                    using (HttpResponseMessage response = await client.GetAsync(uri).ConfigureAwait(false))
+                    {
+                        response.EnsureSuccessStatusCode();
+                        File.WriteAllBytes(filePath, await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false));
+                    }
+                }
+            }
         }
 
         #endregion

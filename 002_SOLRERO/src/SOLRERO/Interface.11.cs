@@ -21,6 +21,26 @@ namespace SOLRERO
 {
 	public partial class Interface : IManagedInterface
 	{
+		/// <summary>
+		/// Reads a flat JSON object into key/value strings: braces and quotes are dropped, pairs are
+		/// split at commas and each pair at its first colon, so a value such as a URL keeps its own
+		/// colons. {"status":200,"file_url":"http://h/f.png"} gives status = 200 and file_url =
+		/// http://h/f.png. Pieces without a value are skipped.
+		/// </summary>
+		private static Dictionary<string, string> ConvertJsonToDictionary(string json)
+		{
+			json = json.Replace("{", "").Replace("}", "").Replace("\"", "");
+			Dictionary<string, string> dict = new Dictionary<string, string>();
+			foreach (string pair in json.Split(','))
+			{
+				int colon = pair.IndexOf(':');
+				if (colon <= 0 || colon == pair.Length - 1)
+					continue;
+				dict[pair.Substring(0, colon).Trim()] = pair.Substring(colon + 1).Trim();
+			}
+			return dict;
+		}
+
 		private static async Task calculateFreemium_LogAsync(int cadearthStatus, int earthStatus, string uploadFile, string downloadFile)
 		{
 			string text = "DOWNLOAD GEARTH IMAGE TILE";

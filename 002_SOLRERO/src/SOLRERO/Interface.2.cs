@@ -33,6 +33,26 @@ namespace SOLRERO
 {
     public partial class Interface : IManagedInterface
     {
+        // The georeference form created by CE_SetGeoRefDWGFrm, and the host window handle given
+        // with it (-1 while no host window is known).
+        private frmGeoRefDWG m_frmGeoRefDWG;
+        private int c6453edfb22e2e829ae2211d4efc4b006 = -1;
+        // Dialogs kept between calls, so what they hold carries over: edit georeference
+        // parameters, georeference by two points, grid datum, and the mesh options dialog whose
+        // rotation CE_SetMeshRotation sets.
+        private frmEditGeoRefParams c6e91ca6326f10c4cc47c4b017479ab94;
+        private frmGeoRefDwgPts c3685febdc40e0142e315f0ec60ee250d;
+        private frmSelectGridDatum m_frmSelectGridDatum;
+        private frmPolygonSurfaceOptions c22686ae9c8261e6815d7f15c4edc601f;
+        // Grids of points (x, y, z) and of horizontal and vertical segments (x, y, z, x1, y1, z1).
+        private double[,][] ccd717529b5dc512ce8a9874ca20de7e1;
+        private double[,][] c833e89c60674ac100974b37eb8543585;
+        private double[,][] cd225d47bbedc63eb3e5568ed71118180;
+
+        // SetForegroundWindow: brings the window to the front and activates it.
+        [DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
+        private static extern bool c85554b97df8af4d220dd6d7f1ed12852(IntPtr hWnd);
+
         /// <summary>
         /// Passes a picked insertion point into the georeference form. Returns 0 when the form was
         /// never created or has been disposed, otherwise 1.
@@ -769,7 +789,7 @@ namespace SOLRERO
         {
             // Passes the handle and flag through unchanged and returns that call's integer result
             // as it is.
-            return c7c434d185b0517608806afc231634dfe(intHwnd, flag);
+            return ShowWindow(intHwnd, flag);
         }
 
         /// <summary>

@@ -22,8 +22,6 @@ using Microsoft.Win32;
 
 using SOLRERO.LicenseService;
 
-using GeoMarketingMap;
-using DataExtraction;
 
 using System.Management;
 using ICSharpCode.SharpZipLib.GZip;
@@ -216,6 +214,43 @@ namespace SOLRERO
                 }
             }
             return enhanceImage;
+        }
+
+        // The coordinate-system server that InvokeGEMethod calls; created by its first call.
+        public static object m_geObj;
+
+        /// <summary>
+        /// Calls the named method of the coordinate-system COM server late bound (by name, through
+        /// IDispatch) and returns its result, or null when the server can't be had or the call fails.
+        /// Where no COM server is registered (Mono has no COM at all), the managed stand-in of the same
+        /// name (stubs/GeoServer) answers.
+        /// </summary>
+        public static object InvokeGEMethod(string methodName, params object[] args)
+        {
+            try
+            {
+                if (m_geObj == null)
+                {
+                    Type geType = null;
+                    try
+                    {
+                        geType = Type.GetTypeFromProgID("CEGeoDLL.CEGeoDLLClass91");
+                    }
+                    catch (NotImplementedException)
+                    {
+                    }
+                    if (geType == null)
+                        geType = Type.GetType("CEGeoDLL.CEGeoDLLClass91, CEGeoDLL");
+                    if (geType == null)
+                        return null;
+                    m_geObj = Activator.CreateInstance(geType);
+                }
+                return m_geObj.GetType().InvokeMember(methodName, System.Reflection.BindingFlags.InvokeMethod, null, m_geObj, args);
+            }
+            catch
+            {
+                return null;
+            }
         }
 
         [ComVisible(true)]
@@ -577,6 +612,44 @@ namespace SOLRERO
                     {
                         File.Copy(nameTarget, targetFile);
                     }
+                }
+            }
+            catch
+            {
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Returns the value valueName of subKey under root as a string, or "" when the key or the
+        /// value is missing; an empty name reads the key's default value.
+        /// </summary>
+        private static String GetStringInRegFile(RegistryKey root, String subKey, String valueName)
+        {
+            using (RegistryKey key = root.OpenSubKey(subKey))
+            {
+                if (key == null)
+                    return "";
+                Object value = key.GetValue(valueName);
+                return value == null ? "" : value.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Writes value as the string value valueName of subKey under root; with create the key is
+        /// made when missing, otherwise it must exist. Returns false when the key is missing or the
+        /// write fails.
+        /// </summary>
+        private static Boolean SetStringInRegistry(RegistryKey root, String subKey, String valueName, String value, Boolean create)
+        {
+            try
+            {
+                using (RegistryKey key = create ? root.CreateSubKey(subKey) : root.OpenSubKey(subKey, true))
+                {
+                    if (key == null)
+                        return false;
+                    key.SetValue(valueName, value);
                 }
             }
             catch

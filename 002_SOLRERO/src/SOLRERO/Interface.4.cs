@@ -23,6 +23,26 @@ namespace SOLRERO
 {
     public partial class Interface : IManagedInterface
     {
+        // The one wait window that DisplayWaitFrm shows and CloseWaitFrm closes.
+        public static frmWait m_frmWait;
+        // The projection object and the grids it converts between: the drawing's grid, WGS84
+        // (4326) and the UTM zone grid picked by CE_SetGEZoneGridParameters.
+        private GpsProjectionClass m_gpsProjection;
+        private GpsGridParametersClass m_gpsGridParameters;
+        private GpsGridParametersClass m_gpsGEGridParameters;
+        private GpsGridParametersClass m_gpsGEZoneGridParameters;
+        // The same drawing, WGS84 and zone grids as the references TransformGrid takes by ref.
+        private GpsGridParameters c6104558f638bd192bab8b5ac90cb6dd2;
+        private GpsGridParameters cd896bd2902d5eeea0c533f9194b560e8;
+        private GpsGridParameters c92e2806fa91a716c93f871c91f7a22be;
+        // The drawing's georeference set by CE_SetGeoRefParams: translation, pivot of scale and
+        // rotation, rotation, scale and EPSG id. Until then drawing and grid coordinates are equal.
+        private CVectorXY c62e97c66a7eebe4db2f3631a6bb9ea3f = new CVectorXY(0, 0);
+        private CPointXY c53234ea168dc16800ec617f3558b4180 = new CPointXY(0, 0);
+        private double ce2ede2666fae23a99becec0d97ce3e98 = 0;
+        private double c1fcf83df10237407f0127ecc90f0c4ee = 1;
+        private int m_EPSG;
+
         /// <summary>
         /// Returns true once the viewer executable has been launched. Returns false, with m_geApp
         /// cleared, when GetGEECPath yields no existing file or when launching fails.
@@ -66,14 +86,16 @@ namespace SOLRERO
         }
 
         /// <summary>
-        /// Cuts the assembly location before the last occurrence of the string returned for 6603.
-        /// If that string does not occur, an empty string is returned.
+        /// Cuts the assembly location before the last occurrence of the string returned for 6603,
+        /// or before the last backslash or platform separator when one of those comes later. If
+        /// none occurs, an empty string is returned.
         /// </summary>
         public static string GetAppPath()
         {
             int ind;
             string location = Assembly.GetExecutingAssembly().Location;
-            ind = location.LastIndexOf(A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(6603));
+            ind = Math.Max(location.LastIndexOf(A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(6603)),
+                           location.LastIndexOfAny(new char[] { '\\', Path.DirectorySeparatorChar }));
             if (ind != -1)
                 return location.Substring(0, ind);
             return "";
@@ -645,6 +667,95 @@ namespace SOLRERO
             double lat = m_gpsProjection.Latitude;
             double lon = m_gpsProjection.Longitude;
             return new double[]{lat, lon};
+        }
+
+        /// <summary>
+        /// Path of the viewer executable, or "" when none is found: googleearth.exe in the folder
+        /// named by CADEARTH_PAK_GXGE_INSTALL_DIR or else CADEARTH_PAK_INSTALL_DIR (the folders
+        /// DownloadGEMsg checks), then the install folders WhichBrowser knows under Program Files
+        /// (x86) and Program Files.
+        /// </summary>
+        public static string GetGEECPath()
+        {
+            foreach (string variable in new string[] { "CADEARTH_PAK_GXGE_INSTALL_DIR", "CADEARTH_PAK_INSTALL_DIR" })
+            {
+                string folder = Environment.GetEnvironmentVariable(variable);
+                if (string.IsNullOrEmpty(folder))
+                    continue;
+                folder = folder.Trim('"');
+                if (!folder.EndsWith("\\"))
+                    folder += "\\";
+                if (File.Exists(folder + "googleearth.exe"))
+                    return folder + "googleearth.exe";
+            }
+            foreach (string variable in new string[] { "ProgramFiles(x86)", "ProgramFiles" })
+            {
+                string folder = Environment.GetEnvironmentVariable(variable);
+                if (string.IsNullOrEmpty(folder))
+                    continue;
+                if (!folder.EndsWith("\\"))
+                    folder += "\\";
+                string path = WhichBrowser(folder);
+                if (path != "")
+                    return path;
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Returns 0 when no viewer the add-in can drive is installed: GetGEECPath finds no
+        /// executable, the executable is 64-bit (Is64bitGE), or the installed version cannot be read
+        /// (GetGEInstallVersion). Otherwise it returns the installed major version.
+        /// </summary>
+        public static int checkGEECVersion()
+        {
+            int major, minor, build, patch;
+            if (GetGEECPath() == "" || Is64bitGE() || !GetGEInstallVersion(out major, out minor, out build, out patch))
+                return 0;
+            return major;
+        }
+
+        /// <summary>
+        /// Makes the viewer's COM class start the executable at gePath: when the class is registered
+        /// (its InprocServer32 key names it) and its LocalServer32 path differs, that path is
+        /// rewritten. Returns false when the class is not registered or a key can't be written.
+        /// </summary>
+        private bool ce57f3f654848dc1cebd2ef442317c98d(string gePath)
+        {
+            try
+            {
+                Microsoft.Win32.RegistryKey clsidRoot = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.ClassesRoot, Microsoft.Win32.RegistryView.Registry64);
+                string clsid = "CLSID\\{8097D7E9-DB9E-4AEF-9B28-61D82A1DF784}";
+                if (GetStringInRegFile(clsidRoot, clsid + "\\InprocServer32", "Class") == "")
+                    return false;
+                string serverPath = GetStringInRegFile(clsidRoot, clsid + "\\LocalServer32", "").Trim('"');
+                if (String.Compare(serverPath, gePath, true) != 0)
+                    return SetStringInRegistry(clsidRoot, clsid + "\\LocalServer32", "", gePath, true);
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// True when a viewer is attached and reports itself initialised, so its terrain can be read.
+        /// </summary>
+        private bool c2cad0bde12800df4b821f0dc2eb3abed()
+        {
+            return m_geApp != null && m_geApp.IsInitialized() != 0;
+        }
+
+        /// <summary>
+        /// Places lat/lon in the viewer's screen coordinates, which run from -1 to 1 across the view
+        /// with (-1, -1) at its lower left corner; points outside the view give values beyond that.
+        /// </summary>
+        private void c13e74be18344c31d6e7c056d1e9947d3(double lat, double lon, out double x, out double y)
+        {
+            EARTHLIB.ViewExtentsGE view = m_geApp.ViewExtents;
+            x = 2 * (lon - view.West) / (view.East - view.West) - 1;
+            y = 2 * (lat - view.South) / (view.North - view.South) - 1;
         }
     }
 

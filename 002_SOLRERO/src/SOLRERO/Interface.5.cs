@@ -33,7 +33,34 @@ namespace SOLRERO
 {
     public partial class Interface : IManagedInterface
     {
-        
+        // The running Google Earth application; null until CE_initGEApp attaches one.
+        private ApplicationGE m_geApp;
+        // The KML document being built and the folder that receives new features (null: the
+        // document itself).
+        private Google.KML.geDocument geDoc;
+        private Google.KML.geFolder geFolder;
+        // Latitude, longitude and range of the camera after the last CE_SetCamera.
+        private double[] cameraPivotPoint;
+        // Progress of a background image job, set by the worker and read by the waiting thread:
+        // the result is still being fetched, and the result is being saved.
+        private static bool m_retrievingJob;
+        private static bool m_savingImage;
+
+        // Window placement (user32): insert-after handle for the bottom of the Z order, the
+        // SetWindowPos flags that keep size and position, and the ShowWindow maximise command.
+        private static readonly IntPtr HWND_BOTTOM = new IntPtr(1);
+        private const uint SWP_NOSIZE = 0x0001;
+        private const uint SWP_NOMOVE = 0x0002;
+        private const int SW_MAXIMIZE = 3;
+
+        [DllImport("user32.dll")]
+        private static extern bool SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags);
+
+        [DllImport("user32.dll")]
+        private static extern int ShowWindow(int hWnd, int nCmdShow);
+
+        [DllImport("user32.dll")]
+        private static extern bool GetWindowRect(HandleRef hWnd, out RECT lpRect);
 
         /// <summary>
         /// Get the Z coordinate from a default point of the GE window. it is based in a default camara view and may be used to calibrate the ortogonal view
@@ -688,7 +715,7 @@ namespace SOLRERO
 
                 mpfd.Add(image, "image", inputPath);
 
-                mpfd.Add(new StringContent(Version.CADEARTH_VERSION.ToString()), "appVersion");
+                mpfd.Add(new StringContent(c_Constants.CADEARTH_VERSION.ToString()), "appVersion");
 
                 mpfd.Add(new StringContent("0.0.0.0"), "ip");
 
@@ -1346,6 +1373,149 @@ namespace SOLRERO
             }
 
             return 1;
+        }
+
+        /// <summary>
+        /// Pauses for the given seconds while keeping the message loop running, so forms stay
+        /// responsive and events raised on this thread are still handled.
+        /// </summary>
+        public static void WaitSeconds(double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Waits up to waitSeconds for Google Earth to be initialised and to finish streaming the
+        /// view. Returns false without an application or when the time runs out first.
+        /// </summary>
+        private bool WaitForGELoadCompleted(double waitSeconds)
+        {
+            if (m_geApp == null)
+                return false;
+
+            DateTime end = DateTime.Now.AddSeconds(waitSeconds);
+            while (m_geApp.IsInitialized() == 0 || m_geApp.StreamingProgressPercentage < 100)
+            {
+                if (DateTime.Now >= end)
+                    return false;
+                WaitSeconds(0.1);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Points cam straight down (tilt and azimuth 0) at the centre of rect and sets its range so
+        /// that the view just holds the rectangle. The view's extent grows in proportion to the
+        /// range, so the range is scaled by how much larger the rectangle is than the view at the
+        /// first range. Each move is immediate (speed 5) and followed by a wait of up to
+        /// waitSeconds for the view to load.
+        /// </summary>
+        private void SetLookAtFromRect(ref RectLatLng rect, ref CameraInfoGE cam, double waitSeconds)
+        {
+            PointLatLng center = rect.LocationMiddle;
+            cam.FocusPointLatitude = center.Lat;
+            cam.FocusPointLongitude = center.Lng;
+            cam.Tilt = 0;
+            cam.Azimuth = 0;
+            m_geApp.SetCamera(cam, 5);
+            WaitForGELoadCompleted(waitSeconds);
+
+            RectLatLng view;
+            GetLatLonWHViewExtents(out view);
+            if (view.WidthLng > 0 && view.HeightLat > 0)
+            {
+                cam.Range *= Math.Max(rect.WidthLng / view.WidthLng, rect.HeightLat / view.HeightLat);
+                m_geApp.SetCamera(cam, 5);
+                WaitForGELoadCompleted(waitSeconds);
+            }
+        }
+
+        /// <summary>
+        /// The current view as its north-west corner, width in longitude and height in latitude.
+        /// </summary>
+        private void GetLatLonWHViewExtents(out RectLatLng rect)
+        {
+            ViewExtentsGE view = m_geApp.ViewExtents;
+            rect = new RectLatLng(view.North, view.West, view.East - view.West, view.North - view.South);
+        }
+
+        /// <summary>
+        /// Degrees of latitude and of longitude per pixel of the render window. screenFactor is the
+        /// number of screen pixels per window unit (the display scaling), e.g. 1.25.
+        /// </summary>
+        private void GetLatLonToPixelFactors(out double latitude, out double longitude, double screenFactor)
+        {
+            RectLatLng view;
+            GetLatLonWHViewExtents(out view);
+            RECT render;
+            GetGERenderScreenTLRB(out render);
+            latitude = view.HeightLat / ((render.Bottom - render.Top) * screenFactor);
+            longitude = view.WidthLng / ((render.Right - render.Left) * screenFactor);
+        }
+
+        /// <summary>
+        /// Latitude, longitude and range of the current camera, in that order.
+        /// </summary>
+        private void GetCameraLatLonRange(out double[] latLonRange)
+        {
+            CameraInfoGE cam = m_geApp.GetCamera(1);
+            latLonRange = new double[] { cam.FocusPointLatitude, cam.FocusPointLongitude, cam.Range };
+        }
+
+        /// <summary>
+        /// Screen rectangle of the render window. A window of this process is measured through its
+        /// control; any other window through GetWindowRect.
+        /// </summary>
+        private void GetGERenderScreenTLRB(out RECT rect)
+        {
+            IntPtr hWnd = new IntPtr(m_geApp.GetRenderHwnd());
+            Control render = Control.FromHandle(hWnd);
+            if (render != null)
+            {
+                Rectangle r = render.RectangleToScreen(render.ClientRectangle);
+                rect = new RECT { Left = r.Left, Top = r.Top, Right = r.Right, Bottom = r.Bottom };
+            }
+            else
+                GetWindowRect(new HandleRef(this, hWnd), out rect);
+        }
+
+        /// <summary>
+        /// Sends the window to the bottom of the Z order, keeping its size and position.
+        /// </summary>
+        private static void SetWindowBottom(IntPtr hWnd)
+        {
+            SetWindowPos(hWnd, HWND_BOTTOM, 0, 0, 0, 0, SWP_NOSIZE | SWP_NOMOVE);
+        }
+
+        /// <summary>
+        /// Asks the Google Earth process to close its main window and waits up to ten seconds for it
+        /// to exit. Returns false when it is still running then or the request fails.
+        /// </summary>
+        private static bool CloseGE(Process p)
+        {
+            try
+            {
+                p.CloseMainWindow();
+                return p.WaitForExit(10000);
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Converts drawing coordinates (drawingCoords true) or coordinates of the drawing's grid to
+        /// WGS84, as internUTMtoWGS does: lon receives the longitude and lat the latitude.
+        /// </summary>
+        private void UTMtoWGS84(double xUTM, double yUTM, ref double lon, ref double lat, bool drawingCoords)
+        {
+            internUTMtoWGS(xUTM, yUTM, ref lon, ref lat, drawingCoords);
         }
     }
 }

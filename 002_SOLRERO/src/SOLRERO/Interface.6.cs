@@ -20,6 +20,12 @@ namespace SOLRERO
 {
     public partial class Interface : IManagedInterface
     {
+        // The bitmap CE_MakeTempBitmap creates, CE_TakePartialScreenShot draws into and
+        // CE_DrawKmlTransformedImageGE turns into a ground-overlay image.
+        private Bitmap m_tempBitmap;
+        // Set by the KML tree dialog (frmKmlTree) when reading the KML fails or is cancelled.
+        public bool Cancel;
+
         public int CE_RunGEFile(string filePath)
         {
             if (CloseGEPro() == false)
@@ -425,6 +431,52 @@ namespace SOLRERO
             WaitSeconds(seconds);
         }
 
+        /// <summary>
+        /// Recolours the bitmap in place the same way CE_TakeScreenShot does (BlackWhiteInvertion):
+        /// background pixels take newBackColor when changeBackColor is set, the others follow
+        /// colorConv (1 black, 2 grey).
+        /// </summary>
+        private static void processBitmapColor(Bitmap bitmap, Color backColor, Color newBackColor, int colorConv, bool changeBackColor)
+        {
+            BlackWhiteInvertion(bitmap, backColor, newBackColor, colorConv, changeBackColor);
+        }
+
+        /// <summary>
+        /// Maps a drawing point to the drawing's grid with the georeference (translation, then
+        /// scale and rotation about the pivot), as internUTMtransform does, so that the image
+        /// corners can then be unprojected as grid coordinates.
+        /// </summary>
+        private void TerraExpCornerBased2CornerBased(CPointXY p, out CPointXY pres)
+        {
+            internUTMtransform(p, out pres);
+        }
+
+        /// <summary>
+        /// Writes kmlFileName as a KML document holding one ground overlay: the image imageName
+        /// (its icon, so read relative to the KML file) laid on the box north, south, east, west
+        /// and turned by rotation degrees, with opacity alfa (0 to 255).
+        /// </summary>
+        private void saveImageCoordsKML(string kmlFileName, string imageName, string description, double north, double south,
+                                        double east, double west, int alfa, double rotation)
+        {
+            Google.KML.geGroundOverlay overlay = new Google.KML.geGroundOverlay(
+                                                    new Google.KML.geGroundOverlay.geLatLonBox(new Google.KML.geAngle90(north),
+                                                                                               new Google.KML.geAngle90(south),
+                                                                                               new Google.KML.geAngle180(east),
+                                                                                               new Google.KML.geAngle180(west),
+                                                                                               new Google.KML.geAngle180(rotation)));
+            overlay.Name = imageName;
+            overlay.Description = description;
+            overlay.Icon = new Google.KML.geIcon(imageName);
+            overlay.SysColor = new Google.KML.geColor();
+            overlay.SysColor.SysColor = Color.FromArgb(alfa, 255, 255, 255);
+
+            Google.KML.geDocument doc = new Google.KML.geDocument();
+            doc.Name = imageName;
+            doc.Features.Add(overlay);
+            System.IO.File.WriteAllBytes(kmlFileName, new Google.KML.geKML(doc).ToKML());
+        }
+
         public static string Encrypt(string data)
         {
             SymmetricAlgorithm crypt_service = new TripleDESCryptoServiceProvider();
@@ -506,7 +558,7 @@ namespace SOLRERO
         public static bool SendMail(string fromEmail, string toEmail, string subject, string messageInfo, List<string> attachments)
         {
             if (string.IsNullOrEmpty(fromEmail))
-                fromEmail = "geoplugin" + CadEarthLine.MAINPRODUCTLNAME + "_admin@mail.example";
+                fromEmail = "geoplugin" + c_Constants.MAINPRODUCTLNAME + "_admin@mail.example";
             try
             {
                 MailMessage message = new MailMessage();
@@ -517,7 +569,7 @@ namespace SOLRERO
                 message.Body = messageInfo;
                 message.IsBodyHtml = false;
                 smtpClient.Port = 587;
-                smtpClient.Credentials = new NetworkCredential("geoplugin" + CadEarthLine.MAINPRODUCTLNAME + "_admin@mail.example", "YOUR_SMTP_PASSWORD");
+                smtpClient.Credentials = new NetworkCredential("geoplugin" + c_Constants.MAINPRODUCTLNAME + "_admin@mail.example", "YOUR_SMTP_PASSWORD");
                 if (attachments.Count > 0)
                 {
                     foreach (string attach in attachments)

@@ -26,6 +26,14 @@ namespace SOLRERO
 {
     public partial class Interface : IManagedInterface
     {
+        // Feature bits the last licence check granted (CEFeature; 8 marks an evaluation) and the
+        // evaluation days it reported.
+        public static int m_Features;
+        public static int m_evalDays;
+        // The add-in's version, 9.1 as its COM interface describes itself; the major part goes
+        // with every licence and trial request.
+        public static CEVersion m_Version = new CEVersion() { Major = 9, Minor = 1 };
+
         /// <summary>
         /// Asks the service whether this machine may run the trial. A non-negative result is the
         /// success value and enables all features. Any negative code clears the features and, when

@@ -440,11 +440,62 @@ namespace SOLRERO
 		}
 
 		/// <summary>
-		/// Uses the parameterless GetComputerID overload, which needs no service client.
+		/// Uses GetComputerIDFromLic, which reads the saved ID and needs no service client.
 		/// </summary>
 		public string CE_ComputerID()
 		{
-			return Interface.GetComputerID();
+			return GetComputerIDFromLic();
+		}
+
+		/// <summary>
+		/// Tells whether the order behind the stored access key (LICENSEKEY) was checked on the
+		/// service since this computer last validated it: 1 when the service's last-checked date
+		/// differs from the LatestCheckDate stored here, 0 when they are the same. -1 when no access
+		/// key is stored, -16 with no network, -18 when the service call is not answered and -6 when
+		/// anything else fails. With verbose non-zero the missing network is reported in a message
+		/// box owned by Hwnd, or by a new topmost form when Hwnd is -1.
+		/// </summary>
+		public int CE_IsLicenseUpdated(int Hwnd, int verbose)
+		{
+			try
+			{
+				string key = GetLicenseKey("LICENSEKEY");
+				if(string.IsNullOrEmpty(key))
+					return -1;
+				if(!NetworkInterface.GetIsNetworkAvailable())
+				{
+					if(verbose != 0)
+					{
+						System.Windows.Forms.IWin32Window w;
+						if(Hwnd == -1)
+							w = new Form(){TopMost = true};
+						else
+							w = GetAcadWindow(Hwnd);
+						System.Windows.Forms.MessageBox.Show(w, Functions.GetTranslatedMessage(494,"No internet connection."), Functions.GetTranslatedMessage(231,"CADEarth"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					}
+					return -16;
+				}
+
+				LicenseService.LicenseServiceClass ls = new LicenseService.LicenseServiceClass();
+				ls.Timeout = 60000;
+				// The program is found as CE_GetLicense finds it: from the customer ID in field 3 of
+				// the decrypted key, or else field 2 read as the program ID.
+				string[] parts = Decrypt(key).Split(':');
+				int programID = 0;
+				if(parts.Length > 3)
+					programID = ls.GetProgramId(parts[3]);
+				else
+					int.TryParse(parts[2], out programID);
+
+				string lastChecked;
+				if(!WSGetOrderLastCheckedDate(ref ls, key, programID, out lastChecked))
+					return -18;
+				return (lastChecked == GetLicenseKey("LatestCheckDate")) ? 0 : 1;
+			}
+			catch
+			{
+				return -6;
+			}
 		}
 
 		/// <summary>

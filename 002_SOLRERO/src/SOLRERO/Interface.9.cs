@@ -31,6 +31,16 @@ namespace SOLRERO
 {
     public partial class Interface : IManagedInterface
     {
+        // Caption of the licence, upgrade and portal message boxes.
+        private const string MESSAGEBOX_CAPTION = "CAD-Earth";
+        // Outcome of the last licence check that later calls need: LicenseUpgradeRequired makes
+        // CE_UpgradeLicense a complete upgrade.
+        private LicenseErrorStatus LastErrorEstatus;
+        // The privacy-policy window ShowPrivacyPolicy keeps open.
+        private static frmMessageHTML cf21f6539ab528f0448f48b5e62bec446;
+        // The host CAD version given by CE_SetCADVer.
+        public static string m_CADVer = "";
+
         #region "Internal Class Data"
         public partial class ProgramInfo
         {
@@ -74,7 +84,7 @@ namespace SOLRERO
                 acadWin = new System.Windows.Forms.Form() { TopMost = true };
             else
                 acadWin = GetAcadWindow(intHwnd);
-            String licenseKey = GetLicenseKey(LicenseService.REQUEST_LICENSE);
+            String licenseKey = GetLicenseKey(LicenseService.LicenseKeys.REQUEST_LICENSE);
             if (String.IsNullOrEmpty(licenseKey))
             {
                 DialogResult result = MessageBox.Show(acadWin, Functions.GetTranslatedMessage(1875, "No hay ninguna licencia activa en esta computadora."), MESSAGEBOX_CAPTION, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -314,7 +324,7 @@ namespace SOLRERO
         /// </summary>
         public static string GetComputerID(ref LicenseService.LicenseServiceClass ls)
         {
-            string computerID = GetLicenseKey(LicenseService.GENERATED_COMPUTER_ID);
+            string computerID = GetLicenseKey(LicenseService.LicenseKeys.GENERATED_COMPUTER_ID);
             if (String.IsNullOrEmpty(computerID))
             {
                 computerID = "";
@@ -340,7 +350,7 @@ namespace SOLRERO
                 if (String.IsNullOrEmpty(computerID))
                     return "";
                 //save to license key the computer ID
-                SetLicenseKey(LicenseService.GENERATED_COMPUTER_ID, computerID);
+                SetLicenseKey(LicenseService.LicenseKeys.GENERATED_COMPUTER_ID, computerID);
             }
             if (!String.IsNullOrEmpty(computerID))
                 computerID = "01:" + computerID;
@@ -356,10 +366,30 @@ namespace SOLRERO
         /// </summary>
         private String GetComputerIDFromLic()
         {
-            String computerID = GetLicenseKey(LicenseService.GENERATED_COMPUTER_ID);
+            String computerID = GetLicenseKey(LicenseService.LicenseKeys.GENERATED_COMPUTER_ID);
             if (!String.IsNullOrEmpty(computerID))
                 return "01:" + computerID;
             return LOCAL_computerID();
+        }
+
+        /// <summary>
+        /// The hardware number of this computer read locally, used when the service gives none: the
+        /// physical address of the first network adapter that is up (Ethernet or wireless), or ""
+        /// when there is none.
+        /// </summary>
+        private static String LOCAL_computerID()
+        {
+            return getMACAddress() ?? "";
+        }
+
+        /// <summary>
+        /// Base address of the billing scripts (portal.php): the folder of the licence service's
+        /// address, which comes from the settings.
+        /// </summary>
+        private static String GetStripeAPI()
+        {
+            String serviceUrl = new LicenseService.LicenseServiceClass().Url;
+            return serviceUrl.Substring(0, serviceUrl.LastIndexOf('/') + 1);
         }
 
         /// <summary>
@@ -398,7 +428,7 @@ namespace SOLRERO
                 acadWin = new System.Windows.Forms.Form() { TopMost = true };
             else
                 acadWin = GetAcadWindow(intHwnd);
-            String licenseKey = GetLicenseKey(LicenseService.REQUEST_LICENSE);
+            String licenseKey = GetLicenseKey(LicenseService.LicenseKeys.REQUEST_LICENSE);
             if (String.IsNullOrEmpty(licenseKey))
             {
                 DialogResult result = MessageBox.Show(acadWin, Functions.GetTranslatedMessage(1875, "No hay ninguna licencia activa en esta computadora."), MESSAGEBOX_CAPTION, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -21,6 +21,24 @@ namespace SOLRERO
 {
     public partial class Interface : IManagedInterface
     {
+        // The language document (Resources10.xml) and the message document (Resources11.xml) that
+        // CE_InitCE loads; null until then, and lookups fall back to their default texts.
+        public static XmlDocument _messageDoc;
+        public static XmlDocument _appMessageDoc;
+        // Culture in which numbers are written for, and read from, the Lisp side.
+        public static System.Globalization.CultureInfo _cInfoEnUS = new System.Globalization.CultureInfo("en-US");
+        // Evaluation flag reported by CE_IsEvaluationDemo; IsEvaluationDemo also honours the Demo bit.
+        private static bool cb7b66af977b7c576021747ec28c82701;
+        // Length in characters of the buffer ShortenPath hands to GetShortPathName.
+        private const int c82177de1b3bf8edc228c1e5be30a7326 = 512;
+
+        [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
+        private static extern int GetShortPathName(string lpszLongPath, StringBuilder lpszShortPath, int cchBuffer);
+
+        // ClientToScreen: turns a point in the client area of hWnd into screen coordinates.
+        [DllImport("user32.dll", EntryPoint = "ClientToScreen")]
+        private static extern bool c42342d6b5bac2cfba75505a8155fbd01(IntPtr hWnd, ref Point lpPoint);
+
         #region Images Section
         public void CE_TakeScreenShot(int xminScreen, int yminScreen, int xmaxScreen, int ymaxScreen,
             int BackColorR, int BackColorG, int BackColorB, int newBackColorR, int newBackColorG, int newBackColorB,
@@ -159,6 +177,21 @@ namespace SOLRERO
                 graph.Dispose();
             }
             return 1;
+        }
+
+        /// <summary>
+        /// Copies the screen area rect into a new 32-bit bitmap of the same size. The rectangle is
+        /// already in screen coordinates, worked out from the client area of the window hWnd, so the
+        /// copy takes whatever that window shows there.
+        /// </summary>
+        private static Bitmap CaptureOuterRectangle(Rectangle rect, int hWnd)
+        {
+            Bitmap bmp = new Bitmap(rect.Width, rect.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            using (Graphics graph = Graphics.FromImage(bmp))
+            {
+                graph.CopyFromScreen(rect.X, rect.Y, 0, 0, rect.Size, CopyPixelOperation.SourceCopy);
+            }
+            return bmp;
         }
 
         //convert to gray scale

@@ -9,8 +9,7 @@
  * cancel and help buttons never touch the string.
  */
 namespace SOLRERO {
-    using Computations;
-    using Interface;
+    using static SOLRERO.Interface;
     using System;
     using System.ComponentModel;
     using System.Drawing;

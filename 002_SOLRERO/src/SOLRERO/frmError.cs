@@ -78,14 +78,14 @@ namespace SOLRERO
                 }
                 else
                 {
-                    mail.From = new MailAddress("noreply." + Assets.MAINPRODUCTLNAME + "dump91@mail.example");
+                    mail.From = new MailAddress("noreply." + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example");
                 }
 
                 // Set the recipient 
-                mail.To.Add("" + Assets.MAINPRODUCTLNAME + "dump91@mail.example");
+                mail.To.Add("" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example");
 
                 // Add the Subject
-                mail.Subject = Assets.MAINPRODUCTNAME + " Error";
+                mail.Subject = c_Constants.MAINPRODUCTNAME + " Error";
 
                 // Add the Body
                 mail.Body = tbError.Text;
@@ -102,7 +102,7 @@ namespace SOLRERO
 
                 // Configure STMP-server
                 smtp.Port = 587;
-                smtp.Credentials = new NetworkCredential("" + Assets.MAINPRODUCTLNAME + "dump91@mail.example", "<SMTP_PASSWORD>");
+                smtp.Credentials = new NetworkCredential("" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example", "<SMTP_PASSWORD>");
 
                 // Send the mail
                 smtp.Send(mail);
@@ -119,7 +119,7 @@ namespace SOLRERO
                 // warning and the form stays open.
                 lblSendReport.Visible = false;
                 DialogResult dlgRes = MessageBox.Show(this
-                    , Functions.GetTranslatedMessage(357, "Error message could not be sent.") + "\nPlease close CADEARTH and re-install.\n" + Assets.MAINPRODUCTLNAME + "dump91@mail.example"
+                    , Functions.GetTranslatedMessage(357, "Error message could not be sent.") + "\nPlease close CADEARTH and re-install.\n" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example"
                     , Functions.GetTranslatedMessage(331, "Warning")
                     , MessageBoxButtons.OK
                     , MessageBoxIcon.Warning);

@@ -1,4 +1,3 @@
-using ns1;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-using ns0;
+using AMS.Profile;
 using System;
 using System.ComponentModel;
 using System.Drawing;

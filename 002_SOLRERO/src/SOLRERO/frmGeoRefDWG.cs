@@ -5,8 +5,6 @@
  * a back-reference to this form and subscribes to its update event. The coordinate conversions are
  * static, so they need no form instance.
  */
-using acadWindowNamespace;
-using Interop_GPSTk;
 using System;
 using System.Management;
 using System.Windows.Forms;

@@ -1,4 +1,5 @@
 using System;
+using AMS.Profile;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -20,7 +21,7 @@ namespace SOLRERO
             {
                 this.dwgFolder = System.IO.Path.GetDirectoryName(path);
             }
-            this.imageFormat = Enum3.BMP;
+            this.imageFormat = ImageFileFormat.BMP;
 
         }
 
@@ -117,7 +118,7 @@ namespace SOLRERO
                         return;
                     }
                     str = saveFileDialog.FileName;
-                    this.imageFormat = (Enum3)saveFileDialog.FilterIndex;
+                    this.imageFormat = (ImageFileFormat)saveFileDialog.FilterIndex;
                     if (Functions.IsFileLocked(str))
                     {
                         MessageBox.Show(Functions.GetTranslatedMessage(804, "Selected file is already already being used by an application or process. Please select another file."), "CAD-Earth", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -224,7 +225,7 @@ namespace SOLRERO
                 rbtnRelativePath.Checked = bool.Parse((string)_profile.GetValue("GEGrabImage", "ImageRelativePath"));
                 rbtnFullPath.Checked = bool.Parse((string)_profile.GetValue("GEGrabImage", "ImageFullPath"));
                 rbtnNoPath.Checked = bool.Parse((string)_profile.GetValue("GEGrabImage", "ImageNoPath"));
-                imageFormat = (Enum3) int.Parse((string)_profile.GetValue("GEGrabImage", "ImageFormatIndex"));
+                imageFormat = (ImageFileFormat) int.Parse((string)_profile.GetValue("GEGrabImage", "ImageFormatIndex"));
                 chkBindImage.Checked = bool.Parse((string)_profile.GetValue("GEGrabImage", "BindImage"));
                 chkEnhanceImage.Checked = bool.Parse((string)_profile.GetValue("GEGrabImage", "EnhanceImage"));
             }
@@ -261,7 +262,7 @@ namespace SOLRERO
         double[] geoParams;
         frmGeoRefDWG geoRefForm;
         string dwgFolder;
-        Enum3 imageFormat;
+        ImageFileFormat imageFormat;
         string lispString;
         IContainer components;
         #endregion

@@ -5,7 +5,6 @@
  * the getters return the values passed in.
  */
 using System.Windows.Forms;
-using CADEARTH;
 
 namespace SOLRERO
 {

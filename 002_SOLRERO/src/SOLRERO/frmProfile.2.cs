@@ -11,81 +11,81 @@ namespace SOLRERO
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmProfile));
 
-            this.c0a6f0bf448a395313658f3f80f167a11 = new TabControl();
-            this.cd96a91bb96c87bed1eba01794f67741d = new TabPage();
-            this.c2b1f966b5310c2ff04cf05052ccf1c44 = new CheckBox();
-            this.cfb71603767c11d7ca164e8a957d4ce2f = new StationTextBox();
-            this.cedd71e5c02bc96cddd329e512fd96a2c = new Label();
-            this.c2f9c67ecaa6ef421f317d44f033b9e77 = new ComboBox();
-            this.ce7303120e44d1f14f55a6a687e82e897 = new Label();
-            this.cc2b08b330f4db81090a050e311fecd50 = new AcColorComboBox();
-            this.c686af40255b9281eb50590bd433a03a3 = new GroupBox();
+            this.tabControl1 = new TabControl();
+            this.tabPage1 = new TabPage();
+            this.cbAnnotateStationsUsingText = new CheckBox();
+            this.txtAnnotationInterval = new StationTextBox();
+            this.label5 = new Label();
+            this.cmbSbAxisLayer = new ComboBox();
+            this.label4 = new Label();
+            this.cmbSbAxisColor = new AcColorComboBox();
+            this.gbRoute = new GroupBox();
             this.cf581b33be6b15fa547c299748e9fb20d = new AcNumericFBox();
             this.cb4dd0d0ce0665f7585459eee449f6033 = new AcNumericFBox();
-            this.c7dc7495d65a89fe69b89da507c1b7dfa = new Label();
-            this.c5c38a8077622078da9c5c7938b8992c0 = new Label();
-            this.c31c8ab9530ebf7b6177a211f153f25f9 = new GroupBox();
+            this.label8 = new Label();
+            this.label7 = new Label();
+            this.gbProfileStations = new GroupBox();
             this.c4ce297f9840067b7df00f41939814ded = new AcNumericFBox();
             this.c4d67665ce9616a32f9eda83b5e4a15bf = new AcNumericFBox();
-            this.cd68ca3354e07cccdb73819109f0d1de6 = new Label();
-            this.c8c9a0034a375f85bf48f99fafa2ef00c = new Label();
-            this.cb0dad59e76f006fafa6e0788ea74d126 = new GroupBox();
-            this.c5c346ba44dddc3d9d41654722682bda1 = new RadioButton();
-            this.c3c80c44da49e8b5a5e0398cb0fce7a17 = new RadioButton();
-            this.c4a3101ab918660ac3608b22b8094bfe1 = new Label();
-            this.caa7cb2da5f1b63834a0256de7849c22a = new TabPage();
-            this.c2cad032d1a598c03f76bd2ffe2be708a = new CheckBox();
-            this.c7e499a022e91cd091301f5792e5a5cb3 = new GroupBox();
+            this.label10 = new Label();
+            this.label9 = new Label();
+            this.gbRouting = new GroupBox();
+            this.rbLines = new RadioButton();
+            this.rbArc = new RadioButton();
+            this.label6 = new Label();
+            this.tabPage2 = new TabPage();
+            this.cbCreateMiscPaths = new CheckBox();
+            this.gbMiscPaths = new GroupBox();
             this.ccd9a89b40b9bc6f8018de7990ac7ce87 = new Label();
             this.ccb7dc1555eac842cabefd342f35283bf = new NumericUpDown();
             this.cc03b31e98fe02343328c1d01f1f27fd0 = new AcNumericFBox();
-            this.cd5bb91765a5a62a3d5ac78a32ba9bc78 = new Label();
-            this.c126e1d2376037067af4abc4258a4b915 = new ComboBox();
-            this.cfbfae4276c3c748c01ebc4b85e2759b8 = new Label();
-            this.ce2f3147dda1dfb161161ed4b4573f54a = new ComboBox();
-            this.c181db49a1718661dbfab2b2236994115 = new Label();
-            this.cc6c98768bb7744663e678794c62139d4 = new AcColorComboBox();
-            this.c9f54835c4160186657aa756886a87b61 = new Label();
-            this.c854079cfb1f968da656ddad724ec575e = new Label();
-            this.c0f52e4922b912edda93c00b41a08ef18 = new Label();
-            this.c903f5dd73ac87ccfc386b3f7c444eb14 = new NumericTextBox();
-            this.c6ac6afb096c163565f6e41aded24e54e = new Label();
-            this.cb67ab83c9f9e4e9ac43cd51e8606795c = new GroupBox();
-            this.c6fad26599d38a565ddeaa386bfd73746 = new RadioButton();
-            this.c9c670dee39aa9e267dbfa3bfa1ae14fc = new RadioButton();
-            this.c7e35af327c0e0c2b52a3d9991a26e66c = new GroupBox();
-            this.c93be6efb865e9b01d817298758e1fb4f = new RadioButton();
-            this.ca6b5f4e47e659ab37a202ffcf58acc97 = new RadioButton();
-            this.c395066955d213b2ddf4b3544e3465050 = new TabPage();
-            this.c1f0824430c55cc3b52685f1a8d860ecc = new CheckBox();
-            this.c7d09e45aef3d2d847af9716539b6881a = new GroupBox();
+            this.label2 = new Label();
+            this.cmbMiscTextStyle = new ComboBox();
+            this.label3 = new Label();
+            this.cmbXaxisLayer = new ComboBox();
+            this.label1 = new Label();
+            this.cmbXaxisColor = new AcColorComboBox();
+            this.label15 = new Label();
+            this.label14 = new Label();
+            this.label13 = new Label();
+            this.txtText = new NumericTextBox();
+            this.label12 = new Label();
+            this.groupBox5 = new GroupBox();
+            this.rbCreatePolylines = new RadioButton();
+            this.rbCreateLines = new RadioButton();
+            this.groupBox4 = new GroupBox();
+            this.radioButton1 = new RadioButton();
+            this.radioButton2 = new RadioButton();
+            this.tabPage3 = new TabPage();
+            this.cbMarkWaterLevels = new CheckBox();
+            this.gbMarkWaterLevels = new GroupBox();
             this.c84dbf1fa224903bf5712c99f28c53a48 = new Label();
             this.cce30beac2a4f92333ea3c3923dcb57db = new NumericUpDown();
             this.c892a4599c8608d1007d7371334d98a4e = new AcNumericFBox();
-            this.c3b446fb55551938234ef386a5e3bec1a = new Label();
-            this.c40be1a631b3a1b5942c922d7819326e0 = new ComboBox();
-            this.ce8e9523170e0ec764eb1d8014c4cd5ed = new Label();
-            this.cf92c11117aafbd340ebfecdd80559d99 = new ComboBox();
-            this.c57647e7edeb5117b9cd56bdd4e32fcb0 = new Label();
-            this.c15dc6ab4bbfc5a348362736658a59066 = new AcColorComboBox();
-            this.c33e1aa80c0007d4d9831d59cc0537e2f = new Label();
-            this.c5a11e6374ce8ad4ba77665b060019b9c = new Label();
-            this.c87a098d693fef97231959556867f4f48 = new Label();
-            this.c301743ba2e201b7e0744165a052832e1 = new NumericTextBox();
-            this.c5482d13b8d1006b2d5de73f6f175e052 = new Label();
-            this.c5b273e249bb5896ddbedd15500182e5d = new GroupBox();
-            this.c229111f57bd26fcb7ace9c060a4fd44b = new RadioButton();
-            this.ca7a8c9c1c44942c359cd8e416bc58f6f = new RadioButton();
-            this.cdc03885d0509a20b214808839a2f322a = new TabPage();
-            this.cd22189e37269d8b3475e92173237cb11 = new CheckBox();
-            this.cc8c816b8758563cc0fa08727e7faf62e = new GroupBox();
-            this.c72f4172cb19d3b6907e70fecf11249f4 = new Label();
-            this.c61da4b669c0746f41639baefdc554b05 = new ComboBox();
-            this.c49296a9dc5e18178c7c9493bb7453c12 = new Label();
-            this.ce2eac3eba9de610c7b66873de7fe5ccd = new AcColorComboBox();
-            this.c8b919dfd4dc7a6bdc9f80ecdd5fd9000 = new Label();
-            this.c4aa06545b9582acbc0d593a642ba82a8 = new AcColorComboBox();
-            this.c08331f68044e72ac7e3d47cd755662df = new GroupBox();
+            this.label22 = new Label();
+            this.cmbWaterLevelTextStyle = new ComboBox();
+            this.label21 = new Label();
+            this.cmbWaterLevelLayer = new ComboBox();
+            this.label20 = new Label();
+            this.cmbWaterLevelColor = new AcColorComboBox();
+            this.label19 = new Label();
+            this.label18 = new Label();
+            this.label17 = new Label();
+            this.numericTextBox1 = new NumericTextBox();
+            this.label27 = new Label();
+            this.groupBox8 = new GroupBox();
+            this.rbDrawLineForWaterLevel = new RadioButton();
+            this.rbDrawCircleForWaterLevel = new RadioButton();
+            this.tabPage4 = new TabPage();
+            this.cbAnnotateStationsUsingLines = new CheckBox();
+            this.groupBox10 = new GroupBox();
+            this.label23 = new Label();
+            this.cmbAnnotationLineLayer = new ComboBox();
+            this.label24 = new Label();
+            this.comboBox2 = new AcColorComboBox();
+            this.label16 = new Label();
+            this.cmbAnnotationTextColor = new AcColorComboBox();
+            this.groupBox6 = new GroupBox();
             this.c9b8da975a9facf50695fa966a92f9380 = new Label();
             this.cf248ceaa21b53b1e824094b37074ce81 = new NumericTextBox();
             this.c35acb63ce51231de8c8af04f603f8727 = new Label();
@@ -104,229 +104,229 @@ namespace SOLRERO
             this.c0bffa72fbc69a1a6a4c7ac6f20c6cd2b = new Label();
             this.c04ae5129e72b64ea5d45750ec0826abb = new NumericTextBox();
             this.cd0bdfa25c95d37004c6b189f2dfdb5a1 = new NumericTextBox();
-            this.c61a004b7b665c202e01fcdda7ba5c968 = new TabPage();
-            this.cd6fa7a2a7f297f256adc009bf94b8f69 = new GroupBox();
-            this.c1ed85d95ca9a2150c8048580d86900a0 = new AcNumericFBox();
-            this.c9b4052e5e9add671939f1b95c897929f = new AcNumericFBox();
-            this.c10829d48276403f8c4862bac506e7695 = new Label();
-            this.c44799726a199d36fb5870810fd75fd8b = new Label();
-            this.cf483a004ce1790bf23521cd4442d19fd = new CheckBox();
-            this.cd8c1618c377722f08d1e8856dd76f50b = new GroupBox();
-            this.cd5efae2bef75bc099c5e95684667cdc7 = new Label();
-            this.c60d3b44d040d24a2b1681ca26d7ab448 = new NumericUpDown();
-            this.c9d05e4924be69357542a087a27fabfc8 = new AcNumericFBox();
-            this.c52db2af0bbf3a23648231a49d4f0b935 = new Label();
-            this.cad00acd5a620af2855bb85eb5a4e5eae = new ComboBox();
-            this.c7c1ec2219c6b9017f520122ef0887915 = new Label();
-            this.c9a3d3bc39a8b9f297f91b95a824ba63d = new ComboBox();
-            this.c8b3ae90133ea1b368a132c6f3c7fcb92 = new Label();
-            this.c47ea3e9624689c20927d410fddc1d9f4 = new AcColorComboBox();
-            this.c3ad0ee86bdc018fe9dc36b8bf351b379 = new Label();
-            this.ce1b706a8459fd44be642c8db5a92629f = new Label();
-            this.c0284be2c1960263b15b104f652af9e9f = new GroupBox();
-            this.c55ab1738e1b7d688ea2305da24ed17b7 = new GroupBox();
-            this.c9cae02b5fe08f39e6d8a3ae587e13fb0 = new Label();
-            this.c42969f105b79a027fc21edd8a6c2cc79 = new Label();
-            this.c09220ed2ccdf5ea73165f870045f1ed5 = new AcNumericFBox();
-            this.c1191ef29c6cb9237544dcd4ae4be2d39 = new AcNumericFBox();
-            this.ce575b0fbaf153125fa17d3b34a1699e1 = new Label();
-            this.c699bbda85423667dd793086e340be1fa = new Label();
-            this.cfd6c301bb1bfce921624b4532d7e4dee = new Label();
-            this.c11c7d2c7cccac62077a79624ddc27a22 = new ComboBox();
-            this.c8c35228bc84bd2f3dee4f4c7aa8c8851 = new Label();
-            this.c2e669cd39eff2b6b4dd8ce6b17dd1435 = new AcColorComboBox();
-            this.cc4fab9e00297240cbb63b43576c4c6bf = new TabPage();
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c = new GroupBox();
-            this.c003ed92afa90c773ab1186ab2d9254e3 = new RadioButton();
-            this.cf488dc5d3393e52356a7e8fd7c2953e0 = new RadioButton();
-            this.cf284c86eb3e6905c04c0adbc195a892d = new RadioButton();
-            this.c304612c010929fe5c4130fc130d9984e = new Label();
-            this.ce950f9a0e96c326e0524a46ce973c97c = new TextBox();
-            this.c5cf787d88bd8bd782664f2211462bd45 = new CheckBox();
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7 = new GroupBox();
-            this.cf6e90179a24a2774c2d051a33eed1edb = new AcNumericFBox();
-            this.cf4705d133ef2bebbad9c769773959e98 = new Label();
-            this.c62df4ac4b98c545e6a3949e703126240 = new ComboBox();
-            this.ccd5aeefa3b16cbebfe84e39a4e9104aa = new Label();
-            this.cd83f05cf206747e5a40b81d0fcdecbf9 = new ComboBox();
-            this.c4d308afcbbe360d58f5d3a6af574dec4 = new Label();
-            this.ccd229f845d8050a69071b14591771f16 = new AcColorComboBox();
-            this.c2b0e3ec0f88c80109913a41828243296 = new Label();
-            this.c98a2174e3bed05685934f7e08c679ed6 = new Label();
-            this.ce0809873a36f97e480b1c0f1afdf2dce = new TabPage();
-            this.c9fbbafb6ac17af86f6bacb9176a22169 = new CheckBox();
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8 = new GroupBox();
-            this.cb84aa63593a51060e72a85db58105348 = new TextBox();
-            this.cf962bb0e6c8607a7fc16fd89dc35acc7 = new Label();
-            this.c959393aabac8b2ff1a4ebb4fe7f17c1e = new TextBox();
-            this.c3e6d2504cd45acb39fcf511c1e0af924 = new Label();
-            this.ccac11935ad6a3583c713b32a8163b6ed = new Label();
-            this.cefacff3e87e59efdf1e108ca83bce5c3 = new NumericUpDown();
-            this.cdc9f4655739c64bcff6831acffb44331 = new AcNumericFBox();
-            this.c611c5f77e9f45f67761e16355e0c10f1 = new Label();
-            this.cde5ad9ffc882afdd00c13a88a74c37b5 = new ComboBox();
-            this.c5349707299691ea347e95b2ac0f04947 = new Label();
-            this.c26c2fe820de762aeaae5a44ee9da63b8 = new ComboBox();
-            this.c649f583bbbc04195c610eac65267b767 = new Label();
-            this.ccef929fa077b0219ba653905f54496d7 = new AcColorComboBox();
-            this.ce2ff5113925b02a1eec8d6c8cd898f0e = new Label();
-            this.c7df5804ba4c6060120bc6daa023aa044 = new Label();
-            this.c8776382ce8f4c98bbc2f763175641ebd = new GroupBox();
-            this.c3547a6c6caf649a269463598d554b9b5 = new Label();
-            this.cd219322f132d37b38a94d26b5a3104a4 = new ComboBox();
-            this.cade6af573c96c549b1d3d2feaca40c32 = new Label();
-            this.ca6ad74fb47bca50cf0a715b6f01b37d6 = new AcColorComboBox();
-            this.cce5ef18197272ef8070f32a55f01707f = new TabPage();
-            this.cebfaaa819d97dd0625cce4de29bd72c4 = new CheckBox();
-            this.ce42c09fcef296e335b2a73b26273a596 = new CheckBox();
-            this.c12d4b28fd0073928eb26de46f33dc107 = new GroupBox();
-            this.c7f29d428607b30c46651153741baa6dd = new TextBox();
-            this.c3045b6028de4728afc5b4ffa6865781d = new Label();
-            this.c5cb2bdb1abc79de5f615511407031473 = new TextBox();
-            this.c4eb45b769daa14319232b426308f0176 = new Label();
-            this.c959fe500790d2061340edeb7696efceb = new AcNumericFBox();
-            this.c1fd927cc26560e9c63bb5be764414bf2 = new Label();
-            this.c7ecdf2f81b2678e70e6d4ceee4ea756b = new ComboBox();
-            this.cf1d0c38f8f3ae4edc3602739ea9a736d = new Label();
-            this.c49b7a1600275a790a39b3f92c6ea993d = new ComboBox();
-            this.c93354ba30873d808f8a051a9eb2ee3f5 = new Label();
-            this.cd46b8731ba06ca2ea9cc693b99e150c7 = new AcColorComboBox();
-            this.c259788224ae946de3aef4bda6a39ca8d = new Label();
-            this.cc3d12d62096b6f246cb8407a4ee7e6bf = new Label();
-            this.c71671eb732698305632ea69babff599b = new Button();
-            this.c3bd3f2be08e186abfe91daf8a9b2e972 = new Button();
-            this.ce9d00b5bb3c3c366d98edc9b96f6db39 = new Button();
+            this.tabPage5 = new TabPage();
+            this.groupBox14 = new GroupBox();
+            this.acNumericFBox4 = new AcNumericFBox();
+            this.acNumericFBox5 = new AcNumericFBox();
+            this.label74 = new Label();
+            this.label75 = new Label();
+            this.cbCreateChainages = new CheckBox();
+            this.groupBox1 = new GroupBox();
+            this.label32 = new Label();
+            this.nudChainPrecision = new NumericUpDown();
+            this.txtChainageInterval = new AcNumericFBox();
+            this.label35 = new Label();
+            this.cmbChainageTextStyle = new ComboBox();
+            this.label33 = new Label();
+            this.cmbChainageLayer = new ComboBox();
+            this.label31 = new Label();
+            this.cmbChainageColor = new AcColorComboBox();
+            this.label30 = new Label();
+            this.label29 = new Label();
+            this.groupBox7 = new GroupBox();
+            this.groupBox11 = new GroupBox();
+            this.label57 = new Label();
+            this.label58 = new Label();
+            this.acNumericFBox1 = new AcNumericFBox();
+            this.acNumericFBox2 = new AcNumericFBox();
+            this.label59 = new Label();
+            this.label60 = new Label();
+            this.label61 = new Label();
+            this.comboBox1 = new ComboBox();
+            this.label62 = new Label();
+            this.acColorComboBox1 = new AcColorComboBox();
+            this.tabPage7 = new TabPage();
+            this.groupBox3 = new GroupBox();
+            this.rdoBottomPolyline = new RadioButton();
+            this.rdoBottomArrow = new RadioButton();
+            this.rdoBottomLine = new RadioButton();
+            this.label36 = new Label();
+            this.txtMiscLineLayerName = new TextBox();
+            this.cbMarkMaxBottom = new CheckBox();
+            this.groupBox2 = new GroupBox();
+            this.txtMaxBottomTextSize = new AcNumericFBox();
+            this.label37 = new Label();
+            this.cmbMaxBottomTextStyleLayer = new ComboBox();
+            this.label38 = new Label();
+            this.cmbMaxBottomTextLayer = new ComboBox();
+            this.label39 = new Label();
+            this.cmbMaxBottomLineColor = new AcColorComboBox();
+            this.label41 = new Label();
+            this.label42 = new Label();
+            this.tabPage6 = new TabPage();
+            this.cbDrawEquipmentLines = new CheckBox();
+            this.groupBox9 = new GroupBox();
+            this.textBox1 = new TextBox();
+            this.label65 = new Label();
+            this.textBox2 = new TextBox();
+            this.label66 = new Label();
+            this.label40 = new Label();
+            this.nudEquipToleranceInMeters = new NumericUpDown();
+            this.txtMaxSlope = new AcNumericFBox();
+            this.label43 = new Label();
+            this.cmbMaxSlopeTextStyle = new ComboBox();
+            this.label44 = new Label();
+            this.cmbMaxSlopeLayer = new ComboBox();
+            this.label45 = new Label();
+            this.cmbMaxSlopeColor = new AcColorComboBox();
+            this.label47 = new Label();
+            this.label48 = new Label();
+            this.groupBox12 = new GroupBox();
+            this.label63 = new Label();
+            this.comboBox3 = new ComboBox();
+            this.label64 = new Label();
+            this.acColorComboBox2 = new AcColorComboBox();
+            this.tabPage8 = new TabPage();
+            this.checkBox1 = new CheckBox();
+            this.checkBox2 = new CheckBox();
+            this.groupBox13 = new GroupBox();
+            this.textBox3 = new TextBox();
+            this.label67 = new Label();
+            this.textBox4 = new TextBox();
+            this.label68 = new Label();
+            this.acNumericFBox3 = new AcNumericFBox();
+            this.label69 = new Label();
+            this.comboBox4 = new ComboBox();
+            this.label70 = new Label();
+            this.comboBox5 = new ComboBox();
+            this.label71 = new Label();
+            this.acColorComboBox3 = new AcColorComboBox();
+            this.label72 = new Label();
+            this.label73 = new Label();
+            this.btnSave = new Button();
+            this.btnCancel = new Button();
+            this.button1 = new Button();
 
             // Suspending layouts and adding controls
-            this.c0a6f0bf448a395313658f3f80f167a11.SuspendLayout();
-            this.cd96a91bb96c87bed1eba01794f67741d.SuspendLayout();
-            this.c686af40255b9281eb50590bd433a03a3.SuspendLayout();
-            this.c31c8ab9530ebf7b6177a211f153f25f9.SuspendLayout();
-            this.cb0dad59e76f006fafa6e0788ea74d126.SuspendLayout();
-            this.caa7cb2da5f1b63834a0256de7849c22a.SuspendLayout();
-            this.c7e499a022e91cd091301f5792e5a5cb3.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.gbRoute.SuspendLayout();
+            this.gbProfileStations.SuspendLayout();
+            this.gbRouting.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.gbMiscPaths.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ccb7dc1555eac842cabefd342f35283bf)).BeginInit();
-            this.cb67ab83c9f9e4e9ac43cd51e8606795c.SuspendLayout();
-            this.c7e35af327c0e0c2b52a3d9991a26e66c.SuspendLayout();
-            this.c395066955d213b2ddf4b3544e3465050.SuspendLayout();
-            this.c7d09e45aef3d2d847af9716539b6881a.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.gbMarkWaterLevels.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cce30beac2a4f92333ea3c3923dcb57db)).BeginInit();
-            this.c5b273e249bb5896ddbedd15500182e5d.SuspendLayout();
-            this.cdc03885d0509a20b214808839a2f322a.SuspendLayout();
-            this.cc8c816b8758563cc0fa08727e7faf62e.SuspendLayout();
-            this.c08331f68044e72ac7e3d47cd755662df.SuspendLayout();
-            this.c61a004b7b665c202e01fcdda7ba5c968.SuspendLayout();
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.SuspendLayout();
-            this.cd8c1618c377722f08d1e8856dd76f50b.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.c60d3b44d040d24a2b1681ca26d7ab448)).BeginInit();
-            this.c0284be2c1960263b15b104f652af9e9f.SuspendLayout();
-            this.c55ab1738e1b7d688ea2305da24ed17b7.SuspendLayout();
-            this.cc4fab9e00297240cbb63b43576c4c6bf.SuspendLayout();
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c.SuspendLayout();
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.SuspendLayout();
-            this.ce0809873a36f97e480b1c0f1afdf2dce.SuspendLayout();
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cefacff3e87e59efdf1e108ca83bce5c3)).BeginInit();
-            this.c8776382ce8f4c98bbc2f763175641ebd.SuspendLayout();
-            this.cce5ef18197272ef8070f32a55f01707f.SuspendLayout();
-            this.c12d4b28fd0073928eb26de46f33dc107.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.tabPage5.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudChainPrecision)).BeginInit();
+            this.groupBox7.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            this.tabPage7.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.tabPage6.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudEquipToleranceInMeters)).BeginInit();
+            this.groupBox12.SuspendLayout();
+            this.tabPage8.SuspendLayout();
+            this.groupBox13.SuspendLayout();
             this.SuspendLayout();
 
             //
-            // c0a6f0bf448a395313658f3f80f167a11 (TabControl c0a6f0bf448a395313658f3f80f167a11)
+            // tabControl1 (TabControl tabControl1)
             //
-            this.c0a6f0bf448a395313658f3f80f167a11.Controls.Add(this.cd96a91bb96c87bed1eba01794f67741d);
-            this.c0a6f0bf448a395313658f3f80f167a11.Controls.Add(this.caa7cb2da5f1b63834a0256de7849c22a);
-            this.c0a6f0bf448a395313658f3f80f167a11.Controls.Add(this.c395066955d213b2ddf4b3544e3465050);
-            this.c0a6f0bf448a395313658f3f80f167a11.Controls.Add(this.cdc03885d0509a20b214808839a2f322a);
-            this.c0a6f0bf448a395313658f3f80f167a11.Controls.Add(this.c61a004b7b665c202e01fcdda7ba5c968);
-            this.c0a6f0bf448a395313658f3f80f167a11.Controls.Add(this.cc4fab9e00297240cbb63b43576c4c6bf);
-            this.c0a6f0bf448a395313658f3f80f167a11.Controls.Add(this.ce0809873a36f97e480b1c0f1afdf2dce);
-            this.c0a6f0bf448a395313658f3f80f167a11.Controls.Add(this.cce5ef18197272ef8070f32a55f01707f);
-            resources.ApplyResources(this.c0a6f0bf448a395313658f3f80f167a11, "c0a6f0bf448a395313658f3f80f167a11");
-            this.c0a6f0bf448a395313658f3f80f167a11.Name = "c0a6f0bf448a395313658f3f80f167a11";
-            this.c0a6f0bf448a395313658f3f80f167a11.SelectedIndex = 0;
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Controls.Add(this.tabPage5);
+            this.tabControl1.Controls.Add(this.tabPage7);
+            this.tabControl1.Controls.Add(this.tabPage6);
+            this.tabControl1.Controls.Add(this.tabPage8);
+            resources.ApplyResources(this.tabControl1, "c0a6f0bf448a395313658f3f80f167a11");
+            this.tabControl1.Name = "c0a6f0bf448a395313658f3f80f167a11";
+            this.tabControl1.SelectedIndex = 0;
 
             //
-            // cd96a91bb96c87bed1eba01794f67741d (TabPage cd96a91bb96c87bed1eba01794f67741d)
+            // tabPage1 (TabPage tabPage1)
             //
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.c2b1f966b5310c2ff04cf05052ccf1c44);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.cfb71603767c11d7ca164e8a957d4ce2f);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.cedd71e5c02bc96cddd329e512fd96a2c);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.c2f9c67ecaa6ef421f317d44f033b9e77);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.ce7303120e44d1f14f55a6a687e82e897);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.cc2b08b330f4db81090a050e311fecd50);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.c686af40255b9281eb50590bd433a03a3);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.c31c8ab9530ebf7b6177a211f153f25f9);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.cb0dad59e76f006fafa6e0788ea74d126);
-            this.cd96a91bb96c87bed1eba01794f67741d.Controls.Add(this.c4a3101ab918660ac3608b22b8094bfe1);
-            resources.ApplyResources(this.cd96a91bb96c87bed1eba01794f67741d, "cd96a91bb96c87bed1eba01794f67741d");
-            this.cd96a91bb96c87bed1eba01794f67741d.Name = "cd96a91bb96c87bed1eba01794f67741d";
-            this.cd96a91bb96c87bed1eba01794f67741d.UseVisualStyleBackColor = true;
+            this.tabPage1.Controls.Add(this.cbAnnotateStationsUsingText);
+            this.tabPage1.Controls.Add(this.txtAnnotationInterval);
+            this.tabPage1.Controls.Add(this.label5);
+            this.tabPage1.Controls.Add(this.cmbSbAxisLayer);
+            this.tabPage1.Controls.Add(this.label4);
+            this.tabPage1.Controls.Add(this.cmbSbAxisColor);
+            this.tabPage1.Controls.Add(this.gbRoute);
+            this.tabPage1.Controls.Add(this.gbProfileStations);
+            this.tabPage1.Controls.Add(this.gbRouting);
+            this.tabPage1.Controls.Add(this.label6);
+            resources.ApplyResources(this.tabPage1, "cd96a91bb96c87bed1eba01794f67741d");
+            this.tabPage1.Name = "cd96a91bb96c87bed1eba01794f67741d";
+            this.tabPage1.UseVisualStyleBackColor = true;
 
             //
-            // c2b1f966b5310c2ff04cf05052ccf1c44 (CheckBox c2b1f966b5310c2ff04cf05052ccf1c44)
+            // cbAnnotateStationsUsingText (CheckBox cbAnnotateStationsUsingText)
             //
-            resources.ApplyResources(this.c2b1f966b5310c2ff04cf05052ccf1c44, "c2b1f966b5310c2ff04cf05052ccf1c44");
-            this.c2b1f966b5310c2ff04cf05052ccf1c44.Checked = true;
-            this.c2b1f966b5310c2ff04cf05052ccf1c44.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.c2b1f966b5310c2ff04cf05052ccf1c44.Name = "c2b1f966b5310c2ff04cf05052ccf1c44";
-            this.c2b1f966b5310c2ff04cf05052ccf1c44.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.cbAnnotateStationsUsingText, "c2b1f966b5310c2ff04cf05052ccf1c44");
+            this.cbAnnotateStationsUsingText.Checked = true;
+            this.cbAnnotateStationsUsingText.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbAnnotateStationsUsingText.Name = "c2b1f966b5310c2ff04cf05052ccf1c44";
+            this.cbAnnotateStationsUsingText.UseVisualStyleBackColor = true;
 
             //
-            // cfb71603767c11d7ca164e8a957d4ce2f (StationTextBox cfb71603767c11d7ca164e8a957d4ce2f)
+            // txtAnnotationInterval (StationTextBox txtAnnotationInterval)
             //
-            this.cfb71603767c11d7ca164e8a957d4ce2f.AllowNegative = false;
-            this.cfb71603767c11d7ca164e8a957d4ce2f.AllowZero = true;
-            this.cfb71603767c11d7ca164e8a957d4ce2f.DecimalPlaces = 2;
-            this.cfb71603767c11d7ca164e8a957d4ce2f.DoubleVal = 0;
-            resources.ApplyResources(this.cfb71603767c11d7ca164e8a957d4ce2f, "cfb71603767c11d7ca164e8a957d4ce2f");
-            this.cfb71603767c11d7ca164e8a957d4ce2f.Name = "cfb71603767c11d7ca164e8a957d4ce2f";
-            this.cfb71603767c11d7ca164e8a957d4ce2f.UnitsFeet = true;
+            this.txtAnnotationInterval.AllowNegative = false;
+            this.txtAnnotationInterval.AllowZero = true;
+            this.txtAnnotationInterval.DecimalPlaces = 2;
+            this.txtAnnotationInterval.DoubleVal = 0;
+            resources.ApplyResources(this.txtAnnotationInterval, "cfb71603767c11d7ca164e8a957d4ce2f");
+            this.txtAnnotationInterval.Name = "cfb71603767c11d7ca164e8a957d4ce2f";
+            this.txtAnnotationInterval.UnitsFeet = true;
 
             //
-            // cedd71e5c02bc96cddd329e512fd96a2c (Label cedd71e5c02bc96cddd329e512fd96a2c)
+            // label5 (Label label5)
             //
-            resources.ApplyResources(this.cedd71e5c02bc96cddd329e512fd96a2c, "cedd71e5c02bc96cddd329e512fd96a2c");
-            this.cedd71e5c02bc96cddd329e512fd96a2c.Name = "cedd71e5c02bc96cddd329e512fd96a2c";
-            this.cedd71e5c02bc96cddd329e512fd96a2c.Click += new System.EventHandler(this.c836335122756a37ed69985a0e48f7276);
+            resources.ApplyResources(this.label5, "cedd71e5c02bc96cddd329e512fd96a2c");
+            this.label5.Name = "cedd71e5c02bc96cddd329e512fd96a2c";
+            this.label5.Click += new System.EventHandler(this.frmProfile_Load);
 
             //
-            // c2f9c67ecaa6ef421f317d44f033b9e77 (ComboBox c2f9c67ecaa6ef421f317d44f033b9e77)
+            // cmbSbAxisLayer (ComboBox cmbSbAxisLayer)
             //
-            this.c2f9c67ecaa6ef421f317d44f033b9e77.FormattingEnabled = true;
-            resources.ApplyResources(this.c2f9c67ecaa6ef421f317d44f033b9e77, "c2f9c67ecaa6ef421f317d44f033b9e77");
-            this.c2f9c67ecaa6ef421f317d44f033b9e77.Name = "c2f9c67ecaa6ef421f317d44f033b9e77";
-            this.c2f9c67ecaa6ef421f317d44f033b9e77.Sorted = true;
+            this.cmbSbAxisLayer.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbSbAxisLayer, "c2f9c67ecaa6ef421f317d44f033b9e77");
+            this.cmbSbAxisLayer.Name = "c2f9c67ecaa6ef421f317d44f033b9e77";
+            this.cmbSbAxisLayer.Sorted = true;
 
             //
-            // ce7303120e44d1f14f55a6a687e82e897 (Label ce7303120e44d1f14f55a6a687e82e897)
+            // label4 (Label label4)
             //
-            resources.ApplyResources(this.ce7303120e44d1f14f55a6a687e82e897, "ce7303120e44d1f14f55a6a687e82e897");
-            this.ce7303120e44d1f14f55a6a687e82e897.Name = "ce7303120e44d1f14f55a6a687e82e897";
+            resources.ApplyResources(this.label4, "ce7303120e44d1f14f55a6a687e82e897");
+            this.label4.Name = "ce7303120e44d1f14f55a6a687e82e897";
 
             //
-            // cc2b08b330f4db81090a050e311fecd50 (AcColorComboBox cc2b08b330f4db81090a050e311fecd50)
+            // cmbSbAxisColor (AcColorComboBox cmbSbAxisColor)
             //
-            this.cc2b08b330f4db81090a050e311fecd50.AcColor = System.Drawing.Color.Empty;
-            this.cc2b08b330f4db81090a050e311fecd50.ColorIndex = 0;
-            this.cc2b08b330f4db81090a050e311fecd50.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cc2b08b330f4db81090a050e311fecd50.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cc2b08b330f4db81090a050e311fecd50.DropDownWidth = 80;
-            this.cc2b08b330f4db81090a050e311fecd50.FormattingEnabled = true;
-            resources.ApplyResources(this.cc2b08b330f4db81090a050e311fecd50, "cc2b08b330f4db81090a050e311fecd50");
-            this.cc2b08b330f4db81090a050e311fecd50.Name = "cc2b08b330f4db81090a050e311fecd50";
+            this.cmbSbAxisColor.AcColor = System.Drawing.Color.Empty;
+            this.cmbSbAxisColor.ColorIndex = 0;
+            this.cmbSbAxisColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbSbAxisColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSbAxisColor.DropDownWidth = 80;
+            this.cmbSbAxisColor.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbSbAxisColor, "cc2b08b330f4db81090a050e311fecd50");
+            this.cmbSbAxisColor.Name = "cc2b08b330f4db81090a050e311fecd50";
 
             //
-            // c686af40255b9281eb50590bd433a03a3 (GroupBox c686af40255b9281eb50590bd433a03a3)
+            // gbRoute (GroupBox gbRoute)
             //
-            this.c686af40255b9281eb50590bd433a03a3.Controls.Add(this.cf581b33be6b15fa547c299748e9fb20d);
-            this.c686af40255b9281eb50590bd433a03a3.Controls.Add(this.cb4dd0d0ce0665f7585459eee449f6033);
-            this.c686af40255b9281eb50590bd433a03a3.Controls.Add(this.c7dc7495d65a89fe69b89da507c1b7dfa);
-            this.c686af40255b9281eb50590bd433a03a3.Controls.Add(this.c5c38a8077622078da9c5c7938b8992c0);
-            resources.ApplyResources(this.c686af40255b9281eb50590bd433a03a3, "c686af40255b9281eb50590bd433a03a3");
-            this.c686af40255b9281eb50590bd433a03a3.Name = "c686af40255b9281eb50590bd433a03a3";
-            this.c686af40255b9281eb50590bd433a03a3.TabStop = false;
+            this.gbRoute.Controls.Add(this.cf581b33be6b15fa547c299748e9fb20d);
+            this.gbRoute.Controls.Add(this.cb4dd0d0ce0665f7585459eee449f6033);
+            this.gbRoute.Controls.Add(this.label8);
+            this.gbRoute.Controls.Add(this.label7);
+            resources.ApplyResources(this.gbRoute, "c686af40255b9281eb50590bd433a03a3");
+            this.gbRoute.Name = "c686af40255b9281eb50590bd433a03a3";
+            this.gbRoute.TabStop = false;
 
             //
             // cf581b33be6b15fa547c299748e9fb20d (AcNumericFBox cf581b33be6b15fa547c299748e9fb20d)
@@ -342,7 +342,7 @@ namespace SOLRERO
             this.cf581b33be6b15fa547c299748e9fb20d.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
             this.cf581b33be6b15fa547c299748e9fb20d.Name = "cf581b33be6b15fa547c299748e9fb20d";
             this.cf581b33be6b15fa547c299748e9fb20d.NumberFormat = "0.000";
-            this.cf581b33be6b15fa547c299748e9fb20d.EnterKeyPressed += new AcNumericFBox.EnterKeyPressedHandler(this.c2e02d48e6080b217c1e7a1357340bb99);
+            this.cf581b33be6b15fa547c299748e9fb20d.EnterKeyPressed += new AcNumericFBox.EnterKeyPressedHandler(this.InHorizMaxZTextBox_Enter);
 
             //
             // cb4dd0d0ce0665f7585459eee449f6033 (AcNumericFBox cb4dd0d0ce0665f7585459eee449f6033)
@@ -360,27 +360,27 @@ namespace SOLRERO
             this.cb4dd0d0ce0665f7585459eee449f6033.NumberFormat = "0.000";
 
             //
-            // c7dc7495d65a89fe69b89da507c1b7dfa (Label c7dc7495d65a89fe69b89da507c1b7dfa)
+            // label8 (Label label8)
             //
-            resources.ApplyResources(this.c7dc7495d65a89fe69b89da507c1b7dfa, "c7dc7495d65a89fe69b89da507c1b7dfa");
-            this.c7dc7495d65a89fe69b89da507c1b7dfa.Name = "c7dc7495d65a89fe69b89da507c1b7dfa";
+            resources.ApplyResources(this.label8, "c7dc7495d65a89fe69b89da507c1b7dfa");
+            this.label8.Name = "c7dc7495d65a89fe69b89da507c1b7dfa";
 
             //
-            // c5c38a8077622078da9c5c7938b8992c0 (Label c5c38a8077622078da9c5c7938b8992c0)
+            // label7 (Label label7)
             //
-            resources.ApplyResources(this.c5c38a8077622078da9c5c7938b8992c0, "c5c38a8077622078da9c5c7938b8992c0");
-            this.c5c38a8077622078da9c5c7938b8992c0.Name = "c5c38a8077622078da9c5c7938b8992c0";
+            resources.ApplyResources(this.label7, "c5c38a8077622078da9c5c7938b8992c0");
+            this.label7.Name = "c5c38a8077622078da9c5c7938b8992c0";
 
             //
-            // c31c8ab9530ebf7b6177a211f153f25f9 (GroupBox c31c8ab9530ebf7b6177a211f153f25f9)
+            // gbProfileStations (GroupBox gbProfileStations)
             //
-            this.c31c8ab9530ebf7b6177a211f153f25f9.Controls.Add(this.c4ce297f9840067b7df00f41939814ded);
-            this.c31c8ab9530ebf7b6177a211f153f25f9.Controls.Add(this.c4d67665ce9616a32f9eda83b5e4a15bf);
-            this.c31c8ab9530ebf7b6177a211f153f25f9.Controls.Add(this.cd68ca3354e07cccdb73819109f0d1de6);
-            this.c31c8ab9530ebf7b6177a211f153f25f9.Controls.Add(this.c8c9a0034a375f85bf48f99fafa2ef00c);
-            resources.ApplyResources(this.c31c8ab9530ebf7b6177a211f153f25f9, "c31c8ab9530ebf7b6177a211f153f25f9");
-            this.c31c8ab9530ebf7b6177a211f153f25f9.Name = "c31c8ab9530ebf7b6177a211f153f25f9";
-            this.c31c8ab9530ebf7b6177a211f153f25f9.TabStop = false;
+            this.gbProfileStations.Controls.Add(this.c4ce297f9840067b7df00f41939814ded);
+            this.gbProfileStations.Controls.Add(this.c4d67665ce9616a32f9eda83b5e4a15bf);
+            this.gbProfileStations.Controls.Add(this.label10);
+            this.gbProfileStations.Controls.Add(this.label9);
+            resources.ApplyResources(this.gbProfileStations, "c31c8ab9530ebf7b6177a211f153f25f9");
+            this.gbProfileStations.Name = "c31c8ab9530ebf7b6177a211f153f25f9";
+            this.gbProfileStations.TabStop = false;
 
             //
             // c4ce297f9840067b7df00f41939814ded (AcNumericFBox c4ce297f9840067b7df00f41939814ded)
@@ -396,7 +396,7 @@ namespace SOLRERO
             this.c4ce297f9840067b7df00f41939814ded.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
             this.c4ce297f9840067b7df00f41939814ded.Name = "c4ce297f9840067b7df00f41939814ded";
             this.c4ce297f9840067b7df00f41939814ded.NumberFormat = "0.000";
-            this.c4ce297f9840067b7df00f41939814ded.EnterKeyPressed += new AcNumericFBox.EnterKeyPressedHandler(this.c7bbc6e4e06d44afd65b0fb9234a693ec);
+            this.c4ce297f9840067b7df00f41939814ded.EnterKeyPressed += new AcNumericFBox.EnterKeyPressedHandler(this.InHorizMaxXTextBox_Enter);
 
             //
             // c4d67665ce9616a32f9eda83b5e4a15bf (AcNumericFBox c4d67665ce9616a32f9eda83b5e4a15bf)
@@ -412,93 +412,93 @@ namespace SOLRERO
             this.c4d67665ce9616a32f9eda83b5e4a15bf.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
             this.c4d67665ce9616a32f9eda83b5e4a15bf.Name = "c4d67665ce9616a32f9eda83b5e4a15bf";
             this.c4d67665ce9616a32f9eda83b5e4a15bf.NumberFormat = "0.000";
-            this.c4d67665ce9616a32f9eda83b5e4a15bf.EnterKeyPressed += new AcNumericFBox.EnterKeyPressedHandler(this.cbc02bf438d836108cc715ef8eea76fee);
+            this.c4d67665ce9616a32f9eda83b5e4a15bf.EnterKeyPressed += new AcNumericFBox.EnterKeyPressedHandler(this.InHorizMinZTextBox_Enter);
 
             //
-            // cd68ca3354e07cccdb73819109f0d1de6 (Label cd68ca3354e07cccdb73819109f0d1de6)
+            // label10 (Label label10)
             //
-            resources.ApplyResources(this.cd68ca3354e07cccdb73819109f0d1de6, "cd68ca3354e07cccdb73819109f0d1de6");
-            this.cd68ca3354e07cccdb73819109f0d1de6.Name = "cd68ca3354e07cccdb73819109f0d1de6";
+            resources.ApplyResources(this.label10, "cd68ca3354e07cccdb73819109f0d1de6");
+            this.label10.Name = "cd68ca3354e07cccdb73819109f0d1de6";
 
             //
-            // c8c9a0034a375f85bf48f99fafa2ef00c (Label c8c9a0034a375f85bf48f99fafa2ef00c)
+            // label9 (Label label9)
             //
-            resources.ApplyResources(this.c8c9a0034a375f85bf48f99fafa2ef00c, "c8c9a0034a375f85bf48f99fafa2ef00c");
-            this.c8c9a0034a375f85bf48f99fafa2ef00c.Name = "c8c9a0034a375f85bf48f99fafa2ef00c";
+            resources.ApplyResources(this.label9, "c8c9a0034a375f85bf48f99fafa2ef00c");
+            this.label9.Name = "c8c9a0034a375f85bf48f99fafa2ef00c";
 
             //
-            // cb0dad59e76f006fafa6e0788ea74d126 (GroupBox cb0dad59e76f006fafa6e0788ea74d126)
+            // gbRouting (GroupBox gbRouting)
             //
-            this.cb0dad59e76f006fafa6e0788ea74d126.Controls.Add(this.c5c346ba44dddc3d9d41654722682bda1);
-            this.cb0dad59e76f006fafa6e0788ea74d126.Controls.Add(this.c3c80c44da49e8b5a5e0398cb0fce7a17);
-            resources.ApplyResources(this.cb0dad59e76f006fafa6e0788ea74d126, "cb0dad59e76f006fafa6e0788ea74d126");
-            this.cb0dad59e76f006fafa6e0788ea74d126.Name = "cb0dad59e76f006fafa6e0788ea74d126";
-            this.cb0dad59e76f006fafa6e0788ea74d126.TabStop = false;
+            this.gbRouting.Controls.Add(this.rbLines);
+            this.gbRouting.Controls.Add(this.rbArc);
+            resources.ApplyResources(this.gbRouting, "cb0dad59e76f006fafa6e0788ea74d126");
+            this.gbRouting.Name = "cb0dad59e76f006fafa6e0788ea74d126";
+            this.gbRouting.TabStop = false;
 
             //
-            // c5c346ba44dddc3d9d41654722682bda1 (RadioButton c5c346ba44dddc3d9d41654722682bda1)
+            // rbLines (RadioButton rbLines)
             //
-            resources.ApplyResources(this.c5c346ba44dddc3d9d41654722682bda1, "c5c346ba44dddc3d9d41654722682bda1");
-            this.c5c346ba44dddc3d9d41654722682bda1.Name = "c5c346ba44dddc3d9d41654722682bda1";
-            this.c5c346ba44dddc3d9d41654722682bda1.UseVisualStyleBackColor = true;
-            this.c5c346ba44dddc3d9d41654722682bda1.CheckedChanged += new System.EventHandler(this.c57d869e0480cec59d6b2d00b1607a3b5);
+            resources.ApplyResources(this.rbLines, "c5c346ba44dddc3d9d41654722682bda1");
+            this.rbLines.Name = "c5c346ba44dddc3d9d41654722682bda1";
+            this.rbLines.UseVisualStyleBackColor = true;
+            this.rbLines.CheckedChanged += new System.EventHandler(this.BoundariesMetricRadio_CheckedChanged);
 
             //
-            // c3c80c44da49e8b5a5e0398cb0fce7a17 (RadioButton c3c80c44da49e8b5a5e0398cb0fce7a17)
+            // rbArc (RadioButton rbArc)
             //
-            resources.ApplyResources(this.c3c80c44da49e8b5a5e0398cb0fce7a17, "c3c80c44da49e8b5a5e0398cb0fce7a17");
-            this.c3c80c44da49e8b5a5e0398cb0fce7a17.Checked = true;
-            this.c3c80c44da49e8b5a5e0398cb0fce7a17.Name = "c3c80c44da49e8b5a5e0398cb0fce7a17";
-            this.c3c80c44da49e8b5a5e0398cb0fce7a17.TabStop = true;
-            this.c3c80c44da49e8b5a5e0398cb0fce7a17.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rbArc, "c3c80c44da49e8b5a5e0398cb0fce7a17");
+            this.rbArc.Checked = true;
+            this.rbArc.Name = "c3c80c44da49e8b5a5e0398cb0fce7a17";
+            this.rbArc.TabStop = true;
+            this.rbArc.UseVisualStyleBackColor = true;
 
             //
-            // c4a3101ab918660ac3608b22b8094bfe1 (Label c4a3101ab918660ac3608b22b8094bfe1)
+            // label6 (Label label6)
             //
-            resources.ApplyResources(this.c4a3101ab918660ac3608b22b8094bfe1, "c4a3101ab918660ac3608b22b8094bfe1");
-            this.c4a3101ab918660ac3608b22b8094bfe1.Name = "c4a3101ab918660ac3608b22b8094bfe1";
+            resources.ApplyResources(this.label6, "c4a3101ab918660ac3608b22b8094bfe1");
+            this.label6.Name = "c4a3101ab918660ac3608b22b8094bfe1";
 
             //
-            // caa7cb2da5f1b63834a0256de7849c22a (TabPage caa7cb2da5f1b63834a0256de7849c22a)
+            // tabPage2 (TabPage tabPage2)
             //
-            this.caa7cb2da5f1b63834a0256de7849c22a.Controls.Add(this.c2cad032d1a598c03f76bd2ffe2be708a);
-            this.caa7cb2da5f1b63834a0256de7849c22a.Controls.Add(this.c7e499a022e91cd091301f5792e5a5cb3);
-            resources.ApplyResources(this.caa7cb2da5f1b63834a0256de7849c22a, "caa7cb2da5f1b63834a0256de7849c22a");
-            this.caa7cb2da5f1b63834a0256de7849c22a.Name = "caa7cb2da5f1b63834a0256de7849c22a";
-            this.caa7cb2da5f1b63834a0256de7849c22a.UseVisualStyleBackColor = true;
+            this.tabPage2.Controls.Add(this.cbCreateMiscPaths);
+            this.tabPage2.Controls.Add(this.gbMiscPaths);
+            resources.ApplyResources(this.tabPage2, "caa7cb2da5f1b63834a0256de7849c22a");
+            this.tabPage2.Name = "caa7cb2da5f1b63834a0256de7849c22a";
+            this.tabPage2.UseVisualStyleBackColor = true;
 
             //
-            // c2cad032d1a598c03f76bd2ffe2be708a (CheckBox c2cad032d1a598c03f76bd2ffe2be708a)
+            // cbCreateMiscPaths (CheckBox cbCreateMiscPaths)
             //
-            resources.ApplyResources(this.c2cad032d1a598c03f76bd2ffe2be708a, "c2cad032d1a598c03f76bd2ffe2be708a");
-            this.c2cad032d1a598c03f76bd2ffe2be708a.Checked = true;
-            this.c2cad032d1a598c03f76bd2ffe2be708a.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.c2cad032d1a598c03f76bd2ffe2be708a.Name = "c2cad032d1a598c03f76bd2ffe2be708a";
-            this.c2cad032d1a598c03f76bd2ffe2be708a.UseVisualStyleBackColor = true;
-            this.c2cad032d1a598c03f76bd2ffe2be708a.CheckedChanged += new System.EventHandler(this.c784a7489d320360599a79b5121dae420);
+            resources.ApplyResources(this.cbCreateMiscPaths, "c2cad032d1a598c03f76bd2ffe2be708a");
+            this.cbCreateMiscPaths.Checked = true;
+            this.cbCreateMiscPaths.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbCreateMiscPaths.Name = "c2cad032d1a598c03f76bd2ffe2be708a";
+            this.cbCreateMiscPaths.UseVisualStyleBackColor = true;
+            this.cbCreateMiscPaths.CheckedChanged += new System.EventHandler(this.cbCreateMiscPaths_CheckedChanged);
 
             //
-            // c7e499a022e91cd091301f5792e5a5cb3 (GroupBox c7e499a022e91cd091301f5792e5a5cb3)
+            // gbMiscPaths (GroupBox gbMiscPaths)
             //
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.ccd9a89b40b9bc6f8018de7990ac7ce87);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.ccb7dc1555eac842cabefd342f35283bf);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.cc03b31e98fe02343328c1d01f1f27fd0);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.cd5bb91765a5a62a3d5ac78a32ba9bc78);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.c126e1d2376037067af4abc4258a4b915);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.cfbfae4276c3c748c01ebc4b85e2759b8);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.ce2f3147dda1dfb161161ed4b4573f54a);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.c181db49a1718661dbfab2b2236994115);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.cc6c98768bb7744663e678794c62139d4);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.c9f54835c4160186657aa756886a87b61);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.c854079cfb1f968da656ddad724ec575e);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.c0f52e4922b912edda93c00b41a08ef18);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.c903f5dd73ac87ccfc386b3f7c444eb14);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.c6ac6afb096c163565f6e41aded24e54e);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.cb67ab83c9f9e4e9ac43cd51e8606795c);
-            this.c7e499a022e91cd091301f5792e5a5cb3.Controls.Add(this.c7e35af327c0e0c2b52a3d9991a26e66c);
-            resources.ApplyResources(this.c7e499a022e91cd091301f5792e5a5cb3, "c7e499a022e91cd091301f5792e5a5cb3");
-            this.c7e499a022e91cd091301f5792e5a5cb3.Name = "c7e499a022e91cd091301f5792e5a5cb3";
-            this.c7e499a022e91cd091301f5792e5a5cb3.TabStop = false;
+            this.gbMiscPaths.Controls.Add(this.ccd9a89b40b9bc6f8018de7990ac7ce87);
+            this.gbMiscPaths.Controls.Add(this.ccb7dc1555eac842cabefd342f35283bf);
+            this.gbMiscPaths.Controls.Add(this.cc03b31e98fe02343328c1d01f1f27fd0);
+            this.gbMiscPaths.Controls.Add(this.label2);
+            this.gbMiscPaths.Controls.Add(this.cmbMiscTextStyle);
+            this.gbMiscPaths.Controls.Add(this.label3);
+            this.gbMiscPaths.Controls.Add(this.cmbXaxisLayer);
+            this.gbMiscPaths.Controls.Add(this.label1);
+            this.gbMiscPaths.Controls.Add(this.cmbXaxisColor);
+            this.gbMiscPaths.Controls.Add(this.label15);
+            this.gbMiscPaths.Controls.Add(this.label14);
+            this.gbMiscPaths.Controls.Add(this.label13);
+            this.gbMiscPaths.Controls.Add(this.txtText);
+            this.gbMiscPaths.Controls.Add(this.label12);
+            this.gbMiscPaths.Controls.Add(this.groupBox5);
+            this.gbMiscPaths.Controls.Add(this.groupBox4);
+            resources.ApplyResources(this.gbMiscPaths, "c7e499a022e91cd091301f5792e5a5cb3");
+            this.gbMiscPaths.Name = "c7e499a022e91cd091301f5792e5a5cb3";
+            this.gbMiscPaths.TabStop = false;
 
             //
             // ccd9a89b40b9bc6f8018de7990ac7ce87 (Label ccd9a89b40b9bc6f8018de7990ac7ce87)
@@ -529,185 +529,185 @@ namespace SOLRERO
             this.cc03b31e98fe02343328c1d01f1f27fd0.NumberFormat = "0.000";
 
             //
-            // cd5bb91765a5a62a3d5ac78a32ba9bc78 (Label cd5bb91765a5a62a3d5ac78a32ba9bc78)
+            // label2 (Label label2)
             //
-            resources.ApplyResources(this.cd5bb91765a5a62a3d5ac78a32ba9bc78, "cd5bb91765a5a62a3d5ac78a32ba9bc78");
-            this.cd5bb91765a5a62a3d5ac78a32ba9bc78.Name = "cd5bb91765a5a62a3d5ac78a32ba9bc78";
+            resources.ApplyResources(this.label2, "cd5bb91765a5a62a3d5ac78a32ba9bc78");
+            this.label2.Name = "cd5bb91765a5a62a3d5ac78a32ba9bc78";
 
             //
-            // c126e1d2376037067af4abc4258a4b915 (ComboBox c126e1d2376037067af4abc4258a4b915)
+            // cmbMiscTextStyle (ComboBox cmbMiscTextStyle)
             //
-            this.c126e1d2376037067af4abc4258a4b915.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c126e1d2376037067af4abc4258a4b915.FormattingEnabled = true;
-            resources.ApplyResources(this.c126e1d2376037067af4abc4258a4b915, "c126e1d2376037067af4abc4258a4b915");
-            this.c126e1d2376037067af4abc4258a4b915.Name = "c126e1d2376037067af4abc4258a4b915";
-            this.c126e1d2376037067af4abc4258a4b915.Sorted = true;
+            this.cmbMiscTextStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMiscTextStyle.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbMiscTextStyle, "c126e1d2376037067af4abc4258a4b915");
+            this.cmbMiscTextStyle.Name = "c126e1d2376037067af4abc4258a4b915";
+            this.cmbMiscTextStyle.Sorted = true;
 
             //
-            // cfbfae4276c3c748c01ebc4b85e2759b8 (Label cfbfae4276c3c748c01ebc4b85e2759b8)
+            // label3 (Label label3)
             //
-            resources.ApplyResources(this.cfbfae4276c3c748c01ebc4b85e2759b8, "cfbfae4276c3c748c01ebc4b85e2759b8");
-            this.cfbfae4276c3c748c01ebc4b85e2759b8.Name = "cfbfae4276c3c748c01ebc4b85e2759b8";
+            resources.ApplyResources(this.label3, "cfbfae4276c3c748c01ebc4b85e2759b8");
+            this.label3.Name = "cfbfae4276c3c748c01ebc4b85e2759b8";
 
             //
-            // ce2f3147dda1dfb161161ed4b4573f54a (ComboBox ce2f3147dda1dfb161161ed4b4573f54a)
+            // cmbXaxisLayer (ComboBox cmbXaxisLayer)
             //
-            this.ce2f3147dda1dfb161161ed4b4573f54a.FormattingEnabled = true;
-            resources.ApplyResources(this.ce2f3147dda1dfb161161ed4b4573f54a, "ce2f3147dda1dfb161161ed4b4573f54a");
-            this.ce2f3147dda1dfb161161ed4b4573f54a.Name = "ce2f3147dda1dfb161161ed4b4573f54a";
-            this.ce2f3147dda1dfb161161ed4b4573f54a.Sorted = true;
+            this.cmbXaxisLayer.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbXaxisLayer, "ce2f3147dda1dfb161161ed4b4573f54a");
+            this.cmbXaxisLayer.Name = "ce2f3147dda1dfb161161ed4b4573f54a";
+            this.cmbXaxisLayer.Sorted = true;
 
             //
-            // c181db49a1718661dbfab2b2236994115 (Label c181db49a1718661dbfab2b2236994115)
+            // label1 (Label label1)
             //
-            resources.ApplyResources(this.c181db49a1718661dbfab2b2236994115, "c181db49a1718661dbfab2b2236994115");
-            this.c181db49a1718661dbfab2b2236994115.Name = "c181db49a1718661dbfab2b2236994115";
+            resources.ApplyResources(this.label1, "c181db49a1718661dbfab2b2236994115");
+            this.label1.Name = "c181db49a1718661dbfab2b2236994115";
 
             //
-            // cc6c98768bb7744663e678794c62139d4 (AcColorComboBox cc6c98768bb7744663e678794c62139d4)
+            // cmbXaxisColor (AcColorComboBox cmbXaxisColor)
             //
-            this.cc6c98768bb7744663e678794c62139d4.AcColor = System.Drawing.Color.Empty;
-            this.cc6c98768bb7744663e678794c62139d4.ColorIndex = 0;
-            this.cc6c98768bb7744663e678794c62139d4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cc6c98768bb7744663e678794c62139d4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cc6c98768bb7744663e678794c62139d4.DropDownWidth = 80;
-            this.cc6c98768bb7744663e678794c62139d4.FormattingEnabled = true;
-            resources.ApplyResources(this.cc6c98768bb7744663e678794c62139d4, "cc6c98768bb7744663e678794c62139d4");
-            this.cc6c98768bb7744663e678794c62139d4.Name = "cc6c98768bb7744663e678794c62139d4";
+            this.cmbXaxisColor.AcColor = System.Drawing.Color.Empty;
+            this.cmbXaxisColor.ColorIndex = 0;
+            this.cmbXaxisColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbXaxisColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbXaxisColor.DropDownWidth = 80;
+            this.cmbXaxisColor.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbXaxisColor, "cc6c98768bb7744663e678794c62139d4");
+            this.cmbXaxisColor.Name = "cc6c98768bb7744663e678794c62139d4";
 
             //
-            // c9f54835c4160186657aa756886a87b61 (Label c9f54835c4160186657aa756886a87b61)
+            // label15 (Label label15)
             //
-            resources.ApplyResources(this.c9f54835c4160186657aa756886a87b61, "c9f54835c4160186657aa756886a87b61");
-            this.c9f54835c4160186657aa756886a87b61.Name = "c9f54835c4160186657aa756886a87b61";
+            resources.ApplyResources(this.label15, "c9f54835c4160186657aa756886a87b61");
+            this.label15.Name = "c9f54835c4160186657aa756886a87b61";
 
             //
-            // c854079cfb1f968da656ddad724ec575e (Label c854079cfb1f968da656ddad724ec575e)
+            // label14 (Label label14)
             //
-            resources.ApplyResources(this.c854079cfb1f968da656ddad724ec575e, "c854079cfb1f968da656ddad724ec575e");
-            this.c854079cfb1f968da656ddad724ec575e.Name = "c854079cfb1f968da656ddad724ec575e";
+            resources.ApplyResources(this.label14, "c854079cfb1f968da656ddad724ec575e");
+            this.label14.Name = "c854079cfb1f968da656ddad724ec575e";
 
             //
-            // c0f52e4922b912edda93c00b41a08ef18 (Label c0f52e4922b912edda93c00b41a08ef18)
+            // label13 (Label label13)
             //
-            resources.ApplyResources(this.c0f52e4922b912edda93c00b41a08ef18, "c0f52e4922b912edda93c00b41a08ef18");
-            this.c0f52e4922b912edda93c00b41a08ef18.Name = "c0f52e4922b912edda93c00b41a08ef18";
+            resources.ApplyResources(this.label13, "c0f52e4922b912edda93c00b41a08ef18");
+            this.label13.Name = "c0f52e4922b912edda93c00b41a08ef18";
 
             //
-            // c903f5dd73ac87ccfc386b3f7c444eb14 (NumericTextBox c903f5dd73ac87ccfc386b3f7c444eb14)
+            // txtText (NumericTextBox txtText)
             //
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.AllowNegative = false;
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.AllowZero = false;
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.DecimalPlaces = 0;
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.DecimalValue = new decimal(new int[] { 100, 0, 0, 0 });
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.DoubleValue = 100;
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.Format = "n";
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.IntValue = 100;
-            resources.ApplyResources(this.c903f5dd73ac87ccfc386b3f7c444eb14, "c903f5dd73ac87ccfc386b3f7c444eb14");
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.Name = "c903f5dd73ac87ccfc386b3f7c444eb14";
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.ValidNumber = false;
-            this.c903f5dd73ac87ccfc386b3f7c444eb14.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.c197110c4eab20c54be6a0d9928d923a5);
+            this.txtText.AllowNegative = false;
+            this.txtText.AllowZero = false;
+            this.txtText.DecimalPlaces = 0;
+            this.txtText.DecimalValue = new decimal(new int[] { 100, 0, 0, 0 });
+            this.txtText.DoubleValue = 100;
+            this.txtText.Format = "n";
+            this.txtText.IntValue = 100;
+            resources.ApplyResources(this.txtText, "c903f5dd73ac87ccfc386b3f7c444eb14");
+            this.txtText.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.txtText.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.txtText.Name = "c903f5dd73ac87ccfc386b3f7c444eb14";
+            this.txtText.ValidNumber = false;
+            this.txtText.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.InHorizMinXTextBox_Enter);
 
             //
-            // c6ac6afb096c163565f6e41aded24e54e (Label c6ac6afb096c163565f6e41aded24e54e)
+            // label12 (Label label12)
             //
-            resources.ApplyResources(this.c6ac6afb096c163565f6e41aded24e54e, "c6ac6afb096c163565f6e41aded24e54e");
-            this.c6ac6afb096c163565f6e41aded24e54e.Name = "c6ac6afb096c163565f6e41aded24e54e";
+            resources.ApplyResources(this.label12, "c6ac6afb096c163565f6e41aded24e54e");
+            this.label12.Name = "c6ac6afb096c163565f6e41aded24e54e";
 
             //
-            // cb67ab83c9f9e4e9ac43cd51e8606795c (GroupBox cb67ab83c9f9e4e9ac43cd51e8606795c)
+            // groupBox5 (GroupBox groupBox5)
             //
-            this.cb67ab83c9f9e4e9ac43cd51e8606795c.Controls.Add(this.c6fad26599d38a565ddeaa386bfd73746);
-            this.cb67ab83c9f9e4e9ac43cd51e8606795c.Controls.Add(this.c9c670dee39aa9e267dbfa3bfa1ae14fc);
-            resources.ApplyResources(this.cb67ab83c9f9e4e9ac43cd51e8606795c, "cb67ab83c9f9e4e9ac43cd51e8606795c");
-            this.cb67ab83c9f9e4e9ac43cd51e8606795c.Name = "cb67ab83c9f9e4e9ac43cd51e8606795c";
-            this.cb67ab83c9f9e4e9ac43cd51e8606795c.TabStop = false;
+            this.groupBox5.Controls.Add(this.rbCreatePolylines);
+            this.groupBox5.Controls.Add(this.rbCreateLines);
+            resources.ApplyResources(this.groupBox5, "cb67ab83c9f9e4e9ac43cd51e8606795c");
+            this.groupBox5.Name = "cb67ab83c9f9e4e9ac43cd51e8606795c";
+            this.groupBox5.TabStop = false;
 
             //
-            // c6fad26599d38a565ddeaa386bfd73746 (RadioButton c6fad26599d38a565ddeaa386bfd73746)
+            // rbCreatePolylines (RadioButton rbCreatePolylines)
             //
-            resources.ApplyResources(this.c6fad26599d38a565ddeaa386bfd73746, "c6fad26599d38a565ddeaa386bfd73746");
-            this.c6fad26599d38a565ddeaa386bfd73746.Checked = true;
-            this.c6fad26599d38a565ddeaa386bfd73746.Name = "c6fad26599d38a565ddeaa386bfd73746";
-            this.c6fad26599d38a565ddeaa386bfd73746.TabStop = true;
-            this.c6fad26599d38a565ddeaa386bfd73746.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rbCreatePolylines, "c6fad26599d38a565ddeaa386bfd73746");
+            this.rbCreatePolylines.Checked = true;
+            this.rbCreatePolylines.Name = "c6fad26599d38a565ddeaa386bfd73746";
+            this.rbCreatePolylines.TabStop = true;
+            this.rbCreatePolylines.UseVisualStyleBackColor = true;
 
             //
-            // c9c670dee39aa9e267dbfa3bfa1ae14fc (RadioButton c9c670dee39aa9e267dbfa3bfa1ae14fc)
+            // rbCreateLines (RadioButton rbCreateLines)
             //
-            resources.ApplyResources(this.c9c670dee39aa9e267dbfa3bfa1ae14fc, "c9c670dee39aa9e267dbfa3bfa1ae14fc");
-            this.c9c670dee39aa9e267dbfa3bfa1ae14fc.Name = "c9c670dee39aa9e267dbfa3bfa1ae14fc";
-            this.c9c670dee39aa9e267dbfa3bfa1ae14fc.TabStop = true;
-            this.c9c670dee39aa9e267dbfa3bfa1ae14fc.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rbCreateLines, "c9c670dee39aa9e267dbfa3bfa1ae14fc");
+            this.rbCreateLines.Name = "c9c670dee39aa9e267dbfa3bfa1ae14fc";
+            this.rbCreateLines.TabStop = true;
+            this.rbCreateLines.UseVisualStyleBackColor = true;
 
             //
-            // c7e35af327c0e0c2b52a3d9991a26e66c (GroupBox c7e35af327c0e0c2b52a3d9991a26e66c)
+            // groupBox4 (GroupBox groupBox4)
             //
-            this.c7e35af327c0e0c2b52a3d9991a26e66c.Controls.Add(this.c93be6efb865e9b01d817298758e1fb4f);
-            this.c7e35af327c0e0c2b52a3d9991a26e66c.Controls.Add(this.ca6b5f4e47e659ab37a202ffcf58acc97);
-            resources.ApplyResources(this.c7e35af327c0e0c2b52a3d9991a26e66c, "c7e35af327c0e0c2b52a3d9991a26e66c");
-            this.c7e35af327c0e0c2b52a3d9991a26e66c.Name = "c7e35af327c0e0c2b52a3d9991a26e66c";
-            this.c7e35af327c0e0c2b52a3d9991a26e66c.TabStop = false;
+            this.groupBox4.Controls.Add(this.radioButton1);
+            this.groupBox4.Controls.Add(this.radioButton2);
+            resources.ApplyResources(this.groupBox4, "c7e35af327c0e0c2b52a3d9991a26e66c");
+            this.groupBox4.Name = "c7e35af327c0e0c2b52a3d9991a26e66c";
+            this.groupBox4.TabStop = false;
 
             //
-            // c93be6efb865e9b01d817298758e1fb4f (RadioButton c93be6efb865e9b01d817298758e1fb4f)
+            // radioButton1 (RadioButton radioButton1)
             //
-            resources.ApplyResources(this.c93be6efb865e9b01d817298758e1fb4f, "c93be6efb865e9b01d817298758e1fb4f");
-            this.c93be6efb865e9b01d817298758e1fb4f.Checked = true;
-            this.c93be6efb865e9b01d817298758e1fb4f.Name = "c93be6efb865e9b01d817298758e1fb4f";
-            this.c93be6efb865e9b01d817298758e1fb4f.TabStop = true;
-            this.c93be6efb865e9b01d817298758e1fb4f.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.radioButton1, "c93be6efb865e9b01d817298758e1fb4f");
+            this.radioButton1.Checked = true;
+            this.radioButton1.Name = "c93be6efb865e9b01d817298758e1fb4f";
+            this.radioButton1.TabStop = true;
+            this.radioButton1.UseVisualStyleBackColor = true;
 
             //
-            // ca6b5f4e47e659ab37a202ffcf58acc97 (RadioButton ca6b5f4e47e659ab37a202ffcf58acc97)
+            // radioButton2 (RadioButton radioButton2)
             //
-            resources.ApplyResources(this.ca6b5f4e47e659ab37a202ffcf58acc97, "ca6b5f4e47e659ab37a202ffcf58acc97");
-            this.ca6b5f4e47e659ab37a202ffcf58acc97.Name = "ca6b5f4e47e659ab37a202ffcf58acc97";
-            this.ca6b5f4e47e659ab37a202ffcf58acc97.TabStop = true;
-            this.ca6b5f4e47e659ab37a202ffcf58acc97.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.radioButton2, "ca6b5f4e47e659ab37a202ffcf58acc97");
+            this.radioButton2.Name = "ca6b5f4e47e659ab37a202ffcf58acc97";
+            this.radioButton2.TabStop = true;
+            this.radioButton2.UseVisualStyleBackColor = true;
 
             //
-            // c395066955d213b2ddf4b3544e3465050 (TabPage c395066955d213b2ddf4b3544e3465050)
+            // tabPage3 (TabPage tabPage3)
             //
-            this.c395066955d213b2ddf4b3544e3465050.Controls.Add(this.c1f0824430c55cc3b52685f1a8d860ecc);
-            this.c395066955d213b2ddf4b3544e3465050.Controls.Add(this.c7d09e45aef3d2d847af9716539b6881a);
-            resources.ApplyResources(this.c395066955d213b2ddf4b3544e3465050, "c395066955d213b2ddf4b3544e3465050");
-            this.c395066955d213b2ddf4b3544e3465050.Name = "c395066955d213b2ddf4b3544e3465050";
-            this.c395066955d213b2ddf4b3544e3465050.UseVisualStyleBackColor = true;
+            this.tabPage3.Controls.Add(this.cbMarkWaterLevels);
+            this.tabPage3.Controls.Add(this.gbMarkWaterLevels);
+            resources.ApplyResources(this.tabPage3, "c395066955d213b2ddf4b3544e3465050");
+            this.tabPage3.Name = "c395066955d213b2ddf4b3544e3465050";
+            this.tabPage3.UseVisualStyleBackColor = true;
 
             //
-            // c1f0824430c55cc3b52685f1a8d860ecc (CheckBox c1f0824430c55cc3b52685f1a8d860ecc)
+            // cbMarkWaterLevels (CheckBox cbMarkWaterLevels)
             //
-            resources.ApplyResources(this.c1f0824430c55cc3b52685f1a8d860ecc, "c1f0824430c55cc3b52685f1a8d860ecc");
-            this.c1f0824430c55cc3b52685f1a8d860ecc.Checked = true;
-            this.c1f0824430c55cc3b52685f1a8d860ecc.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.c1f0824430c55cc3b52685f1a8d860ecc.Name = "c1f0824430c55cc3b52685f1a8d860ecc";
-            this.c1f0824430c55cc3b52685f1a8d860ecc.UseVisualStyleBackColor = true;
-            this.c1f0824430c55cc3b52685f1a8d860ecc.CheckedChanged += new System.EventHandler(this.ccd3d1a18e8d05d1e7c0f35a4483b59c1);
+            resources.ApplyResources(this.cbMarkWaterLevels, "c1f0824430c55cc3b52685f1a8d860ecc");
+            this.cbMarkWaterLevels.Checked = true;
+            this.cbMarkWaterLevels.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbMarkWaterLevels.Name = "c1f0824430c55cc3b52685f1a8d860ecc";
+            this.cbMarkWaterLevels.UseVisualStyleBackColor = true;
+            this.cbMarkWaterLevels.CheckedChanged += new System.EventHandler(this.cbMarkWaterLevels_CheckedChanged);
 
             //
-            // c7d09e45aef3d2d847af9716539b6881a (GroupBox c7d09e45aef3d2d847af9716539b6881a)
+            // gbMarkWaterLevels (GroupBox gbMarkWaterLevels)
             //
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c84dbf1fa224903bf5712c99f28c53a48);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.cce30beac2a4f92333ea3c3923dcb57db);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c892a4599c8608d1007d7371334d98a4e);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c3b446fb55551938234ef386a5e3bec1a);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c40be1a631b3a1b5942c922d7819326e0);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.ce8e9523170e0ec764eb1d8014c4cd5ed);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.cf92c11117aafbd340ebfecdd80559d99);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c57647e7edeb5117b9cd56bdd4e32fcb0);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c15dc6ab4bbfc5a348362736658a59066);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c33e1aa80c0007d4d9831d59cc0537e2f);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c5a11e6374ce8ad4ba77665b060019b9c);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c87a098d693fef97231959556867f4f48);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c301743ba2e201b7e0744165a052832e1);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c5482d13b8d1006b2d5de73f6f175e052);
-            this.c7d09e45aef3d2d847af9716539b6881a.Controls.Add(this.c5b273e249bb5896ddbedd15500182e5d);
-            resources.ApplyResources(this.c7d09e45aef3d2d847af9716539b6881a, "c7d09e45aef3d2d847af9716539b6881a");
-            this.c7d09e45aef3d2d847af9716539b6881a.Name = "c7d09e45aef3d2d847af9716539b6881a";
-            this.c7d09e45aef3d2d847af9716539b6881a.TabStop = false;
+            this.gbMarkWaterLevels.Controls.Add(this.c84dbf1fa224903bf5712c99f28c53a48);
+            this.gbMarkWaterLevels.Controls.Add(this.cce30beac2a4f92333ea3c3923dcb57db);
+            this.gbMarkWaterLevels.Controls.Add(this.c892a4599c8608d1007d7371334d98a4e);
+            this.gbMarkWaterLevels.Controls.Add(this.label22);
+            this.gbMarkWaterLevels.Controls.Add(this.cmbWaterLevelTextStyle);
+            this.gbMarkWaterLevels.Controls.Add(this.label21);
+            this.gbMarkWaterLevels.Controls.Add(this.cmbWaterLevelLayer);
+            this.gbMarkWaterLevels.Controls.Add(this.label20);
+            this.gbMarkWaterLevels.Controls.Add(this.cmbWaterLevelColor);
+            this.gbMarkWaterLevels.Controls.Add(this.label19);
+            this.gbMarkWaterLevels.Controls.Add(this.label18);
+            this.gbMarkWaterLevels.Controls.Add(this.label17);
+            this.gbMarkWaterLevels.Controls.Add(this.numericTextBox1);
+            this.gbMarkWaterLevels.Controls.Add(this.label27);
+            this.gbMarkWaterLevels.Controls.Add(this.groupBox8);
+            resources.ApplyResources(this.gbMarkWaterLevels, "c7d09e45aef3d2d847af9716539b6881a");
+            this.gbMarkWaterLevels.Name = "c7d09e45aef3d2d847af9716539b6881a";
+            this.gbMarkWaterLevels.TabStop = false;
 
             //
             // c84dbf1fa224903bf5712c99f28c53a48 (Label c84dbf1fa224903bf5712c99f28c53a48)
@@ -738,226 +738,226 @@ namespace SOLRERO
             this.c892a4599c8608d1007d7371334d98a4e.NumberFormat = "0.000";
 
             //
-            // c3b446fb55551938234ef386a5e3bec1a (Label c3b446fb55551938234ef386a5e3bec1a)
+            // label22 (Label label22)
             //
-            resources.ApplyResources(this.c3b446fb55551938234ef386a5e3bec1a, "c3b446fb55551938234ef386a5e3bec1a");
-            this.c3b446fb55551938234ef386a5e3bec1a.Name = "c3b446fb55551938234ef386a5e3bec1a";
+            resources.ApplyResources(this.label22, "c3b446fb55551938234ef386a5e3bec1a");
+            this.label22.Name = "c3b446fb55551938234ef386a5e3bec1a";
 
             //
-            // c40be1a631b3a1b5942c922d7819326e0 (ComboBox c40be1a631b3a1b5942c922d7819326e0)
+            // cmbWaterLevelTextStyle (ComboBox cmbWaterLevelTextStyle)
             //
-            this.c40be1a631b3a1b5942c922d7819326e0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c40be1a631b3a1b5942c922d7819326e0.FormattingEnabled = true;
-            resources.ApplyResources(this.c40be1a631b3a1b5942c922d7819326e0, "c40be1a631b3a1b5942c922d7819326e0");
-            this.c40be1a631b3a1b5942c922d7819326e0.Name = "c40be1a631b3a1b5942c922d7819326e0";
-            this.c40be1a631b3a1b5942c922d7819326e0.Sorted = true;
+            this.cmbWaterLevelTextStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbWaterLevelTextStyle.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbWaterLevelTextStyle, "c40be1a631b3a1b5942c922d7819326e0");
+            this.cmbWaterLevelTextStyle.Name = "c40be1a631b3a1b5942c922d7819326e0";
+            this.cmbWaterLevelTextStyle.Sorted = true;
 
             //
-            // ce8e9523170e0ec764eb1d8014c4cd5ed (Label ce8e9523170e0ec764eb1d8014c4cd5ed)
+            // label21 (Label label21)
             //
-            resources.ApplyResources(this.ce8e9523170e0ec764eb1d8014c4cd5ed, "ce8e9523170e0ec764eb1d8014c4cd5ed");
-            this.ce8e9523170e0ec764eb1d8014c4cd5ed.Name = "ce8e9523170e0ec764eb1d8014c4cd5ed";
+            resources.ApplyResources(this.label21, "ce8e9523170e0ec764eb1d8014c4cd5ed");
+            this.label21.Name = "ce8e9523170e0ec764eb1d8014c4cd5ed";
 
             //
-            // cf92c11117aafbd340ebfecdd80559d99 (ComboBox cf92c11117aafbd340ebfecdd80559d99)
+            // cmbWaterLevelLayer (ComboBox cmbWaterLevelLayer)
             //
-            this.cf92c11117aafbd340ebfecdd80559d99.FormattingEnabled = true;
-            resources.ApplyResources(this.cf92c11117aafbd340ebfecdd80559d99, "cf92c11117aafbd340ebfecdd80559d99");
-            this.cf92c11117aafbd340ebfecdd80559d99.Name = "cf92c11117aafbd340ebfecdd80559d99";
-            this.cf92c11117aafbd340ebfecdd80559d99.Sorted = true;
+            this.cmbWaterLevelLayer.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbWaterLevelLayer, "cf92c11117aafbd340ebfecdd80559d99");
+            this.cmbWaterLevelLayer.Name = "cf92c11117aafbd340ebfecdd80559d99";
+            this.cmbWaterLevelLayer.Sorted = true;
 
             //
-            // c57647e7edeb5117b9cd56bdd4e32fcb0 (Label c57647e7edeb5117b9cd56bdd4e32fcb0)
+            // label20 (Label label20)
             //
-            resources.ApplyResources(this.c57647e7edeb5117b9cd56bdd4e32fcb0, "c57647e7edeb5117b9cd56bdd4e32fcb0");
-            this.c57647e7edeb5117b9cd56bdd4e32fcb0.Name = "c57647e7edeb5117b9cd56bdd4e32fcb0";
+            resources.ApplyResources(this.label20, "c57647e7edeb5117b9cd56bdd4e32fcb0");
+            this.label20.Name = "c57647e7edeb5117b9cd56bdd4e32fcb0";
 
             //
-            // c15dc6ab4bbfc5a348362736658a59066 (AcColorComboBox c15dc6ab4bbfc5a348362736658a59066)
+            // cmbWaterLevelColor (AcColorComboBox cmbWaterLevelColor)
             //
-            this.c15dc6ab4bbfc5a348362736658a59066.AcColor = System.Drawing.Color.Empty;
-            this.c15dc6ab4bbfc5a348362736658a59066.ColorIndex = 0;
-            this.c15dc6ab4bbfc5a348362736658a59066.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.c15dc6ab4bbfc5a348362736658a59066.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c15dc6ab4bbfc5a348362736658a59066.DropDownWidth = 80;
-            this.c15dc6ab4bbfc5a348362736658a59066.FormattingEnabled = true;
-            resources.ApplyResources(this.c15dc6ab4bbfc5a348362736658a59066, "c15dc6ab4bbfc5a348362736658a59066");
-            this.c15dc6ab4bbfc5a348362736658a59066.Name = "c15dc6ab4bbfc5a348362736658a59066";
+            this.cmbWaterLevelColor.AcColor = System.Drawing.Color.Empty;
+            this.cmbWaterLevelColor.ColorIndex = 0;
+            this.cmbWaterLevelColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbWaterLevelColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbWaterLevelColor.DropDownWidth = 80;
+            this.cmbWaterLevelColor.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbWaterLevelColor, "c15dc6ab4bbfc5a348362736658a59066");
+            this.cmbWaterLevelColor.Name = "c15dc6ab4bbfc5a348362736658a59066";
 
             //
-            // c33e1aa80c0007d4d9831d59cc0537e2f (Label c33e1aa80c0007d4d9831d59cc0537e2f)
+            // label19 (Label label19)
             //
-            resources.ApplyResources(this.c33e1aa80c0007d4d9831d59cc0537e2f, "c33e1aa80c0007d4d9831d59cc0537e2f");
-            this.c33e1aa80c0007d4d9831d59cc0537e2f.Name = "c33e1aa80c0007d4d9831d59cc0537e2f";
+            resources.ApplyResources(this.label19, "c33e1aa80c0007d4d9831d59cc0537e2f");
+            this.label19.Name = "c33e1aa80c0007d4d9831d59cc0537e2f";
 
             //
-            // c5a11e6374ce8ad4ba77665b060019b9c (Label c5a11e6374ce8ad4ba77665b060019b9c)
+            // label18 (Label label18)
             //
-            resources.ApplyResources(this.c5a11e6374ce8ad4ba77665b060019b9c, "c5a11e6374ce8ad4ba77665b060019b9c");
-            this.c5a11e6374ce8ad4ba77665b060019b9c.Name = "c5a11e6374ce8ad4ba77665b060019b9c";
+            resources.ApplyResources(this.label18, "c5a11e6374ce8ad4ba77665b060019b9c");
+            this.label18.Name = "c5a11e6374ce8ad4ba77665b060019b9c";
 
             //
-            // c87a098d693fef97231959556867f4f48 (Label c87a098d693fef97231959556867f4f48)
+            // label17 (Label label17)
             //
-            resources.ApplyResources(this.c87a098d693fef97231959556867f4f48, "c87a098d693fef97231959556867f4f48");
-            this.c87a098d693fef97231959556867f4f48.Name = "c87a098d693fef97231959556867f4f48";
+            resources.ApplyResources(this.label17, "c87a098d693fef97231959556867f4f48");
+            this.label17.Name = "c87a098d693fef97231959556867f4f48";
 
             //
-            // c301743ba2e201b7e0744165a052832e1 (NumericTextBox c301743ba2e201b7e0744165a052832e1)
+            // numericTextBox1 (NumericTextBox numericTextBox1)
             //
-            this.c301743ba2e201b7e0744165a052832e1.AllowNegative = false;
-            this.c301743ba2e201b7e0744165a052832e1.AllowZero = false;
-            this.c301743ba2e201b7e0744165a052832e1.DecimalPlaces = 0;
-            this.c301743ba2e201b7e0744165a052832e1.DecimalValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.c301743ba2e201b7e0744165a052832e1.DoubleValue = 1;
-            this.c301743ba2e201b7e0744165a052832e1.Format = "n";
-            this.c301743ba2e201b7e0744165a052832e1.IntValue = 1;
-            resources.ApplyResources(this.c301743ba2e201b7e0744165a052832e1, "c301743ba2e201b7e0744165a052832e1");
-            this.c301743ba2e201b7e0744165a052832e1.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.c301743ba2e201b7e0744165a052832e1.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.c301743ba2e201b7e0744165a052832e1.Name = "c301743ba2e201b7e0744165a052832e1";
-            this.c301743ba2e201b7e0744165a052832e1.ValidNumber = false;
-            this.c301743ba2e201b7e0744165a052832e1.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.cf48863f0abe616616f288ad010cbaeda);
+            this.numericTextBox1.AllowNegative = false;
+            this.numericTextBox1.AllowZero = false;
+            this.numericTextBox1.DecimalPlaces = 0;
+            this.numericTextBox1.DecimalValue = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numericTextBox1.DoubleValue = 1;
+            this.numericTextBox1.Format = "n";
+            this.numericTextBox1.IntValue = 1;
+            resources.ApplyResources(this.numericTextBox1, "c301743ba2e201b7e0744165a052832e1");
+            this.numericTextBox1.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.numericTextBox1.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.numericTextBox1.Name = "c301743ba2e201b7e0744165a052832e1";
+            this.numericTextBox1.ValidNumber = false;
+            this.numericTextBox1.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.OutHorizMinMaxXTextBox_Enter);
 
             //
-            // c5482d13b8d1006b2d5de73f6f175e052 (Label c5482d13b8d1006b2d5de73f6f175e052)
+            // label27 (Label label27)
             //
-            resources.ApplyResources(this.c5482d13b8d1006b2d5de73f6f175e052, "c5482d13b8d1006b2d5de73f6f175e052");
-            this.c5482d13b8d1006b2d5de73f6f175e052.Name = "c5482d13b8d1006b2d5de73f6f175e052";
+            resources.ApplyResources(this.label27, "c5482d13b8d1006b2d5de73f6f175e052");
+            this.label27.Name = "c5482d13b8d1006b2d5de73f6f175e052";
 
             //
-            // c5b273e249bb5896ddbedd15500182e5d (GroupBox c5b273e249bb5896ddbedd15500182e5d)
+            // groupBox8 (GroupBox groupBox8)
             //
-            this.c5b273e249bb5896ddbedd15500182e5d.Controls.Add(this.c229111f57bd26fcb7ace9c060a4fd44b);
-            this.c5b273e249bb5896ddbedd15500182e5d.Controls.Add(this.ca7a8c9c1c44942c359cd8e416bc58f6f);
-            resources.ApplyResources(this.c5b273e249bb5896ddbedd15500182e5d, "c5b273e249bb5896ddbedd15500182e5d");
-            this.c5b273e249bb5896ddbedd15500182e5d.Name = "c5b273e249bb5896ddbedd15500182e5d";
-            this.c5b273e249bb5896ddbedd15500182e5d.TabStop = false;
+            this.groupBox8.Controls.Add(this.rbDrawLineForWaterLevel);
+            this.groupBox8.Controls.Add(this.rbDrawCircleForWaterLevel);
+            resources.ApplyResources(this.groupBox8, "c5b273e249bb5896ddbedd15500182e5d");
+            this.groupBox8.Name = "c5b273e249bb5896ddbedd15500182e5d";
+            this.groupBox8.TabStop = false;
 
             //
-            // c229111f57bd26fcb7ace9c060a4fd44b (RadioButton c229111f57bd26fcb7ace9c060a4fd44b)
+            // rbDrawLineForWaterLevel (RadioButton rbDrawLineForWaterLevel)
             //
-            resources.ApplyResources(this.c229111f57bd26fcb7ace9c060a4fd44b, "c229111f57bd26fcb7ace9c060a4fd44b");
-            this.c229111f57bd26fcb7ace9c060a4fd44b.Checked = true;
-            this.c229111f57bd26fcb7ace9c060a4fd44b.Name = "c229111f57bd26fcb7ace9c060a4fd44b";
-            this.c229111f57bd26fcb7ace9c060a4fd44b.TabStop = true;
-            this.c229111f57bd26fcb7ace9c060a4fd44b.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rbDrawLineForWaterLevel, "c229111f57bd26fcb7ace9c060a4fd44b");
+            this.rbDrawLineForWaterLevel.Checked = true;
+            this.rbDrawLineForWaterLevel.Name = "c229111f57bd26fcb7ace9c060a4fd44b";
+            this.rbDrawLineForWaterLevel.TabStop = true;
+            this.rbDrawLineForWaterLevel.UseVisualStyleBackColor = true;
 
             //
-            // ca7a8c9c1c44942c359cd8e416bc58f6f (RadioButton ca7a8c9c1c44942c359cd8e416bc58f6f)
+            // rbDrawCircleForWaterLevel (RadioButton rbDrawCircleForWaterLevel)
             //
-            resources.ApplyResources(this.ca7a8c9c1c44942c359cd8e416bc58f6f, "ca7a8c9c1c44942c359cd8e416bc58f6f");
-            this.ca7a8c9c1c44942c359cd8e416bc58f6f.Name = "ca7a8c9c1c44942c359cd8e416bc58f6f";
-            this.ca7a8c9c1c44942c359cd8e416bc58f6f.TabStop = true;
-            this.ca7a8c9c1c44942c359cd8e416bc58f6f.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rbDrawCircleForWaterLevel, "ca7a8c9c1c44942c359cd8e416bc58f6f");
+            this.rbDrawCircleForWaterLevel.Name = "ca7a8c9c1c44942c359cd8e416bc58f6f";
+            this.rbDrawCircleForWaterLevel.TabStop = true;
+            this.rbDrawCircleForWaterLevel.UseVisualStyleBackColor = true;
 
             //
-            // cdc03885d0509a20b214808839a2f322a (TabPage cdc03885d0509a20b214808839a2f322a)
+            // tabPage4 (TabPage tabPage4)
             //
-            this.cdc03885d0509a20b214808839a2f322a.Controls.Add(this.cd22189e37269d8b3475e92173237cb11);
-            this.cdc03885d0509a20b214808839a2f322a.Controls.Add(this.cc8c816b8758563cc0fa08727e7faf62e);
-            resources.ApplyResources(this.cdc03885d0509a20b214808839a2f322a, "cdc03885d0509a20b214808839a2f322a");
-            this.cdc03885d0509a20b214808839a2f322a.Name = "cdc03885d0509a20b214808839a2f322a";
-            this.cdc03885d0509a20b214808839a2f322a.UseVisualStyleBackColor = true;
+            this.tabPage4.Controls.Add(this.cbAnnotateStationsUsingLines);
+            this.tabPage4.Controls.Add(this.groupBox10);
+            resources.ApplyResources(this.tabPage4, "cdc03885d0509a20b214808839a2f322a");
+            this.tabPage4.Name = "cdc03885d0509a20b214808839a2f322a";
+            this.tabPage4.UseVisualStyleBackColor = true;
 
             //
-            // cd22189e37269d8b3475e92173237cb11 (CheckBox cd22189e37269d8b3475e92173237cb11)
+            // cbAnnotateStationsUsingLines (CheckBox cbAnnotateStationsUsingLines)
             //
-            resources.ApplyResources(this.cd22189e37269d8b3475e92173237cb11, "cd22189e37269d8b3475e92173237cb11");
-            this.cd22189e37269d8b3475e92173237cb11.Checked = true;
-            this.cd22189e37269d8b3475e92173237cb11.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cd22189e37269d8b3475e92173237cb11.Name = "cd22189e37269d8b3475e92173237cb11";
-            this.cd22189e37269d8b3475e92173237cb11.UseVisualStyleBackColor = true;
-            this.cd22189e37269d8b3475e92173237cb11.CheckedChanged += new System.EventHandler(this.cee4e337d6a5dc3a47ab0b6cced8ce764);
+            resources.ApplyResources(this.cbAnnotateStationsUsingLines, "cd22189e37269d8b3475e92173237cb11");
+            this.cbAnnotateStationsUsingLines.Checked = true;
+            this.cbAnnotateStationsUsingLines.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbAnnotateStationsUsingLines.Name = "cd22189e37269d8b3475e92173237cb11";
+            this.cbAnnotateStationsUsingLines.UseVisualStyleBackColor = true;
+            this.cbAnnotateStationsUsingLines.CheckedChanged += new System.EventHandler(this.cbMultipleAxes_CheckedChanged);
 
             //
-            // cc8c816b8758563cc0fa08727e7faf62e (GroupBox cc8c816b8758563cc0fa08727e7faf62e)
+            // groupBox10 (GroupBox groupBox10)
             //
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c72f4172cb19d3b6907e70fecf11249f4);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c61da4b669c0746f41639baefdc554b05);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c49296a9dc5e18178c7c9493bb7453c12);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.ce2eac3eba9de610c7b66873de7fe5ccd);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c8b919dfd4dc7a6bdc9f80ecdd5fd9000);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c4aa06545b9582acbc0d593a642ba82a8);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c08331f68044e72ac7e3d47cd755662df);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.cdcdb62c15a9537c1240cb685c9d6954e);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.cb6d16a3c13ef5bbdd649d4363a248d40);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c8741f3e764c03dce63049fda83a9ac17);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c0bffa72fbc69a1a6a4c7ac6f20c6cd2b);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.c04ae5129e72b64ea5d45750ec0826abb);
-            this.cc8c816b8758563cc0fa08727e7faf62e.Controls.Add(this.cd0bdfa25c95d37004c6b189f2dfdb5a1);
-            resources.ApplyResources(this.cc8c816b8758563cc0fa08727e7faf62e, "cc8c816b8758563cc0fa08727e7faf62e");
-            this.cc8c816b8758563cc0fa08727e7faf62e.Name = "cc8c816b8758563cc0fa08727e7faf62e";
-            this.cc8c816b8758563cc0fa08727e7faf62e.TabStop = false;
+            this.groupBox10.Controls.Add(this.label23);
+            this.groupBox10.Controls.Add(this.cmbAnnotationLineLayer);
+            this.groupBox10.Controls.Add(this.label24);
+            this.groupBox10.Controls.Add(this.comboBox2);
+            this.groupBox10.Controls.Add(this.label16);
+            this.groupBox10.Controls.Add(this.cmbAnnotationTextColor);
+            this.groupBox10.Controls.Add(this.groupBox6);
+            this.groupBox10.Controls.Add(this.cdcdb62c15a9537c1240cb685c9d6954e);
+            this.groupBox10.Controls.Add(this.cb6d16a3c13ef5bbdd649d4363a248d40);
+            this.groupBox10.Controls.Add(this.c8741f3e764c03dce63049fda83a9ac17);
+            this.groupBox10.Controls.Add(this.c0bffa72fbc69a1a6a4c7ac6f20c6cd2b);
+            this.groupBox10.Controls.Add(this.c04ae5129e72b64ea5d45750ec0826abb);
+            this.groupBox10.Controls.Add(this.cd0bdfa25c95d37004c6b189f2dfdb5a1);
+            resources.ApplyResources(this.groupBox10, "cc8c816b8758563cc0fa08727e7faf62e");
+            this.groupBox10.Name = "cc8c816b8758563cc0fa08727e7faf62e";
+            this.groupBox10.TabStop = false;
 
             //
-            // c72f4172cb19d3b6907e70fecf11249f4 (Label c72f4172cb19d3b6907e70fecf11249f4)
+            // label23 (Label label23)
             //
-            resources.ApplyResources(this.c72f4172cb19d3b6907e70fecf11249f4, "c72f4172cb19d3b6907e70fecf11249f4");
-            this.c72f4172cb19d3b6907e70fecf11249f4.Name = "c72f4172cb19d3b6907e70fecf11249f4";
+            resources.ApplyResources(this.label23, "c72f4172cb19d3b6907e70fecf11249f4");
+            this.label23.Name = "c72f4172cb19d3b6907e70fecf11249f4";
 
             //
-            // c61da4b669c0746f41639baefdc554b05 (ComboBox c61da4b669c0746f41639baefdc554b05)
+            // cmbAnnotationLineLayer (ComboBox cmbAnnotationLineLayer)
             //
-            this.c61da4b669c0746f41639baefdc554b05.FormattingEnabled = true;
-            resources.ApplyResources(this.c61da4b669c0746f41639baefdc554b05, "c61da4b669c0746f41639baefdc554b05");
-            this.c61da4b669c0746f41639baefdc554b05.Name = "c61da4b669c0746f41639baefdc554b05";
-            this.c61da4b669c0746f41639baefdc554b05.Sorted = true;
+            this.cmbAnnotationLineLayer.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbAnnotationLineLayer, "c61da4b669c0746f41639baefdc554b05");
+            this.cmbAnnotationLineLayer.Name = "c61da4b669c0746f41639baefdc554b05";
+            this.cmbAnnotationLineLayer.Sorted = true;
 
             //
-            // c49296a9dc5e18178c7c9493bb7453c12 (Label c49296a9dc5e18178c7c9493bb7453c12)
+            // label24 (Label label24)
             //
-            resources.ApplyResources(this.c49296a9dc5e18178c7c9493bb7453c12, "c49296a9dc5e18178c7c9493bb7453c12");
-            this.c49296a9dc5e18178c7c9493bb7453c12.Name = "c49296a9dc5e18178c7c9493bb7453c12";
+            resources.ApplyResources(this.label24, "c49296a9dc5e18178c7c9493bb7453c12");
+            this.label24.Name = "c49296a9dc5e18178c7c9493bb7453c12";
 
             //
-            // ce2eac3eba9de610c7b66873de7fe5ccd (AcColorComboBox ce2eac3eba9de610c7b66873de7fe5ccd)
+            // comboBox2 (AcColorComboBox comboBox2)
             //
-            this.ce2eac3eba9de610c7b66873de7fe5ccd.AcColor = System.Drawing.Color.Empty;
-            this.ce2eac3eba9de610c7b66873de7fe5ccd.ColorIndex = 0;
-            this.ce2eac3eba9de610c7b66873de7fe5ccd.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.ce2eac3eba9de610c7b66873de7fe5ccd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ce2eac3eba9de610c7b66873de7fe5ccd.DropDownWidth = 80;
-            this.ce2eac3eba9de610c7b66873de7fe5ccd.FormattingEnabled = true;
-            resources.ApplyResources(this.ce2eac3eba9de610c7b66873de7fe5ccd, "ce2eac3eba9de610c7b66873de7fe5ccd");
-            this.ce2eac3eba9de610c7b66873de7fe5ccd.Name = "ce2eac3eba9de610c7b66873de7fe5ccd";
+            this.comboBox2.AcColor = System.Drawing.Color.Empty;
+            this.comboBox2.ColorIndex = 0;
+            this.comboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox2.DropDownWidth = 80;
+            this.comboBox2.FormattingEnabled = true;
+            resources.ApplyResources(this.comboBox2, "ce2eac3eba9de610c7b66873de7fe5ccd");
+            this.comboBox2.Name = "ce2eac3eba9de610c7b66873de7fe5ccd";
 
             //
-            // c8b919dfd4dc7a6bdc9f80ecdd5fd9000 (Label c8b919dfd4dc7a6bdc9f80ecdd5fd9000)
+            // label16 (Label label16)
             //
-            resources.ApplyResources(this.c8b919dfd4dc7a6bdc9f80ecdd5fd9000, "c8b919dfd4dc7a6bdc9f80ecdd5fd9000");
-            this.c8b919dfd4dc7a6bdc9f80ecdd5fd9000.Name = "c8b919dfd4dc7a6bdc9f80ecdd5fd9000";
+            resources.ApplyResources(this.label16, "c8b919dfd4dc7a6bdc9f80ecdd5fd9000");
+            this.label16.Name = "c8b919dfd4dc7a6bdc9f80ecdd5fd9000";
 
             //
-            // c4aa06545b9582acbc0d593a642ba82a8 (AcColorComboBox c4aa06545b9582acbc0d593a642ba82a8)
+            // cmbAnnotationTextColor (AcColorComboBox cmbAnnotationTextColor)
             //
-            this.c4aa06545b9582acbc0d593a642ba82a8.AcColor = System.Drawing.Color.Empty;
-            this.c4aa06545b9582acbc0d593a642ba82a8.ColorIndex = 0;
-            this.c4aa06545b9582acbc0d593a642ba82a8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.c4aa06545b9582acbc0d593a642ba82a8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c4aa06545b9582acbc0d593a642ba82a8.DropDownWidth = 80;
-            this.c4aa06545b9582acbc0d593a642ba82a8.FormattingEnabled = true;
-            resources.ApplyResources(this.c4aa06545b9582acbc0d593a642ba82a8, "c4aa06545b9582acbc0d593a642ba82a8");
-            this.c4aa06545b9582acbc0d593a642ba82a8.Name = "c4aa06545b9582acbc0d593a642ba82a8";
+            this.cmbAnnotationTextColor.AcColor = System.Drawing.Color.Empty;
+            this.cmbAnnotationTextColor.ColorIndex = 0;
+            this.cmbAnnotationTextColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbAnnotationTextColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAnnotationTextColor.DropDownWidth = 80;
+            this.cmbAnnotationTextColor.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbAnnotationTextColor, "c4aa06545b9582acbc0d593a642ba82a8");
+            this.cmbAnnotationTextColor.Name = "c4aa06545b9582acbc0d593a642ba82a8";
 
             //
-            // c08331f68044e72ac7e3d47cd755662df (GroupBox c08331f68044e72ac7e3d47cd755662df)
+            // groupBox6 (GroupBox groupBox6)
             //
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c9b8da975a9facf50695fa966a92f9380);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.cf248ceaa21b53b1e824094b37074ce81);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c35acb63ce51231de8c8af04f603f8727);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c8ae13cf49db8e50ab2e49f7cef80d278);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c8aa25eca8e7a4287715a1c5b64d72ae7);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.cadf6835357a9a115e526158d33c15efb);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.cd9bb9f1e9f845dc7543e33553192e805);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c563c7dbcd5d60ac17b125c7e2913c6e7);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c08f2f7af53627afbd256e36b454545e6);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c27e40d88d113484fc491715b38c521f8);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c7a6ceafee4dd830abebf2653a8629fed);
-            this.c08331f68044e72ac7e3d47cd755662df.Controls.Add(this.c34fe2740f3090455425af7d21a06ab55);
-            resources.ApplyResources(this.c08331f68044e72ac7e3d47cd755662df, "c08331f68044e72ac7e3d47cd755662df");
-            this.c08331f68044e72ac7e3d47cd755662df.Name = "c08331f68044e72ac7e3d47cd755662df";
-            this.c08331f68044e72ac7e3d47cd755662df.TabStop = false;
+            this.groupBox6.Controls.Add(this.c9b8da975a9facf50695fa966a92f9380);
+            this.groupBox6.Controls.Add(this.cf248ceaa21b53b1e824094b37074ce81);
+            this.groupBox6.Controls.Add(this.c35acb63ce51231de8c8af04f603f8727);
+            this.groupBox6.Controls.Add(this.c8ae13cf49db8e50ab2e49f7cef80d278);
+            this.groupBox6.Controls.Add(this.c8aa25eca8e7a4287715a1c5b64d72ae7);
+            this.groupBox6.Controls.Add(this.cadf6835357a9a115e526158d33c15efb);
+            this.groupBox6.Controls.Add(this.cd9bb9f1e9f845dc7543e33553192e805);
+            this.groupBox6.Controls.Add(this.c563c7dbcd5d60ac17b125c7e2913c6e7);
+            this.groupBox6.Controls.Add(this.c08f2f7af53627afbd256e36b454545e6);
+            this.groupBox6.Controls.Add(this.c27e40d88d113484fc491715b38c521f8);
+            this.groupBox6.Controls.Add(this.c7a6ceafee4dd830abebf2653a8629fed);
+            this.groupBox6.Controls.Add(this.c34fe2740f3090455425af7d21a06ab55);
+            resources.ApplyResources(this.groupBox6, "c08331f68044e72ac7e3d47cd755662df");
+            this.groupBox6.Name = "c08331f68044e72ac7e3d47cd755662df";
+            this.groupBox6.TabStop = false;
 
             //
             // c9b8da975a9facf50695fa966a92f9380 (Label c9b8da975a9facf50695fa966a92f9380)
@@ -1008,7 +1008,7 @@ namespace SOLRERO
             this.c8aa25eca8e7a4287715a1c5b64d72ae7.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
             this.c8aa25eca8e7a4287715a1c5b64d72ae7.Name = "c8aa25eca8e7a4287715a1c5b64d72ae7";
             this.c8aa25eca8e7a4287715a1c5b64d72ae7.ValidNumber = false;
-            this.c8aa25eca8e7a4287715a1c5b64d72ae7.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.c2973735c1617ae132379f1326a8f8826);
+            this.c8aa25eca8e7a4287715a1c5b64d72ae7.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.OutVertMinXTextbox_Enter);
 
             //
             // cadf6835357a9a115e526158d33c15efb (Label cadf6835357a9a115e526158d33c15efb)
@@ -1037,7 +1037,7 @@ namespace SOLRERO
             this.c563c7dbcd5d60ac17b125c7e2913c6e7.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
             this.c563c7dbcd5d60ac17b125c7e2913c6e7.Name = "c563c7dbcd5d60ac17b125c7e2913c6e7";
             this.c563c7dbcd5d60ac17b125c7e2913c6e7.ValidNumber = false;
-            this.c563c7dbcd5d60ac17b125c7e2913c6e7.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.cbb420b2d3fbf2b1279c5b5a265fb2221);
+            this.c563c7dbcd5d60ac17b125c7e2913c6e7.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.OutHorizMaxZTextBox_Enter);
 
             //
             // c08f2f7af53627afbd256e36b454545e6 (Label c08f2f7af53627afbd256e36b454545e6)
@@ -1066,7 +1066,7 @@ namespace SOLRERO
             this.c7a6ceafee4dd830abebf2653a8629fed.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
             this.c7a6ceafee4dd830abebf2653a8629fed.Name = "c7a6ceafee4dd830abebf2653a8629fed";
             this.c7a6ceafee4dd830abebf2653a8629fed.ValidNumber = false;
-            this.c7a6ceafee4dd830abebf2653a8629fed.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.c2f791217f3109fabe0ee2ea4865d97f8);
+            this.c7a6ceafee4dd830abebf2653a8629fed.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.OutHorizMaxXTextBox_Enter);
 
             //
             // c34fe2740f3090455425af7d21a06ab55 (Label c34fe2740f3090455425af7d21a06ab55)
@@ -1129,893 +1129,893 @@ namespace SOLRERO
             this.cd0bdfa25c95d37004c6b189f2dfdb5a1.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
             this.cd0bdfa25c95d37004c6b189f2dfdb5a1.Name = "cd0bdfa25c95d37004c6b189f2dfdb5a1";
             this.cd0bdfa25c95d37004c6b189f2dfdb5a1.ValidNumber = false;
-            this.cd0bdfa25c95d37004c6b189f2dfdb5a1.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.c7d249a8d253f0475ff5507b0c2567147);
+            this.cd0bdfa25c95d37004c6b189f2dfdb5a1.EnterKeyPressed += new NumericTextBox.EnterKeyPressedHandler(this.OutHorizMinXTextBox_Enter);
 
             //
-            // c61a004b7b665c202e01fcdda7ba5c968 (TabPage c61a004b7b665c202e01fcdda7ba5c968)
+            // tabPage5 (TabPage tabPage5)
             //
-            this.c61a004b7b665c202e01fcdda7ba5c968.Controls.Add(this.cd6fa7a2a7f297f256adc009bf94b8f69);
-            this.c61a004b7b665c202e01fcdda7ba5c968.Controls.Add(this.cf483a004ce1790bf23521cd4442d19fd);
-            this.c61a004b7b665c202e01fcdda7ba5c968.Controls.Add(this.cd8c1618c377722f08d1e8856dd76f50b);
-            this.c61a004b7b665c202e01fcdda7ba5c968.Controls.Add(this.c0284be2c1960263b15b104f652af9e9f);
-            resources.ApplyResources(this.c61a004b7b665c202e01fcdda7ba5c968, "c61a004b7b665c202e01fcdda7ba5c968");
-            this.c61a004b7b665c202e01fcdda7ba5c968.Name = "c61a004b7b665c202e01fcdda7ba5c968";
-            this.c61a004b7b665c202e01fcdda7ba5c968.UseVisualStyleBackColor = true;
+            this.tabPage5.Controls.Add(this.groupBox14);
+            this.tabPage5.Controls.Add(this.cbCreateChainages);
+            this.tabPage5.Controls.Add(this.groupBox1);
+            this.tabPage5.Controls.Add(this.groupBox7);
+            resources.ApplyResources(this.tabPage5, "c61a004b7b665c202e01fcdda7ba5c968");
+            this.tabPage5.Name = "c61a004b7b665c202e01fcdda7ba5c968";
+            this.tabPage5.UseVisualStyleBackColor = true;
 
             //
-            // cd6fa7a2a7f297f256adc009bf94b8f69 (GroupBox cd6fa7a2a7f297f256adc009bf94b8f69)
+            // groupBox14 (GroupBox groupBox14)
             //
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.Controls.Add(this.c1ed85d95ca9a2150c8048580d86900a0);
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.Controls.Add(this.c9b4052e5e9add671939f1b95c897929f);
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.Controls.Add(this.c10829d48276403f8c4862bac506e7695);
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.Controls.Add(this.c44799726a199d36fb5870810fd75fd8b);
-            resources.ApplyResources(this.cd6fa7a2a7f297f256adc009bf94b8f69, "cd6fa7a2a7f297f256adc009bf94b8f69");
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.Name = "cd6fa7a2a7f297f256adc009bf94b8f69";
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.TabStop = false;
+            this.groupBox14.Controls.Add(this.acNumericFBox4);
+            this.groupBox14.Controls.Add(this.acNumericFBox5);
+            this.groupBox14.Controls.Add(this.label74);
+            this.groupBox14.Controls.Add(this.label75);
+            resources.ApplyResources(this.groupBox14, "cd6fa7a2a7f297f256adc009bf94b8f69");
+            this.groupBox14.Name = "cd6fa7a2a7f297f256adc009bf94b8f69";
+            this.groupBox14.TabStop = false;
 
             //
-            // c1ed85d95ca9a2150c8048580d86900a0 (AcNumericFBox c1ed85d95ca9a2150c8048580d86900a0)
+            // acNumericFBox4 (AcNumericFBox acNumericFBox4)
             //
-            this.c1ed85d95ca9a2150c8048580d86900a0.AllowNegative = false;
-            this.c1ed85d95ca9a2150c8048580d86900a0.AllowZero = false;
-            this.c1ed85d95ca9a2150c8048580d86900a0.DecimalPlaces = 3;
-            this.c1ed85d95ca9a2150c8048580d86900a0.DecimalValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.c1ed85d95ca9a2150c8048580d86900a0.DoubleValue = 1;
-            this.c1ed85d95ca9a2150c8048580d86900a0.IntValue = 1;
-            resources.ApplyResources(this.c1ed85d95ca9a2150c8048580d86900a0, "c1ed85d95ca9a2150c8048580d86900a0");
-            this.c1ed85d95ca9a2150c8048580d86900a0.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.c1ed85d95ca9a2150c8048580d86900a0.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.c1ed85d95ca9a2150c8048580d86900a0.Name = "c1ed85d95ca9a2150c8048580d86900a0";
-            this.c1ed85d95ca9a2150c8048580d86900a0.NumberFormat = "0.000";
+            this.acNumericFBox4.AllowNegative = false;
+            this.acNumericFBox4.AllowZero = false;
+            this.acNumericFBox4.DecimalPlaces = 3;
+            this.acNumericFBox4.DecimalValue = new decimal(new int[] { 1, 0, 0, 0 });
+            this.acNumericFBox4.DoubleValue = 1;
+            this.acNumericFBox4.IntValue = 1;
+            resources.ApplyResources(this.acNumericFBox4, "c1ed85d95ca9a2150c8048580d86900a0");
+            this.acNumericFBox4.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.acNumericFBox4.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.acNumericFBox4.Name = "c1ed85d95ca9a2150c8048580d86900a0";
+            this.acNumericFBox4.NumberFormat = "0.000";
 
             //
-            // c9b4052e5e9add671939f1b95c897929f (AcNumericFBox c9b4052e5e9add671939f1b95c897929f)
+            // acNumericFBox5 (AcNumericFBox acNumericFBox5)
             //
-            this.c9b4052e5e9add671939f1b95c897929f.AllowNegative = false;
-            this.c9b4052e5e9add671939f1b95c897929f.AllowZero = false;
-            this.c9b4052e5e9add671939f1b95c897929f.DecimalPlaces = 3;
-            this.c9b4052e5e9add671939f1b95c897929f.DecimalValue = new decimal(new int[] { 100, 0, 0, 0 });
-            this.c9b4052e5e9add671939f1b95c897929f.DoubleValue = 100;
-            this.c9b4052e5e9add671939f1b95c897929f.IntValue = 100;
-            resources.ApplyResources(this.c9b4052e5e9add671939f1b95c897929f, "c9b4052e5e9add671939f1b95c897929f");
-            this.c9b4052e5e9add671939f1b95c897929f.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.c9b4052e5e9add671939f1b95c897929f.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.c9b4052e5e9add671939f1b95c897929f.Name = "c9b4052e5e9add671939f1b95c897929f";
-            this.c9b4052e5e9add671939f1b95c897929f.NumberFormat = "0.000";
+            this.acNumericFBox5.AllowNegative = false;
+            this.acNumericFBox5.AllowZero = false;
+            this.acNumericFBox5.DecimalPlaces = 3;
+            this.acNumericFBox5.DecimalValue = new decimal(new int[] { 100, 0, 0, 0 });
+            this.acNumericFBox5.DoubleValue = 100;
+            this.acNumericFBox5.IntValue = 100;
+            resources.ApplyResources(this.acNumericFBox5, "c9b4052e5e9add671939f1b95c897929f");
+            this.acNumericFBox5.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.acNumericFBox5.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.acNumericFBox5.Name = "c9b4052e5e9add671939f1b95c897929f";
+            this.acNumericFBox5.NumberFormat = "0.000";
 
             //
-            // c10829d48276403f8c4862bac506e7695 (Label c10829d48276403f8c4862bac506e7695)
+            // label74 (Label label74)
             //
-            resources.ApplyResources(this.c10829d48276403f8c4862bac506e7695, "c10829d48276403f8c4862bac506e7695");
-            this.c10829d48276403f8c4862bac506e7695.Name = "c10829d48276403f8c4862bac506e7695";
+            resources.ApplyResources(this.label74, "c10829d48276403f8c4862bac506e7695");
+            this.label74.Name = "c10829d48276403f8c4862bac506e7695";
 
             //
-            // c44799726a199d36fb5870810fd75fd8b (Label c44799726a199d36fb5870810fd75fd8b)
+            // label75 (Label label75)
             //
-            resources.ApplyResources(this.c44799726a199d36fb5870810fd75fd8b, "c44799726a199d36fb5870810fd75fd8b");
-            this.c44799726a199d36fb5870810fd75fd8b.Name = "c44799726a199d36fb5870810fd75fd8b";
+            resources.ApplyResources(this.label75, "c44799726a199d36fb5870810fd75fd8b");
+            this.label75.Name = "c44799726a199d36fb5870810fd75fd8b";
 
             //
-            // cf483a004ce1790bf23521cd4442d19fd (CheckBox cf483a004ce1790bf23521cd4442d19fd)
+            // cbCreateChainages (CheckBox cbCreateChainages)
             //
-            resources.ApplyResources(this.cf483a004ce1790bf23521cd4442d19fd, "cf483a004ce1790bf23521cd4442d19fd");
-            this.cf483a004ce1790bf23521cd4442d19fd.Checked = true;
-            this.cf483a004ce1790bf23521cd4442d19fd.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cf483a004ce1790bf23521cd4442d19fd.Name = "cf483a004ce1790bf23521cd4442d19fd";
-            this.cf483a004ce1790bf23521cd4442d19fd.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.cbCreateChainages, "cf483a004ce1790bf23521cd4442d19fd");
+            this.cbCreateChainages.Checked = true;
+            this.cbCreateChainages.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbCreateChainages.Name = "cf483a004ce1790bf23521cd4442d19fd";
+            this.cbCreateChainages.UseVisualStyleBackColor = true;
 
             //
-            // cd8c1618c377722f08d1e8856dd76f50b (GroupBox cd8c1618c377722f08d1e8856dd76f50b)
+            // groupBox1 (GroupBox groupBox1)
             //
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.cd5efae2bef75bc099c5e95684667cdc7);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.c60d3b44d040d24a2b1681ca26d7ab448);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.c9d05e4924be69357542a087a27fabfc8);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.c52db2af0bbf3a23648231a49d4f0b935);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.cad00acd5a620af2855bb85eb5a4e5eae);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.c7c1ec2219c6b9017f520122ef0887915);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.c9a3d3bc39a8b9f297f91b95a824ba63d);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.c8b3ae90133ea1b368a132c6f3c7fcb92);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.c47ea3e9624689c20927d410fddc1d9f4);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.c3ad0ee86bdc018fe9dc36b8bf351b379);
-            this.cd8c1618c377722f08d1e8856dd76f50b.Controls.Add(this.ce1b706a8459fd44be642c8db5a92629f);
-            resources.ApplyResources(this.cd8c1618c377722f08d1e8856dd76f50b, "cd8c1618c377722f08d1e8856dd76f50b");
-            this.cd8c1618c377722f08d1e8856dd76f50b.Name = "cd8c1618c377722f08d1e8856dd76f50b";
-            this.cd8c1618c377722f08d1e8856dd76f50b.TabStop = false;
+            this.groupBox1.Controls.Add(this.label32);
+            this.groupBox1.Controls.Add(this.nudChainPrecision);
+            this.groupBox1.Controls.Add(this.txtChainageInterval);
+            this.groupBox1.Controls.Add(this.label35);
+            this.groupBox1.Controls.Add(this.cmbChainageTextStyle);
+            this.groupBox1.Controls.Add(this.label33);
+            this.groupBox1.Controls.Add(this.cmbChainageLayer);
+            this.groupBox1.Controls.Add(this.label31);
+            this.groupBox1.Controls.Add(this.cmbChainageColor);
+            this.groupBox1.Controls.Add(this.label30);
+            this.groupBox1.Controls.Add(this.label29);
+            resources.ApplyResources(this.groupBox1, "cd8c1618c377722f08d1e8856dd76f50b");
+            this.groupBox1.Name = "cd8c1618c377722f08d1e8856dd76f50b";
+            this.groupBox1.TabStop = false;
 
             //
-            // cd5efae2bef75bc099c5e95684667cdc7 (Label cd5efae2bef75bc099c5e95684667cdc7)
+            // label32 (Label label32)
             //
-            resources.ApplyResources(this.cd5efae2bef75bc099c5e95684667cdc7, "cd5efae2bef75bc099c5e95684667cdc7");
-            this.cd5efae2bef75bc099c5e95684667cdc7.Name = "cd5efae2bef75bc099c5e95684667cdc7";
+            resources.ApplyResources(this.label32, "cd5efae2bef75bc099c5e95684667cdc7");
+            this.label32.Name = "cd5efae2bef75bc099c5e95684667cdc7";
 
             //
-            // c60d3b44d040d24a2b1681ca26d7ab448 (NumericUpDown c60d3b44d040d24a2b1681ca26d7ab448)
+            // nudChainPrecision (NumericUpDown nudChainPrecision)
             //
-            resources.ApplyResources(this.c60d3b44d040d24a2b1681ca26d7ab448, "c60d3b44d040d24a2b1681ca26d7ab448");
-            this.c60d3b44d040d24a2b1681ca26d7ab448.Maximum = new decimal(new int[] { 16, 0, 0, 0 });
-            this.c60d3b44d040d24a2b1681ca26d7ab448.Name = "c60d3b44d040d24a2b1681ca26d7ab448";
+            resources.ApplyResources(this.nudChainPrecision, "c60d3b44d040d24a2b1681ca26d7ab448");
+            this.nudChainPrecision.Maximum = new decimal(new int[] { 16, 0, 0, 0 });
+            this.nudChainPrecision.Name = "c60d3b44d040d24a2b1681ca26d7ab448";
 
             //
-            // c9d05e4924be69357542a087a27fabfc8 (AcNumericFBox c9d05e4924be69357542a087a27fabfc8)
+            // txtChainageInterval (AcNumericFBox txtChainageInterval)
             //
-            this.c9d05e4924be69357542a087a27fabfc8.AllowNegative = false;
-            this.c9d05e4924be69357542a087a27fabfc8.AllowZero = false;
-            this.c9d05e4924be69357542a087a27fabfc8.DecimalPlaces = 3;
-            this.c9d05e4924be69357542a087a27fabfc8.DecimalValue = new decimal(new int[] { 1875, 0, 0, 262144 });
-            this.c9d05e4924be69357542a087a27fabfc8.DoubleValue = 0.1875;
-            this.c9d05e4924be69357542a087a27fabfc8.IntValue = 0;
-            resources.ApplyResources(this.c9d05e4924be69357542a087a27fabfc8, "c9d05e4924be69357542a087a27fabfc8");
-            this.c9d05e4924be69357542a087a27fabfc8.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.c9d05e4924be69357542a087a27fabfc8.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.c9d05e4924be69357542a087a27fabfc8.Name = "c9d05e4924be69357542a087a27fabfc8";
-            this.c9d05e4924be69357542a087a27fabfc8.NumberFormat = "0.000";
+            this.txtChainageInterval.AllowNegative = false;
+            this.txtChainageInterval.AllowZero = false;
+            this.txtChainageInterval.DecimalPlaces = 3;
+            this.txtChainageInterval.DecimalValue = new decimal(new int[] { 1875, 0, 0, 262144 });
+            this.txtChainageInterval.DoubleValue = 0.1875;
+            this.txtChainageInterval.IntValue = 0;
+            resources.ApplyResources(this.txtChainageInterval, "c9d05e4924be69357542a087a27fabfc8");
+            this.txtChainageInterval.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.txtChainageInterval.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.txtChainageInterval.Name = "c9d05e4924be69357542a087a27fabfc8";
+            this.txtChainageInterval.NumberFormat = "0.000";
 
             //
-            // c52db2af0bbf3a23648231a49d4f0b935 (Label c52db2af0bbf3a23648231a49d4f0b935)
+            // label35 (Label label35)
             //
-            resources.ApplyResources(this.c52db2af0bbf3a23648231a49d4f0b935, "c52db2af0bbf3a23648231a49d4f0b935");
-            this.c52db2af0bbf3a23648231a49d4f0b935.Name = "c52db2af0bbf3a23648231a49d4f0b935";
+            resources.ApplyResources(this.label35, "c52db2af0bbf3a23648231a49d4f0b935");
+            this.label35.Name = "c52db2af0bbf3a23648231a49d4f0b935";
 
             //
-            // cad00acd5a620af2855bb85eb5a4e5eae (ComboBox cad00acd5a620af2855bb85eb5a4e5eae)
+            // cmbChainageTextStyle (ComboBox cmbChainageTextStyle)
             //
-            this.cad00acd5a620af2855bb85eb5a4e5eae.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cad00acd5a620af2855bb85eb5a4e5eae.FormattingEnabled = true;
-            resources.ApplyResources(this.cad00acd5a620af2855bb85eb5a4e5eae, "cad00acd5a620af2855bb85eb5a4e5eae");
-            this.cad00acd5a620af2855bb85eb5a4e5eae.Name = "cad00acd5a620af2855bb85eb5a4e5eae";
-            this.cad00acd5a620af2855bb85eb5a4e5eae.Sorted = true;
+            this.cmbChainageTextStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbChainageTextStyle.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbChainageTextStyle, "cad00acd5a620af2855bb85eb5a4e5eae");
+            this.cmbChainageTextStyle.Name = "cad00acd5a620af2855bb85eb5a4e5eae";
+            this.cmbChainageTextStyle.Sorted = true;
 
             //
-            // c7c1ec2219c6b9017f520122ef0887915 (Label c7c1ec2219c6b9017f520122ef0887915)
+            // label33 (Label label33)
             //
-            resources.ApplyResources(this.c7c1ec2219c6b9017f520122ef0887915, "c7c1ec2219c6b9017f520122ef0887915");
-            this.c7c1ec2219c6b9017f520122ef0887915.Name = "c7c1ec2219c6b9017f520122ef0887915";
+            resources.ApplyResources(this.label33, "c7c1ec2219c6b9017f520122ef0887915");
+            this.label33.Name = "c7c1ec2219c6b9017f520122ef0887915";
 
             //
-            // c9a3d3bc39a8b9f297f91b95a824ba63d (ComboBox c9a3d3bc39a8b9f297f91b95a824ba63d)
+            // cmbChainageLayer (ComboBox cmbChainageLayer)
             //
-            this.c9a3d3bc39a8b9f297f91b95a824ba63d.FormattingEnabled = true;
-            resources.ApplyResources(this.c9a3d3bc39a8b9f297f91b95a824ba63d, "c9a3d3bc39a8b9f297f91b95a824ba63d");
-            this.c9a3d3bc39a8b9f297f91b95a824ba63d.Name = "c9a3d3bc39a8b9f297f91b95a824ba63d";
-            this.c9a3d3bc39a8b9f297f91b95a824ba63d.Sorted = true;
+            this.cmbChainageLayer.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbChainageLayer, "c9a3d3bc39a8b9f297f91b95a824ba63d");
+            this.cmbChainageLayer.Name = "c9a3d3bc39a8b9f297f91b95a824ba63d";
+            this.cmbChainageLayer.Sorted = true;
 
             //
-            // c8b3ae90133ea1b368a132c6f3c7fcb92 (Label c8b3ae90133ea1b368a132c6f3c7fcb92)
+            // label31 (Label label31)
             //
-            resources.ApplyResources(this.c8b3ae90133ea1b368a132c6f3c7fcb92, "c8b3ae90133ea1b368a132c6f3c7fcb92");
-            this.c8b3ae90133ea1b368a132c6f3c7fcb92.Name = "c8b3ae90133ea1b368a132c6f3c7fcb92";
+            resources.ApplyResources(this.label31, "c8b3ae90133ea1b368a132c6f3c7fcb92");
+            this.label31.Name = "c8b3ae90133ea1b368a132c6f3c7fcb92";
 
             //
-            // c47ea3e9624689c20927d410fddc1d9f4 (AcColorComboBox c47ea3e9624689c20927d410fddc1d9f4)
+            // cmbChainageColor (AcColorComboBox cmbChainageColor)
             //
-            this.c47ea3e9624689c20927d410fddc1d9f4.AcColor = System.Drawing.Color.Empty;
-            this.c47ea3e9624689c20927d410fddc1d9f4.ColorIndex = 0;
-            this.c47ea3e9624689c20927d410fddc1d9f4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.c47ea3e9624689c20927d410fddc1d9f4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c47ea3e9624689c20927d410fddc1d9f4.DropDownWidth = 80;
-            this.c47ea3e9624689c20927d410fddc1d9f4.FormattingEnabled = true;
-            resources.ApplyResources(this.c47ea3e9624689c20927d410fddc1d9f4, "c47ea3e9624689c20927d410fddc1d9f4");
-            this.c47ea3e9624689c20927d410fddc1d9f4.Name = "c47ea3e9624689c20927d410fddc1d9f4";
+            this.cmbChainageColor.AcColor = System.Drawing.Color.Empty;
+            this.cmbChainageColor.ColorIndex = 0;
+            this.cmbChainageColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbChainageColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbChainageColor.DropDownWidth = 80;
+            this.cmbChainageColor.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbChainageColor, "c47ea3e9624689c20927d410fddc1d9f4");
+            this.cmbChainageColor.Name = "c47ea3e9624689c20927d410fddc1d9f4";
 
             //
-            // c3ad0ee86bdc018fe9dc36b8bf351b379 (Label c3ad0ee86bdc018fe9dc36b8bf351b379)
+            // label30 (Label label30)
             //
-            resources.ApplyResources(this.c3ad0ee86bdc018fe9dc36b8bf351b379, "c3ad0ee86bdc018fe9dc36b8bf351b379");
-            this.c3ad0ee86bdc018fe9dc36b8bf351b379.Name = "c3ad0ee86bdc018fe9dc36b8bf351b379";
+            resources.ApplyResources(this.label30, "c3ad0ee86bdc018fe9dc36b8bf351b379");
+            this.label30.Name = "c3ad0ee86bdc018fe9dc36b8bf351b379";
 
             //
-            // ce1b706a8459fd44be642c8db5a92629f (Label ce1b706a8459fd44be642c8db5a92629f)
+            // label29 (Label label29)
             //
-            resources.ApplyResources(this.ce1b706a8459fd44be642c8db5a92629f, "ce1b706a8459fd44be642c8db5a92629f");
-            this.ce1b706a8459fd44be642c8db5a92629f.Name = "ce1b706a8459fd44be642c8db5a92629f";
+            resources.ApplyResources(this.label29, "ce1b706a8459fd44be642c8db5a92629f");
+            this.label29.Name = "ce1b706a8459fd44be642c8db5a92629f";
 
             //
-            // c0284be2c1960263b15b104f652af9e9f (GroupBox c0284be2c1960263b15b104f652af9e9f)
+            // groupBox7 (GroupBox groupBox7)
             //
-            this.c0284be2c1960263b15b104f652af9e9f.Controls.Add(this.c55ab1738e1b7d688ea2305da24ed17b7);
-            this.c0284be2c1960263b15b104f652af9e9f.Controls.Add(this.cfd6c301bb1bfce921624b4532d7e4dee);
-            this.c0284be2c1960263b15b104f652af9e9f.Controls.Add(this.c11c7d2c7cccac62077a79624ddc27a22);
-            this.c0284be2c1960263b15b104f652af9e9f.Controls.Add(this.c8c35228bc84bd2f3dee4f4c7aa8c8851);
-            this.c0284be2c1960263b15b104f652af9e9f.Controls.Add(this.c2e669cd39eff2b6b4dd8ce6b17dd1435);
-            resources.ApplyResources(this.c0284be2c1960263b15b104f652af9e9f, "c0284be2c1960263b15b104f652af9e9f");
-            this.c0284be2c1960263b15b104f652af9e9f.Name = "c0284be2c1960263b15b104f652af9e9f";
-            this.c0284be2c1960263b15b104f652af9e9f.TabStop = false;
+            this.groupBox7.Controls.Add(this.groupBox11);
+            this.groupBox7.Controls.Add(this.label61);
+            this.groupBox7.Controls.Add(this.comboBox1);
+            this.groupBox7.Controls.Add(this.label62);
+            this.groupBox7.Controls.Add(this.acColorComboBox1);
+            resources.ApplyResources(this.groupBox7, "c0284be2c1960263b15b104f652af9e9f");
+            this.groupBox7.Name = "c0284be2c1960263b15b104f652af9e9f";
+            this.groupBox7.TabStop = false;
 
             //
-            // c55ab1738e1b7d688ea2305da24ed17b7 (GroupBox c55ab1738e1b7d688ea2305da24ed17b7)
+            // groupBox11 (GroupBox groupBox11)
             //
-            this.c55ab1738e1b7d688ea2305da24ed17b7.Controls.Add(this.c9cae02b5fe08f39e6d8a3ae587e13fb0);
-            this.c55ab1738e1b7d688ea2305da24ed17b7.Controls.Add(this.c42969f105b79a027fc21edd8a6c2cc79);
-            this.c55ab1738e1b7d688ea2305da24ed17b7.Controls.Add(this.c09220ed2ccdf5ea73165f870045f1ed5);
-            this.c55ab1738e1b7d688ea2305da24ed17b7.Controls.Add(this.c1191ef29c6cb9237544dcd4ae4be2d39);
-            this.c55ab1738e1b7d688ea2305da24ed17b7.Controls.Add(this.ce575b0fbaf153125fa17d3b34a1699e1);
-            this.c55ab1738e1b7d688ea2305da24ed17b7.Controls.Add(this.c699bbda85423667dd793086e340be1fa);
-            resources.ApplyResources(this.c55ab1738e1b7d688ea2305da24ed17b7, "c55ab1738e1b7d688ea2305da24ed17b7");
-            this.c55ab1738e1b7d688ea2305da24ed17b7.Name = "c55ab1738e1b7d688ea2305da24ed17b7";
-            this.c55ab1738e1b7d688ea2305da24ed17b7.TabStop = false;
+            this.groupBox11.Controls.Add(this.label57);
+            this.groupBox11.Controls.Add(this.label58);
+            this.groupBox11.Controls.Add(this.acNumericFBox1);
+            this.groupBox11.Controls.Add(this.acNumericFBox2);
+            this.groupBox11.Controls.Add(this.label59);
+            this.groupBox11.Controls.Add(this.label60);
+            resources.ApplyResources(this.groupBox11, "c55ab1738e1b7d688ea2305da24ed17b7");
+            this.groupBox11.Name = "c55ab1738e1b7d688ea2305da24ed17b7";
+            this.groupBox11.TabStop = false;
 
             //
-            // c9cae02b5fe08f39e6d8a3ae587e13fb0 (Label c9cae02b5fe08f39e6d8a3ae587e13fb0)
+            // label57 (Label label57)
             //
-            resources.ApplyResources(this.c9cae02b5fe08f39e6d8a3ae587e13fb0, "c9cae02b5fe08f39e6d8a3ae587e13fb0");
-            this.c9cae02b5fe08f39e6d8a3ae587e13fb0.Name = "c9cae02b5fe08f39e6d8a3ae587e13fb0";
+            resources.ApplyResources(this.label57, "c9cae02b5fe08f39e6d8a3ae587e13fb0");
+            this.label57.Name = "c9cae02b5fe08f39e6d8a3ae587e13fb0";
 
             //
-            // c42969f105b79a027fc21edd8a6c2cc79 (Label c42969f105b79a027fc21edd8a6c2cc79)
+            // label58 (Label label58)
             //
-            resources.ApplyResources(this.c42969f105b79a027fc21edd8a6c2cc79, "c42969f105b79a027fc21edd8a6c2cc79");
-            this.c42969f105b79a027fc21edd8a6c2cc79.Name = "c42969f105b79a027fc21edd8a6c2cc79";
+            resources.ApplyResources(this.label58, "c42969f105b79a027fc21edd8a6c2cc79");
+            this.label58.Name = "c42969f105b79a027fc21edd8a6c2cc79";
 
             //
-            // c09220ed2ccdf5ea73165f870045f1ed5 (AcNumericFBox c09220ed2ccdf5ea73165f870045f1ed5)
+            // acNumericFBox1 (AcNumericFBox acNumericFBox1)
             //
-            this.c09220ed2ccdf5ea73165f870045f1ed5.AllowNegative = false;
-            this.c09220ed2ccdf5ea73165f870045f1ed5.AllowZero = false;
-            this.c09220ed2ccdf5ea73165f870045f1ed5.DecimalPlaces = 3;
-            this.c09220ed2ccdf5ea73165f870045f1ed5.DecimalValue = new decimal(new int[] { 5, 0, 0, 0 });
-            this.c09220ed2ccdf5ea73165f870045f1ed5.DoubleValue = 5;
-            this.c09220ed2ccdf5ea73165f870045f1ed5.IntValue = 5;
-            resources.ApplyResources(this.c09220ed2ccdf5ea73165f870045f1ed5, "c09220ed2ccdf5ea73165f870045f1ed5");
-            this.c09220ed2ccdf5ea73165f870045f1ed5.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.c09220ed2ccdf5ea73165f870045f1ed5.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.c09220ed2ccdf5ea73165f870045f1ed5.Name = "c09220ed2ccdf5ea73165f870045f1ed5";
-            this.c09220ed2ccdf5ea73165f870045f1ed5.NumberFormat = "0.000";
+            this.acNumericFBox1.AllowNegative = false;
+            this.acNumericFBox1.AllowZero = false;
+            this.acNumericFBox1.DecimalPlaces = 3;
+            this.acNumericFBox1.DecimalValue = new decimal(new int[] { 5, 0, 0, 0 });
+            this.acNumericFBox1.DoubleValue = 5;
+            this.acNumericFBox1.IntValue = 5;
+            resources.ApplyResources(this.acNumericFBox1, "c09220ed2ccdf5ea73165f870045f1ed5");
+            this.acNumericFBox1.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.acNumericFBox1.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.acNumericFBox1.Name = "c09220ed2ccdf5ea73165f870045f1ed5";
+            this.acNumericFBox1.NumberFormat = "0.000";
 
             //
-            // c1191ef29c6cb9237544dcd4ae4be2d39 (AcNumericFBox c1191ef29c6cb9237544dcd4ae4be2d39)
+            // acNumericFBox2 (AcNumericFBox acNumericFBox2)
             //
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.AllowNegative = false;
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.AllowZero = false;
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.DecimalPlaces = 3;
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.DecimalValue = new decimal(new int[] { 5, 0, 0, 0 });
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.DoubleValue = 5;
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.IntValue = 5;
-            resources.ApplyResources(this.c1191ef29c6cb9237544dcd4ae4be2d39, "c1191ef29c6cb9237544dcd4ae4be2d39");
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.Name = "c1191ef29c6cb9237544dcd4ae4be2d39";
-            this.c1191ef29c6cb9237544dcd4ae4be2d39.NumberFormat = "0.000";
+            this.acNumericFBox2.AllowNegative = false;
+            this.acNumericFBox2.AllowZero = false;
+            this.acNumericFBox2.DecimalPlaces = 3;
+            this.acNumericFBox2.DecimalValue = new decimal(new int[] { 5, 0, 0, 0 });
+            this.acNumericFBox2.DoubleValue = 5;
+            this.acNumericFBox2.IntValue = 5;
+            resources.ApplyResources(this.acNumericFBox2, "c1191ef29c6cb9237544dcd4ae4be2d39");
+            this.acNumericFBox2.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.acNumericFBox2.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.acNumericFBox2.Name = "c1191ef29c6cb9237544dcd4ae4be2d39";
+            this.acNumericFBox2.NumberFormat = "0.000";
 
             //
-            // ce575b0fbaf153125fa17d3b34a1699e1 (Label ce575b0fbaf153125fa17d3b34a1699e1)
+            // label59 (Label label59)
             //
-            resources.ApplyResources(this.ce575b0fbaf153125fa17d3b34a1699e1, "ce575b0fbaf153125fa17d3b34a1699e1");
-            this.ce575b0fbaf153125fa17d3b34a1699e1.Name = "ce575b0fbaf153125fa17d3b34a1699e1";
+            resources.ApplyResources(this.label59, "ce575b0fbaf153125fa17d3b34a1699e1");
+            this.label59.Name = "ce575b0fbaf153125fa17d3b34a1699e1";
 
             //
-            // c699bbda85423667dd793086e340be1fa (Label c699bbda85423667dd793086e340be1fa)
+            // label60 (Label label60)
             //
-            resources.ApplyResources(this.c699bbda85423667dd793086e340be1fa, "c699bbda85423667dd793086e340be1fa");
-            this.c699bbda85423667dd793086e340be1fa.Name = "c699bbda85423667dd793086e340be1fa";
+            resources.ApplyResources(this.label60, "c699bbda85423667dd793086e340be1fa");
+            this.label60.Name = "c699bbda85423667dd793086e340be1fa";
 
             //
-            // cfd6c301bb1bfce921624b4532d7e4dee (Label cfd6c301bb1bfce921624b4532d7e4dee)
+            // label61 (Label label61)
             //
-            resources.ApplyResources(this.cfd6c301bb1bfce921624b4532d7e4dee, "cfd6c301bb1bfce921624b4532d7e4dee");
-            this.cfd6c301bb1bfce921624b4532d7e4dee.Name = "cfd6c301bb1bfce921624b4532d7e4dee";
+            resources.ApplyResources(this.label61, "cfd6c301bb1bfce921624b4532d7e4dee");
+            this.label61.Name = "cfd6c301bb1bfce921624b4532d7e4dee";
 
             //
-            // c11c7d2c7cccac62077a79624ddc27a22 (ComboBox c11c7d2c7cccac62077a79624ddc27a22)
+            // comboBox1 (ComboBox comboBox1)
             //
-            this.c11c7d2c7cccac62077a79624ddc27a22.FormattingEnabled = true;
-            resources.ApplyResources(this.c11c7d2c7cccac62077a79624ddc27a22, "c11c7d2c7cccac62077a79624ddc27a22");
-            this.c11c7d2c7cccac62077a79624ddc27a22.Name = "c11c7d2c7cccac62077a79624ddc27a22";
-            this.c11c7d2c7cccac62077a79624ddc27a22.Sorted = true;
+            this.comboBox1.FormattingEnabled = true;
+            resources.ApplyResources(this.comboBox1, "c11c7d2c7cccac62077a79624ddc27a22");
+            this.comboBox1.Name = "c11c7d2c7cccac62077a79624ddc27a22";
+            this.comboBox1.Sorted = true;
 
             //
-            // c8c35228bc84bd2f3dee4f4c7aa8c8851 (Label c8c35228bc84bd2f3dee4f4c7aa8c8851)
+            // label62 (Label label62)
             //
-            resources.ApplyResources(this.c8c35228bc84bd2f3dee4f4c7aa8c8851, "c8c35228bc84bd2f3dee4f4c7aa8c8851");
-            this.c8c35228bc84bd2f3dee4f4c7aa8c8851.Name = "c8c35228bc84bd2f3dee4f4c7aa8c8851";
+            resources.ApplyResources(this.label62, "c8c35228bc84bd2f3dee4f4c7aa8c8851");
+            this.label62.Name = "c8c35228bc84bd2f3dee4f4c7aa8c8851";
 
             //
-            // c2e669cd39eff2b6b4dd8ce6b17dd1435 (AcColorComboBox c2e669cd39eff2b6b4dd8ce6b17dd1435)
+            // acColorComboBox1 (AcColorComboBox acColorComboBox1)
             //
-            this.c2e669cd39eff2b6b4dd8ce6b17dd1435.AcColor = System.Drawing.Color.Empty;
-            this.c2e669cd39eff2b6b4dd8ce6b17dd1435.ColorIndex = 0;
-            this.c2e669cd39eff2b6b4dd8ce6b17dd1435.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.c2e669cd39eff2b6b4dd8ce6b17dd1435.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c2e669cd39eff2b6b4dd8ce6b17dd1435.DropDownWidth = 80;
-            this.c2e669cd39eff2b6b4dd8ce6b17dd1435.FormattingEnabled = true;
-            resources.ApplyResources(this.c2e669cd39eff2b6b4dd8ce6b17dd1435, "c2e669cd39eff2b6b4dd8ce6b17dd1435");
-            this.c2e669cd39eff2b6b4dd8ce6b17dd1435.Name = "c2e669cd39eff2b6b4dd8ce6b17dd1435";
+            this.acColorComboBox1.AcColor = System.Drawing.Color.Empty;
+            this.acColorComboBox1.ColorIndex = 0;
+            this.acColorComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.acColorComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.acColorComboBox1.DropDownWidth = 80;
+            this.acColorComboBox1.FormattingEnabled = true;
+            resources.ApplyResources(this.acColorComboBox1, "c2e669cd39eff2b6b4dd8ce6b17dd1435");
+            this.acColorComboBox1.Name = "c2e669cd39eff2b6b4dd8ce6b17dd1435";
 
             //
-            // cc4fab9e00297240cbb63b43576c4c6bf (TabPage cc4fab9e00297240cbb63b43576c4c6bf)
+            // tabPage7 (TabPage tabPage7)
             //
-            this.cc4fab9e00297240cbb63b43576c4c6bf.Controls.Add(this.c15fcae4885eb3c05a1ff1c06b5e4ac1c);
-            this.cc4fab9e00297240cbb63b43576c4c6bf.Controls.Add(this.c304612c010929fe5c4130fc130d9984e);
-            this.cc4fab9e00297240cbb63b43576c4c6bf.Controls.Add(this.ce950f9a0e96c326e0524a46ce973c97c);
-            this.cc4fab9e00297240cbb63b43576c4c6bf.Controls.Add(this.c5cf787d88bd8bd782664f2211462bd45);
-            this.cc4fab9e00297240cbb63b43576c4c6bf.Controls.Add(this.c1b70aa6cabe6f7a6535b676ba582e8e7);
-            resources.ApplyResources(this.cc4fab9e00297240cbb63b43576c4c6bf, "cc4fab9e00297240cbb63b43576c4c6bf");
-            this.cc4fab9e00297240cbb63b43576c4c6bf.Name = "cc4fab9e00297240cbb63b43576c4c6bf";
-            this.cc4fab9e00297240cbb63b43576c4c6bf.UseVisualStyleBackColor = true;
+            this.tabPage7.Controls.Add(this.groupBox3);
+            this.tabPage7.Controls.Add(this.label36);
+            this.tabPage7.Controls.Add(this.txtMiscLineLayerName);
+            this.tabPage7.Controls.Add(this.cbMarkMaxBottom);
+            this.tabPage7.Controls.Add(this.groupBox2);
+            resources.ApplyResources(this.tabPage7, "cc4fab9e00297240cbb63b43576c4c6bf");
+            this.tabPage7.Name = "cc4fab9e00297240cbb63b43576c4c6bf";
+            this.tabPage7.UseVisualStyleBackColor = true;
 
             //
-            // c15fcae4885eb3c05a1ff1c06b5e4ac1c (GroupBox c15fcae4885eb3c05a1ff1c06b5e4ac1c)
+            // groupBox3 (GroupBox groupBox3)
             //
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c.Controls.Add(this.c003ed92afa90c773ab1186ab2d9254e3);
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c.Controls.Add(this.cf488dc5d3393e52356a7e8fd7c2953e0);
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c.Controls.Add(this.cf284c86eb3e6905c04c0adbc195a892d);
-            resources.ApplyResources(this.c15fcae4885eb3c05a1ff1c06b5e4ac1c, "c15fcae4885eb3c05a1ff1c06b5e4ac1c");
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c.Name = "c15fcae4885eb3c05a1ff1c06b5e4ac1c";
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c.TabStop = false;
+            this.groupBox3.Controls.Add(this.rdoBottomPolyline);
+            this.groupBox3.Controls.Add(this.rdoBottomArrow);
+            this.groupBox3.Controls.Add(this.rdoBottomLine);
+            resources.ApplyResources(this.groupBox3, "c15fcae4885eb3c05a1ff1c06b5e4ac1c");
+            this.groupBox3.Name = "c15fcae4885eb3c05a1ff1c06b5e4ac1c";
+            this.groupBox3.TabStop = false;
 
             //
-            // c003ed92afa90c773ab1186ab2d9254e3 (RadioButton c003ed92afa90c773ab1186ab2d9254e3)
+            // rdoBottomPolyline (RadioButton rdoBottomPolyline)
             //
-            resources.ApplyResources(this.c003ed92afa90c773ab1186ab2d9254e3, "c003ed92afa90c773ab1186ab2d9254e3");
-            this.c003ed92afa90c773ab1186ab2d9254e3.Name = "c003ed92afa90c773ab1186ab2d9254e3";
-            this.c003ed92afa90c773ab1186ab2d9254e3.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rdoBottomPolyline, "c003ed92afa90c773ab1186ab2d9254e3");
+            this.rdoBottomPolyline.Name = "c003ed92afa90c773ab1186ab2d9254e3";
+            this.rdoBottomPolyline.UseVisualStyleBackColor = true;
 
             //
-            // cf488dc5d3393e52356a7e8fd7c2953e0 (RadioButton cf488dc5d3393e52356a7e8fd7c2953e0)
+            // rdoBottomArrow (RadioButton rdoBottomArrow)
             //
-            resources.ApplyResources(this.cf488dc5d3393e52356a7e8fd7c2953e0, "cf488dc5d3393e52356a7e8fd7c2953e0");
-            this.cf488dc5d3393e52356a7e8fd7c2953e0.Checked = true;
-            this.cf488dc5d3393e52356a7e8fd7c2953e0.Name = "cf488dc5d3393e52356a7e8fd7c2953e0";
-            this.cf488dc5d3393e52356a7e8fd7c2953e0.TabStop = true;
-            this.cf488dc5d3393e52356a7e8fd7c2953e0.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rdoBottomArrow, "cf488dc5d3393e52356a7e8fd7c2953e0");
+            this.rdoBottomArrow.Checked = true;
+            this.rdoBottomArrow.Name = "cf488dc5d3393e52356a7e8fd7c2953e0";
+            this.rdoBottomArrow.TabStop = true;
+            this.rdoBottomArrow.UseVisualStyleBackColor = true;
 
             //
-            // cf284c86eb3e6905c04c0adbc195a892d (RadioButton cf284c86eb3e6905c04c0adbc195a892d)
+            // rdoBottomLine (RadioButton rdoBottomLine)
             //
-            resources.ApplyResources(this.cf284c86eb3e6905c04c0adbc195a892d, "cf284c86eb3e6905c04c0adbc195a892d");
-            this.cf284c86eb3e6905c04c0adbc195a892d.Name = "cf284c86eb3e6905c04c0adbc195a892d";
-            this.cf284c86eb3e6905c04c0adbc195a892d.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.rdoBottomLine, "cf284c86eb3e6905c04c0adbc195a892d");
+            this.rdoBottomLine.Name = "cf284c86eb3e6905c04c0adbc195a892d";
+            this.rdoBottomLine.UseVisualStyleBackColor = true;
 
             //
-            // c304612c010929fe5c4130fc130d9984e (Label c304612c010929fe5c4130fc130d9984e)
+            // label36 (Label label36)
             //
-            resources.ApplyResources(this.c304612c010929fe5c4130fc130d9984e, "c304612c010929fe5c4130fc130d9984e");
-            this.c304612c010929fe5c4130fc130d9984e.Name = "c304612c010929fe5c4130fc130d9984e";
+            resources.ApplyResources(this.label36, "c304612c010929fe5c4130fc130d9984e");
+            this.label36.Name = "c304612c010929fe5c4130fc130d9984e";
 
             //
-            // ce950f9a0e96c326e0524a46ce973c97c (TextBox ce950f9a0e96c326e0524a46ce973c97c)
+            // txtMiscLineLayerName (TextBox txtMiscLineLayerName)
             //
-            resources.ApplyResources(this.ce950f9a0e96c326e0524a46ce973c97c, "ce950f9a0e96c326e0524a46ce973c97c");
-            this.ce950f9a0e96c326e0524a46ce973c97c.Name = "ce950f9a0e96c326e0524a46ce973c97c";
+            resources.ApplyResources(this.txtMiscLineLayerName, "ce950f9a0e96c326e0524a46ce973c97c");
+            this.txtMiscLineLayerName.Name = "ce950f9a0e96c326e0524a46ce973c97c";
 
             //
-            // c5cf787d88bd8bd782664f2211462bd45 (CheckBox c5cf787d88bd8bd782664f2211462bd45)
+            // cbMarkMaxBottom (CheckBox cbMarkMaxBottom)
             //
-            resources.ApplyResources(this.c5cf787d88bd8bd782664f2211462bd45, "c5cf787d88bd8bd782664f2211462bd45");
-            this.c5cf787d88bd8bd782664f2211462bd45.Checked = true;
-            this.c5cf787d88bd8bd782664f2211462bd45.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.c5cf787d88bd8bd782664f2211462bd45.Name = "c5cf787d88bd8bd782664f2211462bd45";
-            this.c5cf787d88bd8bd782664f2211462bd45.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.cbMarkMaxBottom, "c5cf787d88bd8bd782664f2211462bd45");
+            this.cbMarkMaxBottom.Checked = true;
+            this.cbMarkMaxBottom.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbMarkMaxBottom.Name = "c5cf787d88bd8bd782664f2211462bd45";
+            this.cbMarkMaxBottom.UseVisualStyleBackColor = true;
 
             //
-            // c1b70aa6cabe6f7a6535b676ba582e8e7 (GroupBox c1b70aa6cabe6f7a6535b676ba582e8e7)
+            // groupBox2 (GroupBox groupBox2)
             //
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.cf6e90179a24a2774c2d051a33eed1edb);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.cf4705d133ef2bebbad9c769773959e98);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.c62df4ac4b98c545e6a3949e703126240);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.ccd5aeefa3b16cbebfe84e39a4e9104aa);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.cd83f05cf206747e5a40b81d0fcdecbf9);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.c4d308afcbbe360d58f5d3a6af574dec4);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.ccd229f845d8050a69071b14591771f16);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.c2b0e3ec0f88c80109913a41828243296);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Controls.Add(this.c98a2174e3bed05685934f7e08c679ed6);
-            resources.ApplyResources(this.c1b70aa6cabe6f7a6535b676ba582e8e7, "c1b70aa6cabe6f7a6535b676ba582e8e7");
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.Name = "c1b70aa6cabe6f7a6535b676ba582e8e7";
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.TabStop = false;
+            this.groupBox2.Controls.Add(this.txtMaxBottomTextSize);
+            this.groupBox2.Controls.Add(this.label37);
+            this.groupBox2.Controls.Add(this.cmbMaxBottomTextStyleLayer);
+            this.groupBox2.Controls.Add(this.label38);
+            this.groupBox2.Controls.Add(this.cmbMaxBottomTextLayer);
+            this.groupBox2.Controls.Add(this.label39);
+            this.groupBox2.Controls.Add(this.cmbMaxBottomLineColor);
+            this.groupBox2.Controls.Add(this.label41);
+            this.groupBox2.Controls.Add(this.label42);
+            resources.ApplyResources(this.groupBox2, "c1b70aa6cabe6f7a6535b676ba582e8e7");
+            this.groupBox2.Name = "c1b70aa6cabe6f7a6535b676ba582e8e7";
+            this.groupBox2.TabStop = false;
 
             //
-            // cf6e90179a24a2774c2d051a33eed1edb (AcNumericFBox cf6e90179a24a2774c2d051a33eed1edb)
+            // txtMaxBottomTextSize (AcNumericFBox txtMaxBottomTextSize)
             //
-            this.cf6e90179a24a2774c2d051a33eed1edb.AllowNegative = false;
-            this.cf6e90179a24a2774c2d051a33eed1edb.AllowZero = false;
-            this.cf6e90179a24a2774c2d051a33eed1edb.DecimalPlaces = 3;
-            this.cf6e90179a24a2774c2d051a33eed1edb.DecimalValue = new decimal(new int[] { 5, 0, 0, 0x10000 });
-            this.cf6e90179a24a2774c2d051a33eed1edb.DoubleValue = 0.5;
-            this.cf6e90179a24a2774c2d051a33eed1edb.IntValue = 0;
-            resources.ApplyResources(this.cf6e90179a24a2774c2d051a33eed1edb, "cf6e90179a24a2774c2d051a33eed1edb");
-            this.cf6e90179a24a2774c2d051a33eed1edb.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.cf6e90179a24a2774c2d051a33eed1edb.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.cf6e90179a24a2774c2d051a33eed1edb.Name = "cf6e90179a24a2774c2d051a33eed1edb";
-            this.cf6e90179a24a2774c2d051a33eed1edb.NumberFormat = "0.000";
+            this.txtMaxBottomTextSize.AllowNegative = false;
+            this.txtMaxBottomTextSize.AllowZero = false;
+            this.txtMaxBottomTextSize.DecimalPlaces = 3;
+            this.txtMaxBottomTextSize.DecimalValue = new decimal(new int[] { 5, 0, 0, 0x10000 });
+            this.txtMaxBottomTextSize.DoubleValue = 0.5;
+            this.txtMaxBottomTextSize.IntValue = 0;
+            resources.ApplyResources(this.txtMaxBottomTextSize, "cf6e90179a24a2774c2d051a33eed1edb");
+            this.txtMaxBottomTextSize.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.txtMaxBottomTextSize.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.txtMaxBottomTextSize.Name = "cf6e90179a24a2774c2d051a33eed1edb";
+            this.txtMaxBottomTextSize.NumberFormat = "0.000";
 
             //
-            // cf4705d133ef2bebbad9c769773959e98 (Label cf4705d133ef2bebbad9c769773959e98)
+            // label37 (Label label37)
             //
-            resources.ApplyResources(this.cf4705d133ef2bebbad9c769773959e98, "cf4705d133ef2bebbad9c769773959e98");
-            this.cf4705d133ef2bebbad9c769773959e98.Name = "cf4705d133ef2bebbad9c769773959e98";
+            resources.ApplyResources(this.label37, "cf4705d133ef2bebbad9c769773959e98");
+            this.label37.Name = "cf4705d133ef2bebbad9c769773959e98";
 
             //
-            // c62df4ac4b98c545e6a3949e703126240 (ComboBox c62df4ac4b98c545e6a3949e703126240)
+            // cmbMaxBottomTextStyleLayer (ComboBox cmbMaxBottomTextStyleLayer)
             //
-            this.c62df4ac4b98c545e6a3949e703126240.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c62df4ac4b98c545e6a3949e703126240.FormattingEnabled = true;
-            resources.ApplyResources(this.c62df4ac4b98c545e6a3949e703126240, "c62df4ac4b98c545e6a3949e703126240");
-            this.c62df4ac4b98c545e6a3949e703126240.Name = "c62df4ac4b98c545e6a3949e703126240";
-            this.c62df4ac4b98c545e6a3949e703126240.Sorted = true;
+            this.cmbMaxBottomTextStyleLayer.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMaxBottomTextStyleLayer.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbMaxBottomTextStyleLayer, "c62df4ac4b98c545e6a3949e703126240");
+            this.cmbMaxBottomTextStyleLayer.Name = "c62df4ac4b98c545e6a3949e703126240";
+            this.cmbMaxBottomTextStyleLayer.Sorted = true;
 
             //
-            // ccd5aeefa3b16cbebfe84e39a4e9104aa (Label ccd5aeefa3b16cbebfe84e39a4e9104aa)
+            // label38 (Label label38)
             //
-            resources.ApplyResources(this.ccd5aeefa3b16cbebfe84e39a4e9104aa, "ccd5aeefa3b16cbebfe84e39a4e9104aa");
-            this.ccd5aeefa3b16cbebfe84e39a4e9104aa.Name = "ccd5aeefa3b16cbebfe84e39a4e9104aa";
+            resources.ApplyResources(this.label38, "ccd5aeefa3b16cbebfe84e39a4e9104aa");
+            this.label38.Name = "ccd5aeefa3b16cbebfe84e39a4e9104aa";
 
             //
-            // cd83f05cf206747e5a40b81d0fcdecbf9 (ComboBox cd83f05cf206747e5a40b81d0fcdecbf9)
+            // cmbMaxBottomTextLayer (ComboBox cmbMaxBottomTextLayer)
             //
-            this.cd83f05cf206747e5a40b81d0fcdecbf9.FormattingEnabled = true;
-            resources.ApplyResources(this.cd83f05cf206747e5a40b81d0fcdecbf9, "cd83f05cf206747e5a40b81d0fcdecbf9");
-            this.cd83f05cf206747e5a40b81d0fcdecbf9.Name = "cd83f05cf206747e5a40b81d0fcdecbf9";
-            this.cd83f05cf206747e5a40b81d0fcdecbf9.Sorted = true;
+            this.cmbMaxBottomTextLayer.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbMaxBottomTextLayer, "cd83f05cf206747e5a40b81d0fcdecbf9");
+            this.cmbMaxBottomTextLayer.Name = "cd83f05cf206747e5a40b81d0fcdecbf9";
+            this.cmbMaxBottomTextLayer.Sorted = true;
 
             //
-            // c4d308afcbbe360d58f5d3a6af574dec4 (Label c4d308afcbbe360d58f5d3a6af574dec4)
+            // label39 (Label label39)
             //
-            resources.ApplyResources(this.c4d308afcbbe360d58f5d3a6af574dec4, "c4d308afcbbe360d58f5d3a6af574dec4");
-            this.c4d308afcbbe360d58f5d3a6af574dec4.Name = "c4d308afcbbe360d58f5d3a6af574dec4";
+            resources.ApplyResources(this.label39, "c4d308afcbbe360d58f5d3a6af574dec4");
+            this.label39.Name = "c4d308afcbbe360d58f5d3a6af574dec4";
 
             //
-            // ccd229f845d8050a69071b14591771f16 (AcColorComboBox ccd229f845d8050a69071b14591771f16)
+            // cmbMaxBottomLineColor (AcColorComboBox cmbMaxBottomLineColor)
             //
-            this.ccd229f845d8050a69071b14591771f16.AcColor = System.Drawing.Color.Empty;
-            this.ccd229f845d8050a69071b14591771f16.ColorIndex = 0;
-            this.ccd229f845d8050a69071b14591771f16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.ccd229f845d8050a69071b14591771f16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ccd229f845d8050a69071b14591771f16.DropDownWidth = 80;
-            this.ccd229f845d8050a69071b14591771f16.FormattingEnabled = true;
-            resources.ApplyResources(this.ccd229f845d8050a69071b14591771f16, "ccd229f845d8050a69071b14591771f16");
-            this.ccd229f845d8050a69071b14591771f16.Name = "ccd229f845d8050a69071b14591771f16";
+            this.cmbMaxBottomLineColor.AcColor = System.Drawing.Color.Empty;
+            this.cmbMaxBottomLineColor.ColorIndex = 0;
+            this.cmbMaxBottomLineColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbMaxBottomLineColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMaxBottomLineColor.DropDownWidth = 80;
+            this.cmbMaxBottomLineColor.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbMaxBottomLineColor, "ccd229f845d8050a69071b14591771f16");
+            this.cmbMaxBottomLineColor.Name = "ccd229f845d8050a69071b14591771f16";
 
             //
-            // c2b0e3ec0f88c80109913a41828243296 (Label c2b0e3ec0f88c80109913a41828243296)
+            // label41 (Label label41)
             //
-            resources.ApplyResources(this.c2b0e3ec0f88c80109913a41828243296, "c2b0e3ec0f88c80109913a41828243296");
-            this.c2b0e3ec0f88c80109913a41828243296.Name = "c2b0e3ec0f88c80109913a41828243296";
+            resources.ApplyResources(this.label41, "c2b0e3ec0f88c80109913a41828243296");
+            this.label41.Name = "c2b0e3ec0f88c80109913a41828243296";
 
             //
-            // c98a2174e3bed05685934f7e08c679ed6 (Label c98a2174e3bed05685934f7e08c679ed6)
+            // label42 (Label label42)
             //
-            resources.ApplyResources(this.c98a2174e3bed05685934f7e08c679ed6, "c98a2174e3bed05685934f7e08c679ed6");
-            this.c98a2174e3bed05685934f7e08c679ed6.Name = "c98a2174e3bed05685934f7e08c679ed6";
+            resources.ApplyResources(this.label42, "c98a2174e3bed05685934f7e08c679ed6");
+            this.label42.Name = "c98a2174e3bed05685934f7e08c679ed6";
 
             //
-            // ce0809873a36f97e480b1c0f1afdf2dce (TabPage ce0809873a36f97e480b1c0f1afdf2dce)
+            // tabPage6 (TabPage tabPage6)
             //
-            this.ce0809873a36f97e480b1c0f1afdf2dce.Controls.Add(this.c9fbbafb6ac17af86f6bacb9176a22169);
-            this.ce0809873a36f97e480b1c0f1afdf2dce.Controls.Add(this.cdd3323b4f4a4a7781e3e31f7e528cfa8);
-            this.ce0809873a36f97e480b1c0f1afdf2dce.Controls.Add(this.c8776382ce8f4c98bbc2f763175641ebd);
-            resources.ApplyResources(this.ce0809873a36f97e480b1c0f1afdf2dce, "ce0809873a36f97e480b1c0f1afdf2dce");
-            this.ce0809873a36f97e480b1c0f1afdf2dce.Name = "ce0809873a36f97e480b1c0f1afdf2dce";
-            this.ce0809873a36f97e480b1c0f1afdf2dce.UseVisualStyleBackColor = true;
+            this.tabPage6.Controls.Add(this.cbDrawEquipmentLines);
+            this.tabPage6.Controls.Add(this.groupBox9);
+            this.tabPage6.Controls.Add(this.groupBox12);
+            resources.ApplyResources(this.tabPage6, "ce0809873a36f97e480b1c0f1afdf2dce");
+            this.tabPage6.Name = "ce0809873a36f97e480b1c0f1afdf2dce";
+            this.tabPage6.UseVisualStyleBackColor = true;
 
             //
-            // c9fbbafb6ac17af86f6bacb9176a22169 (CheckBox c9fbbafb6ac17af86f6bacb9176a22169)
+            // cbDrawEquipmentLines (CheckBox cbDrawEquipmentLines)
             //
-            resources.ApplyResources(this.c9fbbafb6ac17af86f6bacb9176a22169, "c9fbbafb6ac17af86f6bacb9176a22169");
-            this.c9fbbafb6ac17af86f6bacb9176a22169.Checked = true;
-            this.c9fbbafb6ac17af86f6bacb9176a22169.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.c9fbbafb6ac17af86f6bacb9176a22169.Name = "c9fbbafb6ac17af86f6bacb9176a22169";
-            this.c9fbbafb6ac17af86f6bacb9176a22169.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.cbDrawEquipmentLines, "c9fbbafb6ac17af86f6bacb9176a22169");
+            this.cbDrawEquipmentLines.Checked = true;
+            this.cbDrawEquipmentLines.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbDrawEquipmentLines.Name = "c9fbbafb6ac17af86f6bacb9176a22169";
+            this.cbDrawEquipmentLines.UseVisualStyleBackColor = true;
 
             //
-            // cdd3323b4f4a4a7781e3e31f7e528cfa8 (GroupBox cdd3323b4f4a4a7781e3e31f7e528cfa8)
+            // groupBox9 (GroupBox groupBox9)
             //
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.cb84aa63593a51060e72a85db58105348);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.cf962bb0e6c8607a7fc16fd89dc35acc7);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.c959393aabac8b2ff1a4ebb4fe7f17c1e);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.c3e6d2504cd45acb39fcf511c1e0af924);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.ccac11935ad6a3583c713b32a8163b6ed);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.cefacff3e87e59efdf1e108ca83bce5c3);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.cdc9f4655739c64bcff6831acffb44331);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.c611c5f77e9f45f67761e16355e0c10f1);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.cde5ad9ffc882afdd00c13a88a74c37b5);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.c5349707299691ea347e95b2ac0f04947);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.c26c2fe820de762aeaae5a44ee9da63b8);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.c649f583bbbc04195c610eac65267b767);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.ccef929fa077b0219ba653905f54496d7);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.ce2ff5113925b02a1eec8d6c8cd898f0e);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Controls.Add(this.c7df5804ba4c6060120bc6daa023aa044);
-            resources.ApplyResources(this.cdd3323b4f4a4a7781e3e31f7e528cfa8, "cdd3323b4f4a4a7781e3e31f7e528cfa8");
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.Name = "cdd3323b4f4a4a7781e3e31f7e528cfa8";
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.TabStop = false;
+            this.groupBox9.Controls.Add(this.textBox1);
+            this.groupBox9.Controls.Add(this.label65);
+            this.groupBox9.Controls.Add(this.textBox2);
+            this.groupBox9.Controls.Add(this.label66);
+            this.groupBox9.Controls.Add(this.label40);
+            this.groupBox9.Controls.Add(this.nudEquipToleranceInMeters);
+            this.groupBox9.Controls.Add(this.txtMaxSlope);
+            this.groupBox9.Controls.Add(this.label43);
+            this.groupBox9.Controls.Add(this.cmbMaxSlopeTextStyle);
+            this.groupBox9.Controls.Add(this.label44);
+            this.groupBox9.Controls.Add(this.cmbMaxSlopeLayer);
+            this.groupBox9.Controls.Add(this.label45);
+            this.groupBox9.Controls.Add(this.cmbMaxSlopeColor);
+            this.groupBox9.Controls.Add(this.label47);
+            this.groupBox9.Controls.Add(this.label48);
+            resources.ApplyResources(this.groupBox9, "cdd3323b4f4a4a7781e3e31f7e528cfa8");
+            this.groupBox9.Name = "cdd3323b4f4a4a7781e3e31f7e528cfa8";
+            this.groupBox9.TabStop = false;
 
             //
-            // cb84aa63593a51060e72a85db58105348 (TextBox cb84aa63593a51060e72a85db58105348)
+            // textBox1 (TextBox textBox1)
             //
-            resources.ApplyResources(this.cb84aa63593a51060e72a85db58105348, "cb84aa63593a51060e72a85db58105348");
-            this.cb84aa63593a51060e72a85db58105348.Name = "cb84aa63593a51060e72a85db58105348";
-            this.cb84aa63593a51060e72a85db58105348.TextChanged += new System.EventHandler(this.ca6e58656e78c9d88f9aeeafc313110ad);
+            resources.ApplyResources(this.textBox1, "cb84aa63593a51060e72a85db58105348");
+            this.textBox1.Name = "cb84aa63593a51060e72a85db58105348";
+            this.textBox1.TextChanged += new System.EventHandler(this.pictDateTimePicker_UserValueUpdated);
 
             //
-            // cf962bb0e6c8607a7fc16fd89dc35acc7 (Label cf962bb0e6c8607a7fc16fd89dc35acc7)
+            // label65 (Label label65)
             //
-            resources.ApplyResources(this.cf962bb0e6c8607a7fc16fd89dc35acc7, "cf962bb0e6c8607a7fc16fd89dc35acc7");
-            this.cf962bb0e6c8607a7fc16fd89dc35acc7.Name = "cf962bb0e6c8607a7fc16fd89dc35acc7";
+            resources.ApplyResources(this.label65, "cf962bb0e6c8607a7fc16fd89dc35acc7");
+            this.label65.Name = "cf962bb0e6c8607a7fc16fd89dc35acc7";
 
             //
-            // c959393aabac8b2ff1a4ebb4fe7f17c1e (TextBox c959393aabac8b2ff1a4ebb4fe7f17c1e)
+            // textBox2 (TextBox textBox2)
             //
-            resources.ApplyResources(this.c959393aabac8b2ff1a4ebb4fe7f17c1e, "c959393aabac8b2ff1a4ebb4fe7f17c1e");
-            this.c959393aabac8b2ff1a4ebb4fe7f17c1e.Name = "c959393aabac8b2ff1a4ebb4fe7f17c1e";
+            resources.ApplyResources(this.textBox2, "c959393aabac8b2ff1a4ebb4fe7f17c1e");
+            this.textBox2.Name = "c959393aabac8b2ff1a4ebb4fe7f17c1e";
 
             //
-            // c3e6d2504cd45acb39fcf511c1e0af924 (Label c3e6d2504cd45acb39fcf511c1e0af924)
+            // label66 (Label label66)
             //
-            resources.ApplyResources(this.c3e6d2504cd45acb39fcf511c1e0af924, "c3e6d2504cd45acb39fcf511c1e0af924");
-            this.c3e6d2504cd45acb39fcf511c1e0af924.Name = "c3e6d2504cd45acb39fcf511c1e0af924";
+            resources.ApplyResources(this.label66, "c3e6d2504cd45acb39fcf511c1e0af924");
+            this.label66.Name = "c3e6d2504cd45acb39fcf511c1e0af924";
 
             //
-            // ccac11935ad6a3583c713b32a8163b6ed (Label ccac11935ad6a3583c713b32a8163b6ed)
+            // label40 (Label label40)
             //
-            resources.ApplyResources(this.ccac11935ad6a3583c713b32a8163b6ed, "ccac11935ad6a3583c713b32a8163b6ed");
-            this.ccac11935ad6a3583c713b32a8163b6ed.Name = "ccac11935ad6a3583c713b32a8163b6ed";
+            resources.ApplyResources(this.label40, "ccac11935ad6a3583c713b32a8163b6ed");
+            this.label40.Name = "ccac11935ad6a3583c713b32a8163b6ed";
 
             //
-            // cefacff3e87e59efdf1e108ca83bce5c3 (NumericUpDown cefacff3e87e59efdf1e108ca83bce5c3)
+            // nudEquipToleranceInMeters (NumericUpDown nudEquipToleranceInMeters)
             //
-            resources.ApplyResources(this.cefacff3e87e59efdf1e108ca83bce5c3, "cefacff3e87e59efdf1e108ca83bce5c3");
-            this.cefacff3e87e59efdf1e108ca83bce5c3.Maximum = new decimal(new int[] { 16, 0, 0, 0 });
-            this.cefacff3e87e59efdf1e108ca83bce5c3.Name = "cefacff3e87e59efdf1e108ca83bce5c3";
-            this.cefacff3e87e59efdf1e108ca83bce5c3.Value = new decimal(new int[] { 2, 0, 0, 0 });
+            resources.ApplyResources(this.nudEquipToleranceInMeters, "cefacff3e87e59efdf1e108ca83bce5c3");
+            this.nudEquipToleranceInMeters.Maximum = new decimal(new int[] { 16, 0, 0, 0 });
+            this.nudEquipToleranceInMeters.Name = "cefacff3e87e59efdf1e108ca83bce5c3";
+            this.nudEquipToleranceInMeters.Value = new decimal(new int[] { 2, 0, 0, 0 });
 
             //
-            // cdc9f4655739c64bcff6831acffb44331 (AcNumericFBox cdc9f4655739c64bcff6831acffb44331)
+            // txtMaxSlope (AcNumericFBox txtMaxSlope)
             //
-            this.cdc9f4655739c64bcff6831acffb44331.AllowNegative = false;
-            this.cdc9f4655739c64bcff6831acffb44331.AllowZero = false;
-            this.cdc9f4655739c64bcff6831acffb44331.DecimalPlaces = 3;
-            this.cdc9f4655739c64bcff6831acffb44331.DecimalValue = new decimal(new int[] { 1875, 0, 0, 262144 });
-            this.cdc9f4655739c64bcff6831acffb44331.DoubleValue = 0.1875;
-            this.cdc9f4655739c64bcff6831acffb44331.IntValue = 0;
-            resources.ApplyResources(this.cdc9f4655739c64bcff6831acffb44331, "cdc9f4655739c64bcff6831acffb44331");
-            this.cdc9f4655739c64bcff6831acffb44331.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.cdc9f4655739c64bcff6831acffb44331.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.cdc9f4655739c64bcff6831acffb44331.Name = "cdc9f4655739c64bcff6831acffb44331";
-            this.cdc9f4655739c64bcff6831acffb44331.NumberFormat = "0.000";
+            this.txtMaxSlope.AllowNegative = false;
+            this.txtMaxSlope.AllowZero = false;
+            this.txtMaxSlope.DecimalPlaces = 3;
+            this.txtMaxSlope.DecimalValue = new decimal(new int[] { 1875, 0, 0, 262144 });
+            this.txtMaxSlope.DoubleValue = 0.1875;
+            this.txtMaxSlope.IntValue = 0;
+            resources.ApplyResources(this.txtMaxSlope, "cdc9f4655739c64bcff6831acffb44331");
+            this.txtMaxSlope.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.txtMaxSlope.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.txtMaxSlope.Name = "cdc9f4655739c64bcff6831acffb44331";
+            this.txtMaxSlope.NumberFormat = "0.000";
 
             //
-            // c611c5f77e9f45f67761e16355e0c10f1 (Label c611c5f77e9f45f67761e16355e0c10f1)
+            // label43 (Label label43)
             //
-            resources.ApplyResources(this.c611c5f77e9f45f67761e16355e0c10f1, "c611c5f77e9f45f67761e16355e0c10f1");
-            this.c611c5f77e9f45f67761e16355e0c10f1.Name = "c611c5f77e9f45f67761e16355e0c10f1";
+            resources.ApplyResources(this.label43, "c611c5f77e9f45f67761e16355e0c10f1");
+            this.label43.Name = "c611c5f77e9f45f67761e16355e0c10f1";
 
             //
-            // cde5ad9ffc882afdd00c13a88a74c37b5 (ComboBox cde5ad9ffc882afdd00c13a88a74c37b5)
+            // cmbMaxSlopeTextStyle (ComboBox cmbMaxSlopeTextStyle)
             //
-            this.cde5ad9ffc882afdd00c13a88a74c37b5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cde5ad9ffc882afdd00c13a88a74c37b5.FormattingEnabled = true;
-            resources.ApplyResources(this.cde5ad9ffc882afdd00c13a88a74c37b5, "cde5ad9ffc882afdd00c13a88a74c37b5");
-            this.cde5ad9ffc882afdd00c13a88a74c37b5.Name = "cde5ad9ffc882afdd00c13a88a74c37b5";
-            this.cde5ad9ffc882afdd00c13a88a74c37b5.Sorted = true;
+            this.cmbMaxSlopeTextStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMaxSlopeTextStyle.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbMaxSlopeTextStyle, "cde5ad9ffc882afdd00c13a88a74c37b5");
+            this.cmbMaxSlopeTextStyle.Name = "cde5ad9ffc882afdd00c13a88a74c37b5";
+            this.cmbMaxSlopeTextStyle.Sorted = true;
 
             //
-            // c5349707299691ea347e95b2ac0f04947 (Label c5349707299691ea347e95b2ac0f04947)
+            // label44 (Label label44)
             //
-            resources.ApplyResources(this.c5349707299691ea347e95b2ac0f04947, "c5349707299691ea347e95b2ac0f04947");
-            this.c5349707299691ea347e95b2ac0f04947.Name = "c5349707299691ea347e95b2ac0f04947";
+            resources.ApplyResources(this.label44, "c5349707299691ea347e95b2ac0f04947");
+            this.label44.Name = "c5349707299691ea347e95b2ac0f04947";
 
             //
-            // c26c2fe820de762aeaae5a44ee9da63b8 (ComboBox c26c2fe820de762aeaae5a44ee9da63b8)
+            // cmbMaxSlopeLayer (ComboBox cmbMaxSlopeLayer)
             //
-            this.c26c2fe820de762aeaae5a44ee9da63b8.FormattingEnabled = true;
-            resources.ApplyResources(this.c26c2fe820de762aeaae5a44ee9da63b8, "c26c2fe820de762aeaae5a44ee9da63b8");
-            this.c26c2fe820de762aeaae5a44ee9da63b8.Name = "c26c2fe820de762aeaae5a44ee9da63b8";
-            this.c26c2fe820de762aeaae5a44ee9da63b8.Sorted = true;
+            this.cmbMaxSlopeLayer.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbMaxSlopeLayer, "c26c2fe820de762aeaae5a44ee9da63b8");
+            this.cmbMaxSlopeLayer.Name = "c26c2fe820de762aeaae5a44ee9da63b8";
+            this.cmbMaxSlopeLayer.Sorted = true;
 
             //
-            // c649f583bbbc04195c610eac65267b767 (Label c649f583bbbc04195c610eac65267b767)
+            // label45 (Label label45)
             //
-            resources.ApplyResources(this.c649f583bbbc04195c610eac65267b767, "c649f583bbbc04195c610eac65267b767");
-            this.c649f583bbbc04195c610eac65267b767.Name = "c649f583bbbc04195c610eac65267b767";
+            resources.ApplyResources(this.label45, "c649f583bbbc04195c610eac65267b767");
+            this.label45.Name = "c649f583bbbc04195c610eac65267b767";
 
             //
-            // ccef929fa077b0219ba653905f54496d7 (AcColorComboBox ccef929fa077b0219ba653905f54496d7)
+            // cmbMaxSlopeColor (AcColorComboBox cmbMaxSlopeColor)
             //
-            this.ccef929fa077b0219ba653905f54496d7.AcColor = System.Drawing.Color.Empty;
-            this.ccef929fa077b0219ba653905f54496d7.ColorIndex = 0;
-            this.ccef929fa077b0219ba653905f54496d7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.ccef929fa077b0219ba653905f54496d7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ccef929fa077b0219ba653905f54496d7.DropDownWidth = 80;
-            this.ccef929fa077b0219ba653905f54496d7.FormattingEnabled = true;
-            resources.ApplyResources(this.ccef929fa077b0219ba653905f54496d7, "ccef929fa077b0219ba653905f54496d7");
-            this.ccef929fa077b0219ba653905f54496d7.Name = "ccef929fa077b0219ba653905f54496d7";
+            this.cmbMaxSlopeColor.AcColor = System.Drawing.Color.Empty;
+            this.cmbMaxSlopeColor.ColorIndex = 0;
+            this.cmbMaxSlopeColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbMaxSlopeColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMaxSlopeColor.DropDownWidth = 80;
+            this.cmbMaxSlopeColor.FormattingEnabled = true;
+            resources.ApplyResources(this.cmbMaxSlopeColor, "ccef929fa077b0219ba653905f54496d7");
+            this.cmbMaxSlopeColor.Name = "ccef929fa077b0219ba653905f54496d7";
 
             //
-            // ce2ff5113925b02a1eec8d6c8cd898f0e (Label ce2ff5113925b02a1eec8d6c8cd898f0e)
+            // label47 (Label label47)
             //
-            resources.ApplyResources(this.ce2ff5113925b02a1eec8d6c8cd898f0e, "ce2ff5113925b02a1eec8d6c8cd898f0e");
-            this.ce2ff5113925b02a1eec8d6c8cd898f0e.Name = "ce2ff5113925b02a1eec8d6c8cd898f0e";
+            resources.ApplyResources(this.label47, "ce2ff5113925b02a1eec8d6c8cd898f0e");
+            this.label47.Name = "ce2ff5113925b02a1eec8d6c8cd898f0e";
 
             //
-            // c7df5804ba4c6060120bc6daa023aa044 (Label c7df5804ba4c6060120bc6daa023aa044)
+            // label48 (Label label48)
             //
-            resources.ApplyResources(this.c7df5804ba4c6060120bc6daa023aa044, "c7df5804ba4c6060120bc6daa023aa044");
-            this.c7df5804ba4c6060120bc6daa023aa044.Name = "c7df5804ba4c6060120bc6daa023aa044";
+            resources.ApplyResources(this.label48, "c7df5804ba4c6060120bc6daa023aa044");
+            this.label48.Name = "c7df5804ba4c6060120bc6daa023aa044";
 
             //
-            // c8776382ce8f4c98bbc2f763175641ebd (GroupBox c8776382ce8f4c98bbc2f763175641ebd)
+            // groupBox12 (GroupBox groupBox12)
             //
-            this.c8776382ce8f4c98bbc2f763175641ebd.Controls.Add(this.c3547a6c6caf649a269463598d554b9b5);
-            this.c8776382ce8f4c98bbc2f763175641ebd.Controls.Add(this.cd219322f132d37b38a94d26b5a3104a4);
-            this.c8776382ce8f4c98bbc2f763175641ebd.Controls.Add(this.cade6af573c96c549b1d3d2feaca40c32);
-            this.c8776382ce8f4c98bbc2f763175641ebd.Controls.Add(this.ca6ad74fb47bca50cf0a715b6f01b37d6);
-            resources.ApplyResources(this.c8776382ce8f4c98bbc2f763175641ebd, "c8776382ce8f4c98bbc2f763175641ebd");
-            this.c8776382ce8f4c98bbc2f763175641ebd.Name = "c8776382ce8f4c98bbc2f763175641ebd";
-            this.c8776382ce8f4c98bbc2f763175641ebd.TabStop = false;
+            this.groupBox12.Controls.Add(this.label63);
+            this.groupBox12.Controls.Add(this.comboBox3);
+            this.groupBox12.Controls.Add(this.label64);
+            this.groupBox12.Controls.Add(this.acColorComboBox2);
+            resources.ApplyResources(this.groupBox12, "c8776382ce8f4c98bbc2f763175641ebd");
+            this.groupBox12.Name = "c8776382ce8f4c98bbc2f763175641ebd";
+            this.groupBox12.TabStop = false;
 
             //
-            // c3547a6c6caf649a269463598d554b9b5 (Label c3547a6c6caf649a269463598d554b9b5)
+            // label63 (Label label63)
             //
-            resources.ApplyResources(this.c3547a6c6caf649a269463598d554b9b5, "c3547a6c6caf649a269463598d554b9b5");
-            this.c3547a6c6caf649a269463598d554b9b5.Name = "c3547a6c6caf649a269463598d554b9b5";
+            resources.ApplyResources(this.label63, "c3547a6c6caf649a269463598d554b9b5");
+            this.label63.Name = "c3547a6c6caf649a269463598d554b9b5";
 
             //
-            // cd219322f132d37b38a94d26b5a3104a4 (ComboBox cd219322f132d37b38a94d26b5a3104a4)
+            // comboBox3 (ComboBox comboBox3)
             //
-            this.cd219322f132d37b38a94d26b5a3104a4.FormattingEnabled = true;
-            resources.ApplyResources(this.cd219322f132d37b38a94d26b5a3104a4, "cd219322f132d37b38a94d26b5a3104a4");
-            this.cd219322f132d37b38a94d26b5a3104a4.Name = "cd219322f132d37b38a94d26b5a3104a4";
-            this.cd219322f132d37b38a94d26b5a3104a4.Sorted = true;
+            this.comboBox3.FormattingEnabled = true;
+            resources.ApplyResources(this.comboBox3, "cd219322f132d37b38a94d26b5a3104a4");
+            this.comboBox3.Name = "cd219322f132d37b38a94d26b5a3104a4";
+            this.comboBox3.Sorted = true;
 
             //
-            // cade6af573c96c549b1d3d2feaca40c32 (Label cade6af573c96c549b1d3d2feaca40c32)
+            // label64 (Label label64)
             //
-            resources.ApplyResources(this.cade6af573c96c549b1d3d2feaca40c32, "cade6af573c96c549b1d3d2feaca40c32");
-            this.cade6af573c96c549b1d3d2feaca40c32.Name = "cade6af573c96c549b1d3d2feaca40c32";
+            resources.ApplyResources(this.label64, "cade6af573c96c549b1d3d2feaca40c32");
+            this.label64.Name = "cade6af573c96c549b1d3d2feaca40c32";
 
             //
-            // ca6ad74fb47bca50cf0a715b6f01b37d6 (AcColorComboBox ca6ad74fb47bca50cf0a715b6f01b37d6)
+            // acColorComboBox2 (AcColorComboBox acColorComboBox2)
             //
-            this.ca6ad74fb47bca50cf0a715b6f01b37d6.AcColor = System.Drawing.Color.Empty;
-            this.ca6ad74fb47bca50cf0a715b6f01b37d6.ColorIndex = 0;
-            this.ca6ad74fb47bca50cf0a715b6f01b37d6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.ca6ad74fb47bca50cf0a715b6f01b37d6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ca6ad74fb47bca50cf0a715b6f01b37d6.DropDownWidth = 80;
-            this.ca6ad74fb47bca50cf0a715b6f01b37d6.FormattingEnabled = true;
-            resources.ApplyResources(this.ca6ad74fb47bca50cf0a715b6f01b37d6, "ca6ad74fb47bca50cf0a715b6f01b37d6");
-            this.ca6ad74fb47bca50cf0a715b6f01b37d6.Name = "ca6ad74fb47bca50cf0a715b6f01b37d6";
+            this.acColorComboBox2.AcColor = System.Drawing.Color.Empty;
+            this.acColorComboBox2.ColorIndex = 0;
+            this.acColorComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.acColorComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.acColorComboBox2.DropDownWidth = 80;
+            this.acColorComboBox2.FormattingEnabled = true;
+            resources.ApplyResources(this.acColorComboBox2, "ca6ad74fb47bca50cf0a715b6f01b37d6");
+            this.acColorComboBox2.Name = "ca6ad74fb47bca50cf0a715b6f01b37d6";
 
             //
-            // cce5ef18197272ef8070f32a55f01707f (TabPage cce5ef18197272ef8070f32a55f01707f)
+            // tabPage8 (TabPage tabPage8)
             //
-            this.cce5ef18197272ef8070f32a55f01707f.Controls.Add(this.cebfaaa819d97dd0625cce4de29bd72c4);
-            this.cce5ef18197272ef8070f32a55f01707f.Controls.Add(this.ce42c09fcef296e335b2a73b26273a596);
-            this.cce5ef18197272ef8070f32a55f01707f.Controls.Add(this.c12d4b28fd0073928eb26de46f33dc107);
-            resources.ApplyResources(this.cce5ef18197272ef8070f32a55f01707f, "cce5ef18197272ef8070f32a55f01707f");
-            this.cce5ef18197272ef8070f32a55f01707f.Name = "cce5ef18197272ef8070f32a55f01707f";
-            this.cce5ef18197272ef8070f32a55f01707f.UseVisualStyleBackColor = true;
+            this.tabPage8.Controls.Add(this.checkBox1);
+            this.tabPage8.Controls.Add(this.checkBox2);
+            this.tabPage8.Controls.Add(this.groupBox13);
+            resources.ApplyResources(this.tabPage8, "cce5ef18197272ef8070f32a55f01707f");
+            this.tabPage8.Name = "cce5ef18197272ef8070f32a55f01707f";
+            this.tabPage8.UseVisualStyleBackColor = true;
 
             //
-            // cebfaaa819d97dd0625cce4de29bd72c4 (CheckBox cebfaaa819d97dd0625cce4de29bd72c4)
+            // checkBox1 (CheckBox checkBox1)
             //
-            resources.ApplyResources(this.cebfaaa819d97dd0625cce4de29bd72c4, "cebfaaa819d97dd0625cce4de29bd72c4");
-            this.cebfaaa819d97dd0625cce4de29bd72c4.Checked = true;
-            this.cebfaaa819d97dd0625cce4de29bd72c4.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cebfaaa819d97dd0625cce4de29bd72c4.Name = "cebfaaa819d97dd0625cce4de29bd72c4";
-            this.cebfaaa819d97dd0625cce4de29bd72c4.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.checkBox1, "cebfaaa819d97dd0625cce4de29bd72c4");
+            this.checkBox1.Checked = true;
+            this.checkBox1.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBox1.Name = "cebfaaa819d97dd0625cce4de29bd72c4";
+            this.checkBox1.UseVisualStyleBackColor = true;
 
             //
-            // ce42c09fcef296e335b2a73b26273a596 (CheckBox ce42c09fcef296e335b2a73b26273a596)
+            // checkBox2 (CheckBox checkBox2)
             //
-            resources.ApplyResources(this.ce42c09fcef296e335b2a73b26273a596, "ce42c09fcef296e335b2a73b26273a596");
-            this.ce42c09fcef296e335b2a73b26273a596.Checked = true;
-            this.ce42c09fcef296e335b2a73b26273a596.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.ce42c09fcef296e335b2a73b26273a596.Name = "ce42c09fcef296e335b2a73b26273a596";
-            this.ce42c09fcef296e335b2a73b26273a596.UseVisualStyleBackColor = true;
+            resources.ApplyResources(this.checkBox2, "ce42c09fcef296e335b2a73b26273a596");
+            this.checkBox2.Checked = true;
+            this.checkBox2.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBox2.Name = "ce42c09fcef296e335b2a73b26273a596";
+            this.checkBox2.UseVisualStyleBackColor = true;
 
             //
-            // c12d4b28fd0073928eb26de46f33dc107 (GroupBox c12d4b28fd0073928eb26de46f33dc107)
+            // groupBox13 (GroupBox groupBox13)
             //
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c7f29d428607b30c46651153741baa6dd);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c3045b6028de4728afc5b4ffa6865781d);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c5cb2bdb1abc79de5f615511407031473);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c4eb45b769daa14319232b426308f0176);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c959fe500790d2061340edeb7696efceb);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c1fd927cc26560e9c63bb5be764414bf2);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c7ecdf2f81b2678e70e6d4ceee4ea756b);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.cf1d0c38f8f3ae4edc3602739ea9a736d);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c49b7a1600275a790a39b3f92c6ea993d);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c93354ba30873d808f8a051a9eb2ee3f5);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.cd46b8731ba06ca2ea9cc693b99e150c7);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.c259788224ae946de3aef4bda6a39ca8d);
-            this.c12d4b28fd0073928eb26de46f33dc107.Controls.Add(this.cc3d12d62096b6f246cb8407a4ee7e6bf);
-            resources.ApplyResources(this.c12d4b28fd0073928eb26de46f33dc107, "c12d4b28fd0073928eb26de46f33dc107");
-            this.c12d4b28fd0073928eb26de46f33dc107.Name = "c12d4b28fd0073928eb26de46f33dc107";
-            this.c12d4b28fd0073928eb26de46f33dc107.TabStop = false;
+            this.groupBox13.Controls.Add(this.textBox3);
+            this.groupBox13.Controls.Add(this.label67);
+            this.groupBox13.Controls.Add(this.textBox4);
+            this.groupBox13.Controls.Add(this.label68);
+            this.groupBox13.Controls.Add(this.acNumericFBox3);
+            this.groupBox13.Controls.Add(this.label69);
+            this.groupBox13.Controls.Add(this.comboBox4);
+            this.groupBox13.Controls.Add(this.label70);
+            this.groupBox13.Controls.Add(this.comboBox5);
+            this.groupBox13.Controls.Add(this.label71);
+            this.groupBox13.Controls.Add(this.acColorComboBox3);
+            this.groupBox13.Controls.Add(this.label72);
+            this.groupBox13.Controls.Add(this.label73);
+            resources.ApplyResources(this.groupBox13, "c12d4b28fd0073928eb26de46f33dc107");
+            this.groupBox13.Name = "c12d4b28fd0073928eb26de46f33dc107";
+            this.groupBox13.TabStop = false;
 
             //
-            // c7f29d428607b30c46651153741baa6dd (TextBox c7f29d428607b30c46651153741baa6dd)
+            // textBox3 (TextBox textBox3)
             //
-            resources.ApplyResources(this.c7f29d428607b30c46651153741baa6dd, "c7f29d428607b30c46651153741baa6dd");
-            this.c7f29d428607b30c46651153741baa6dd.Name = "c7f29d428607b30c46651153741baa6dd";
+            resources.ApplyResources(this.textBox3, "c7f29d428607b30c46651153741baa6dd");
+            this.textBox3.Name = "c7f29d428607b30c46651153741baa6dd";
 
             //
-            // c3045b6028de4728afc5b4ffa6865781d (Label c3045b6028de4728afc5b4ffa6865781d)
+            // label67 (Label label67)
             //
-            resources.ApplyResources(this.c3045b6028de4728afc5b4ffa6865781d, "c3045b6028de4728afc5b4ffa6865781d");
-            this.c3045b6028de4728afc5b4ffa6865781d.Name = "c3045b6028de4728afc5b4ffa6865781d";
+            resources.ApplyResources(this.label67, "c3045b6028de4728afc5b4ffa6865781d");
+            this.label67.Name = "c3045b6028de4728afc5b4ffa6865781d";
 
             //
-            // c5cb2bdb1abc79de5f615511407031473 (TextBox c5cb2bdb1abc79de5f615511407031473)
+            // textBox4 (TextBox textBox4)
             //
-            resources.ApplyResources(this.c5cb2bdb1abc79de5f615511407031473, "c5cb2bdb1abc79de5f615511407031473");
-            this.c5cb2bdb1abc79de5f615511407031473.Name = "c5cb2bdb1abc79de5f615511407031473";
+            resources.ApplyResources(this.textBox4, "c5cb2bdb1abc79de5f615511407031473");
+            this.textBox4.Name = "c5cb2bdb1abc79de5f615511407031473";
 
             //
-            // c4eb45b769daa14319232b426308f0176 (Label c4eb45b769daa14319232b426308f0176)
+            // label68 (Label label68)
             //
-            resources.ApplyResources(this.c4eb45b769daa14319232b426308f0176, "c4eb45b769daa14319232b426308f0176");
-            this.c4eb45b769daa14319232b426308f0176.Name = "c4eb45b769daa14319232b426308f0176";
+            resources.ApplyResources(this.label68, "c4eb45b769daa14319232b426308f0176");
+            this.label68.Name = "c4eb45b769daa14319232b426308f0176";
 
             //
-            // c959fe500790d2061340edeb7696efceb (AcNumericFBox c959fe500790d2061340edeb7696efceb)
+            // acNumericFBox3 (AcNumericFBox acNumericFBox3)
             //
-            this.c959fe500790d2061340edeb7696efceb.AllowNegative = false;
-            this.c959fe500790d2061340edeb7696efceb.AllowZero = false;
-            this.c959fe500790d2061340edeb7696efceb.DecimalPlaces = 3;
-            this.c959fe500790d2061340edeb7696efceb.DecimalValue = new decimal(new int[] { 25, 0, 0, 0x20000 });
-            this.c959fe500790d2061340edeb7696efceb.DoubleValue = 0.25;
-            this.c959fe500790d2061340edeb7696efceb.IntValue = 0;
-            resources.ApplyResources(this.c959fe500790d2061340edeb7696efceb, "c959fe500790d2061340edeb7696efceb");
-            this.c959fe500790d2061340edeb7696efceb.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
-            this.c959fe500790d2061340edeb7696efceb.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
-            this.c959fe500790d2061340edeb7696efceb.Name = "c959fe500790d2061340edeb7696efceb";
-            this.c959fe500790d2061340edeb7696efceb.NumberFormat = "0.000";
+            this.acNumericFBox3.AllowNegative = false;
+            this.acNumericFBox3.AllowZero = false;
+            this.acNumericFBox3.DecimalPlaces = 3;
+            this.acNumericFBox3.DecimalValue = new decimal(new int[] { 25, 0, 0, 0x20000 });
+            this.acNumericFBox3.DoubleValue = 0.25;
+            this.acNumericFBox3.IntValue = 0;
+            resources.ApplyResources(this.acNumericFBox3, "c959fe500790d2061340edeb7696efceb");
+            this.acNumericFBox3.MaxValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, 0 });
+            this.acNumericFBox3.MinValue = new decimal(new int[] { -1744830464, 1364693707, -12368715, int.MinValue });
+            this.acNumericFBox3.Name = "c959fe500790d2061340edeb7696efceb";
+            this.acNumericFBox3.NumberFormat = "0.000";
 
             //
-            // c1fd927cc26560e9c63bb5be764414bf2 (Label c1fd927cc26560e9c63bb5be764414bf2)
+            // label69 (Label label69)
             //
-            resources.ApplyResources(this.c1fd927cc26560e9c63bb5be764414bf2, "c1fd927cc26560e9c63bb5be764414bf2");
-            this.c1fd927cc26560e9c63bb5be764414bf2.Name = "c1fd927cc26560e9c63bb5be764414bf2";
+            resources.ApplyResources(this.label69, "c1fd927cc26560e9c63bb5be764414bf2");
+            this.label69.Name = "c1fd927cc26560e9c63bb5be764414bf2";
 
             //
-            // c7ecdf2f81b2678e70e6d4ceee4ea756b (ComboBox c7ecdf2f81b2678e70e6d4ceee4ea756b)
+            // comboBox4 (ComboBox comboBox4)
             //
-            this.c7ecdf2f81b2678e70e6d4ceee4ea756b.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c7ecdf2f81b2678e70e6d4ceee4ea756b.FormattingEnabled = true;
-            resources.ApplyResources(this.c7ecdf2f81b2678e70e6d4ceee4ea756b, "c7ecdf2f81b2678e70e6d4ceee4ea756b");
-            this.c7ecdf2f81b2678e70e6d4ceee4ea756b.Name = "c7ecdf2f81b2678e70e6d4ceee4ea756b";
-            this.c7ecdf2f81b2678e70e6d4ceee4ea756b.Sorted = true;
+            this.comboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox4.FormattingEnabled = true;
+            resources.ApplyResources(this.comboBox4, "c7ecdf2f81b2678e70e6d4ceee4ea756b");
+            this.comboBox4.Name = "c7ecdf2f81b2678e70e6d4ceee4ea756b";
+            this.comboBox4.Sorted = true;
 
             //
-            // cf1d0c38f8f3ae4edc3602739ea9a736d (Label cf1d0c38f8f3ae4edc3602739ea9a736d)
+            // label70 (Label label70)
             //
-            resources.ApplyResources(this.cf1d0c38f8f3ae4edc3602739ea9a736d, "cf1d0c38f8f3ae4edc3602739ea9a736d");
-            this.cf1d0c38f8f3ae4edc3602739ea9a736d.Name = "cf1d0c38f8f3ae4edc3602739ea9a736d";
+            resources.ApplyResources(this.label70, "cf1d0c38f8f3ae4edc3602739ea9a736d");
+            this.label70.Name = "cf1d0c38f8f3ae4edc3602739ea9a736d";
 
             //
-            // c49b7a1600275a790a39b3f92c6ea993d (ComboBox c49b7a1600275a790a39b3f92c6ea993d)
+            // comboBox5 (ComboBox comboBox5)
             //
-            this.c49b7a1600275a790a39b3f92c6ea993d.FormattingEnabled = true;
-            resources.ApplyResources(this.c49b7a1600275a790a39b3f92c6ea993d, "c49b7a1600275a790a39b3f92c6ea993d");
-            this.c49b7a1600275a790a39b3f92c6ea993d.Name = "c49b7a1600275a790a39b3f92c6ea993d";
-            this.c49b7a1600275a790a39b3f92c6ea993d.Sorted = true;
+            this.comboBox5.FormattingEnabled = true;
+            resources.ApplyResources(this.comboBox5, "c49b7a1600275a790a39b3f92c6ea993d");
+            this.comboBox5.Name = "c49b7a1600275a790a39b3f92c6ea993d";
+            this.comboBox5.Sorted = true;
 
             //
-            // c93354ba30873d808f8a051a9eb2ee3f5 (Label c93354ba30873d808f8a051a9eb2ee3f5)
+            // label71 (Label label71)
             //
-            resources.ApplyResources(this.c93354ba30873d808f8a051a9eb2ee3f5, "c93354ba30873d808f8a051a9eb2ee3f5");
-            this.c93354ba30873d808f8a051a9eb2ee3f5.Name = "c93354ba30873d808f8a051a9eb2ee3f5";
+            resources.ApplyResources(this.label71, "c93354ba30873d808f8a051a9eb2ee3f5");
+            this.label71.Name = "c93354ba30873d808f8a051a9eb2ee3f5";
 
             //
-            // cd46b8731ba06ca2ea9cc693b99e150c7 (AcColorComboBox cd46b8731ba06ca2ea9cc693b99e150c7)
+            // acColorComboBox3 (AcColorComboBox acColorComboBox3)
             //
-            this.cd46b8731ba06ca2ea9cc693b99e150c7.AcColor = System.Drawing.Color.Empty;
-            this.cd46b8731ba06ca2ea9cc693b99e150c7.ColorIndex = 0;
-            this.cd46b8731ba06ca2ea9cc693b99e150c7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cd46b8731ba06ca2ea9cc693b99e150c7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cd46b8731ba06ca2ea9cc693b99e150c7.DropDownWidth = 80;
-            this.cd46b8731ba06ca2ea9cc693b99e150c7.FormattingEnabled = true;
-            resources.ApplyResources(this.cd46b8731ba06ca2ea9cc693b99e150c7, "cd46b8731ba06ca2ea9cc693b99e150c7");
-            this.cd46b8731ba06ca2ea9cc693b99e150c7.Name = "cd46b8731ba06ca2ea9cc693b99e150c7";
+            this.acColorComboBox3.AcColor = System.Drawing.Color.Empty;
+            this.acColorComboBox3.ColorIndex = 0;
+            this.acColorComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.acColorComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.acColorComboBox3.DropDownWidth = 80;
+            this.acColorComboBox3.FormattingEnabled = true;
+            resources.ApplyResources(this.acColorComboBox3, "cd46b8731ba06ca2ea9cc693b99e150c7");
+            this.acColorComboBox3.Name = "cd46b8731ba06ca2ea9cc693b99e150c7";
 
             //
-            // c259788224ae946de3aef4bda6a39ca8d (Label c259788224ae946de3aef4bda6a39ca8d)
+            // label72 (Label label72)
             //
-            resources.ApplyResources(this.c259788224ae946de3aef4bda6a39ca8d, "c259788224ae946de3aef4bda6a39ca8d");
-            this.c259788224ae946de3aef4bda6a39ca8d.Name = "c259788224ae946de3aef4bda6a39ca8d";
+            resources.ApplyResources(this.label72, "c259788224ae946de3aef4bda6a39ca8d");
+            this.label72.Name = "c259788224ae946de3aef4bda6a39ca8d";
 
             //
-            // cc3d12d62096b6f246cb8407a4ee7e6bf (Label cc3d12d62096b6f246cb8407a4ee7e6bf)
+            // label73 (Label label73)
             //
-            resources.ApplyResources(this.cc3d12d62096b6f246cb8407a4ee7e6bf, "cc3d12d62096b6f246cb8407a4ee7e6bf");
-            this.cc3d12d62096b6f246cb8407a4ee7e6bf.Name = "cc3d12d62096b6f246cb8407a4ee7e6bf";
+            resources.ApplyResources(this.label73, "cc3d12d62096b6f246cb8407a4ee7e6bf");
+            this.label73.Name = "cc3d12d62096b6f246cb8407a4ee7e6bf";
 
             //
-            // c71671eb732698305632ea69babff599b (Button c71671eb732698305632ea69babff599b)
+            // btnSave (Button btnSave)
             //
-            resources.ApplyResources(this.c71671eb732698305632ea69babff599b, "c71671eb732698305632ea69babff599b");
-            this.c71671eb732698305632ea69babff599b.Name = "c71671eb732698305632ea69babff599b";
-            this.c71671eb732698305632ea69babff599b.UseVisualStyleBackColor = true;
-            this.c71671eb732698305632ea69babff599b.Click += new System.EventHandler(this.c15be1403ae89d12e52f8c892e42fdaea);
+            resources.ApplyResources(this.btnSave, "c71671eb732698305632ea69babff599b");
+            this.btnSave.Name = "c71671eb732698305632ea69babff599b";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
 
             //
-            // c3bd3f2be08e186abfe91daf8a9b2e972 (Button c3bd3f2be08e186abfe91daf8a9b2e972)
+            // btnCancel (Button btnCancel)
             //
-            this.c3bd3f2be08e186abfe91daf8a9b2e972.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            resources.ApplyResources(this.c3bd3f2be08e186abfe91daf8a9b2e972, "c3bd3f2be08e186abfe91daf8a9b2e972");
-            this.c3bd3f2be08e186abfe91daf8a9b2e972.Name = "c3bd3f2be08e186abfe91daf8a9b2e972";
-            this.c3bd3f2be08e186abfe91daf8a9b2e972.UseVisualStyleBackColor = true;
-            this.c3bd3f2be08e186abfe91daf8a9b2e972.Click += new System.EventHandler(this.cd0448b1ba182d4da54cd0e6d76a1bc0a);
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            resources.ApplyResources(this.btnCancel, "c3bd3f2be08e186abfe91daf8a9b2e972");
+            this.btnCancel.Name = "c3bd3f2be08e186abfe91daf8a9b2e972";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 
             //
-            // ce9d00b5bb3c3c366d98edc9b96f6db39 (Button ce9d00b5bb3c3c366d98edc9b96f6db39)
+            // button1 (Button button1)
             //
-            resources.ApplyResources(this.ce9d00b5bb3c3c366d98edc9b96f6db39, "ce9d00b5bb3c3c366d98edc9b96f6db39");
-            this.ce9d00b5bb3c3c366d98edc9b96f6db39.Name = "ce9d00b5bb3c3c366d98edc9b96f6db39";
-            this.ce9d00b5bb3c3c366d98edc9b96f6db39.UseVisualStyleBackColor = true;
-            this.ce9d00b5bb3c3c366d98edc9b96f6db39.Click += new System.EventHandler(this.c3a2e4ba34f56613547f92da27000d589);
+            resources.ApplyResources(this.button1, "ce9d00b5bb3c3c366d98edc9b96f6db39");
+            this.button1.Name = "ce9d00b5bb3c3c366d98edc9b96f6db39";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.Help_Click);
 
             //
             // frmProfile (Form frmProfile)
             //
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.c3bd3f2be08e186abfe91daf8a9b2e972;
-            this.Controls.Add(this.ce9d00b5bb3c3c366d98edc9b96f6db39);
-            this.Controls.Add(this.c3bd3f2be08e186abfe91daf8a9b2e972);
-            this.Controls.Add(this.c71671eb732698305632ea69babff599b);
-            this.Controls.Add(this.c0a6f0bf448a395313658f3f80f167a11);
+            this.CancelButton = this.btnCancel;
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.tabControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmProfile";
             this.ShowInTaskbar = false;
-            this.c0a6f0bf448a395313658f3f80f167a11.ResumeLayout(false);
-            this.cd96a91bb96c87bed1eba01794f67741d.ResumeLayout(false);
-            this.cd96a91bb96c87bed1eba01794f67741d.PerformLayout();
-            this.c686af40255b9281eb50590bd433a03a3.ResumeLayout(false);
-            this.c686af40255b9281eb50590bd433a03a3.PerformLayout();
-            this.c31c8ab9530ebf7b6177a211f153f25f9.ResumeLayout(false);
-            this.c31c8ab9530ebf7b6177a211f153f25f9.PerformLayout();
-            this.cb0dad59e76f006fafa6e0788ea74d126.ResumeLayout(false);
-            this.cb0dad59e76f006fafa6e0788ea74d126.PerformLayout();
-            this.caa7cb2da5f1b63834a0256de7849c22a.ResumeLayout(false);
-            this.caa7cb2da5f1b63834a0256de7849c22a.PerformLayout();
-            this.c7e499a022e91cd091301f5792e5a5cb3.ResumeLayout(false);
-            this.c7e499a022e91cd091301f5792e5a5cb3.PerformLayout();
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.gbRoute.ResumeLayout(false);
+            this.gbRoute.PerformLayout();
+            this.gbProfileStations.ResumeLayout(false);
+            this.gbProfileStations.PerformLayout();
+            this.gbRouting.ResumeLayout(false);
+            this.gbRouting.PerformLayout();
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            this.gbMiscPaths.ResumeLayout(false);
+            this.gbMiscPaths.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ccb7dc1555eac842cabefd342f35283bf)).EndInit();
-            this.cb67ab83c9f9e4e9ac43cd51e8606795c.ResumeLayout(false);
-            this.cb67ab83c9f9e4e9ac43cd51e8606795c.PerformLayout();
-            this.c7e35af327c0e0c2b52a3d9991a26e66c.ResumeLayout(false);
-            this.c7e35af327c0e0c2b52a3d9991a26e66c.PerformLayout();
-            this.c395066955d213b2ddf4b3544e3465050.ResumeLayout(false);
-            this.c395066955d213b2ddf4b3544e3465050.PerformLayout();
-            this.c7d09e45aef3d2d847af9716539b6881a.ResumeLayout(false);
-            this.c7d09e45aef3d2d847af9716539b6881a.PerformLayout();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox5.PerformLayout();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
+            this.tabPage3.ResumeLayout(false);
+            this.tabPage3.PerformLayout();
+            this.gbMarkWaterLevels.ResumeLayout(false);
+            this.gbMarkWaterLevels.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cce30beac2a4f92333ea3c3923dcb57db)).EndInit();
-            this.c5b273e249bb5896ddbedd15500182e5d.ResumeLayout(false);
-            this.c5b273e249bb5896ddbedd15500182e5d.PerformLayout();
-            this.cdc03885d0509a20b214808839a2f322a.ResumeLayout(false);
-            this.cdc03885d0509a20b214808839a2f322a.PerformLayout();
-            this.cc8c816b8758563cc0fa08727e7faf62e.ResumeLayout(false);
-            this.cc8c816b8758563cc0fa08727e7faf62e.PerformLayout();
-            this.c08331f68044e72ac7e3d47cd755662df.ResumeLayout(false);
-            this.c08331f68044e72ac7e3d47cd755662df.PerformLayout();
-            this.c61a004b7b665c202e01fcdda7ba5c968.ResumeLayout(false);
-            this.c61a004b7b665c202e01fcdda7ba5c968.PerformLayout();
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.ResumeLayout(false);
-            this.cd6fa7a2a7f297f256adc009bf94b8f69.PerformLayout();
-            this.cd8c1618c377722f08d1e8856dd76f50b.ResumeLayout(false);
-            this.cd8c1618c377722f08d1e8856dd76f50b.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.c60d3b44d040d24a2b1681ca26d7ab448)).EndInit();
-            this.c0284be2c1960263b15b104f652af9e9f.ResumeLayout(false);
-            this.c55ab1738e1b7d688ea2305da24ed17b7.ResumeLayout(false);
-            this.c55ab1738e1b7d688ea2305da24ed17b7.PerformLayout();
-            this.cc4fab9e00297240cbb63b43576c4c6bf.ResumeLayout(false);
-            this.cc4fab9e00297240cbb63b43576c4c6bf.PerformLayout();
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c.ResumeLayout(false);
-            this.c15fcae4885eb3c05a1ff1c06b5e4ac1c.PerformLayout();
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.ResumeLayout(false);
-            this.c1b70aa6cabe6f7a6535b676ba582e8e7.PerformLayout();
-            this.ce0809873a36f97e480b1c0f1afdf2dce.ResumeLayout(false);
-            this.ce0809873a36f97e480b1c0f1afdf2dce.PerformLayout();
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.ResumeLayout(false);
-            this.cdd3323b4f4a4a7781e3e31f7e528cfa8.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cefacff3e87e59efdf1e108ca83bce5c3)).EndInit();
-            this.c8776382ce8f4c98bbc2f763175641ebd.ResumeLayout(false);
-            this.cce5ef18197272ef8070f32a55f01707f.ResumeLayout(false);
-            this.cce5ef18197272ef8070f32a55f01707f.PerformLayout();
-            this.c12d4b28fd0073928eb26de46f33dc107.ResumeLayout(false);
-            this.c12d4b28fd0073928eb26de46f33dc107.PerformLayout();
+            this.groupBox8.ResumeLayout(false);
+            this.groupBox8.PerformLayout();
+            this.tabPage4.ResumeLayout(false);
+            this.tabPage4.PerformLayout();
+            this.groupBox10.ResumeLayout(false);
+            this.groupBox10.PerformLayout();
+            this.groupBox6.ResumeLayout(false);
+            this.groupBox6.PerformLayout();
+            this.tabPage5.ResumeLayout(false);
+            this.tabPage5.PerformLayout();
+            this.groupBox14.ResumeLayout(false);
+            this.groupBox14.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudChainPrecision)).EndInit();
+            this.groupBox7.ResumeLayout(false);
+            this.groupBox11.ResumeLayout(false);
+            this.groupBox11.PerformLayout();
+            this.tabPage7.ResumeLayout(false);
+            this.tabPage7.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.tabPage6.ResumeLayout(false);
+            this.tabPage6.PerformLayout();
+            this.groupBox9.ResumeLayout(false);
+            this.groupBox9.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudEquipToleranceInMeters)).EndInit();
+            this.groupBox12.ResumeLayout(false);
+            this.tabPage8.ResumeLayout(false);
+            this.tabPage8.PerformLayout();
+            this.groupBox13.ResumeLayout(false);
+            this.groupBox13.PerformLayout();
             this.ResumeLayout(false);
         }
     }

@@ -6,7 +6,6 @@ using System.Net.Mail;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 
 namespace SOLRERO
 {
@@ -61,7 +60,7 @@ namespace SOLRERO
 			string text = this.txbEmail.Text;
 			if (string.IsNullOrEmpty(text))
 			{
-				text = "noreply@" + ns1.Class27.MAINPRODUCTLNAME + ".com";
+				text = "noreply@" + c_Constants.MAINPRODUCTLNAME + ".com";
 			}
 			else if (!this.ValidateEmail(text))
 			{
@@ -80,8 +79,8 @@ namespace SOLRERO
 				MailMessage mailMessage = new MailMessage();
 				SmtpClient smtpClient = new SmtpClient("sm14.internetmailserver.net");
 				mailMessage.From = new MailAddress(text);
-				mailMessage.To.Add("support@" + ns1.Class27.MAINPRODUCTLNAME + ".com");
-				mailMessage.Subject = ns1.Class27.MAINPRODUCTNAME + " " + Functions.GetTranslatedMessage(470, "Feature Request");
+				mailMessage.To.Add("support@" + c_Constants.MAINPRODUCTLNAME + ".com");
+				mailMessage.Subject = c_Constants.MAINPRODUCTNAME + " " + Functions.GetTranslatedMessage(470, "Feature Request");
 				string messageDetails = this.txbMessageDetails.Text;
 				messageDetails += "\r\n-----------------------------------------\r\n";
 				messageDetails += Functions.GetSystemInformation();
@@ -90,7 +89,7 @@ namespace SOLRERO
 				mailMessage.IsBodyHtml = false;
 				smtpClient.Port = 587;
 				smtpClient.EnableSsl = true;
-				smtpClient.Credentials = new NetworkCredential("support@" + ns1.Class27.MAINPRODUCTLNAME + ".com", "<SMTP_PASSWORD>");
+				smtpClient.Credentials = new NetworkCredential("support@" + c_Constants.MAINPRODUCTLNAME + ".com", "<SMTP_PASSWORD>");
 				if (this.lboxAttachments.Items.Count > 0)
 				{
 					foreach (object item in this.lboxAttachments.Items)
@@ -107,7 +106,7 @@ namespace SOLRERO
 			catch
 			{
 				this.lblSendingMessage.Visible = false;
-				MessageBox.Show(this, Functions.GetTranslatedMessage(474, "An error as occurred sending information.") + "\n" + Functions.GetTranslatedMessage(475, "Please be sure you have a valid Internet connection.") + "\n" + Functions.GetTranslatedMessage(476, "You can contact us at") + " support@" + ns1.Class27.MAINPRODUCTLNAME + ".com", Functions.GetTranslatedMessage(477, "Error"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(this, Functions.GetTranslatedMessage(474, "An error as occurred sending information.") + "\n" + Functions.GetTranslatedMessage(475, "Please be sure you have a valid Internet connection.") + "\n" + Functions.GetTranslatedMessage(476, "You can contact us at") + " support@" + c_Constants.MAINPRODUCTLNAME + ".com", Functions.GetTranslatedMessage(477, "Error"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 

@@ -1,6 +1,5 @@
 namespace SOLRERO
 {
-    using ns1;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -361,7 +360,7 @@ namespace SOLRERO
             this.lblSelWGS84Sys.Text = "Select WGS84 coordinate system...";
             this.lblSelWGS84Sys.TextAlign = ContentAlignment.MiddleRight;
             this.btnFilterSPCS.Anchor = AnchorStyles.None;
-            this.btnFilterSPCS.Image = (Image) Class27.usa;
+            this.btnFilterSPCS.Image = (Image) SOLRERO.Properties.Resources.usa;
             this.btnFilterSPCS.ImeMode = ImeMode.NoControl;
             this.btnFilterSPCS.Location = new Point(0x1ca, 0x5b);
             this.btnFilterSPCS.Name = "btnFilterSPCS";
@@ -371,7 +370,7 @@ namespace SOLRERO
             this.btnFilterSPCS.Click += new EventHandler(this.btnFilterSPCS_Click);
             this.btnSelectWGS84CoordSyst.Anchor = AnchorStyles.None;
             this.btnSelectWGS84CoordSyst.AutoSize = true;
-            this.btnSelectWGS84CoordSyst.Image = (Image) Class27.world2;
+            this.btnSelectWGS84CoordSyst.Image = (Image) SOLRERO.Properties.Resources.world2;
             this.btnSelectWGS84CoordSyst.ImeMode = ImeMode.NoControl;
             this.btnSelectWGS84CoordSyst.Location = new Point(0xca, 0x58);
             this.btnSelectWGS84CoordSyst.Name = "btnSelectWGS84CoordSyst";
@@ -407,7 +406,7 @@ namespace SOLRERO
             this.label1.Text = "Filter by country:";
             this.btnSearch.Anchor = AnchorStyles.None;
             this.btnSearch.BackColor = SystemColors.GradientActiveCaption;
-            this.btnSearch.Image = (Image) Class27.search;
+            this.btnSearch.Image = (Image) SOLRERO.Properties.Resources.search;
             this.btnSearch.ImeMode = ImeMode.NoControl;
             this.btnSearch.Location = new Point(0x1c9, 0x2c);
             this.btnSearch.Name = "btnSearch";

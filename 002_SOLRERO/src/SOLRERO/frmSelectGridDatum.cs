@@ -259,7 +259,7 @@ namespace SOLRERO
         {
             try
             {
-                ns0.Profile p = new ns0.Xml(Functions.GetAppPath() + "\\AppConfig.cfg");
+                AMS.Profile.Profile p = new AMS.Profile.Xml(Functions.GetAppPath() + "\\AppConfig.cfg");
 
                 //Load boolean do not show more again
                 m_dontShowMsg = bool.Parse((string)p.GetValue("GridDatum", "DontShowMsg"));
@@ -303,8 +303,8 @@ namespace SOLRERO
             //Save settings last chosen coordinate system
             try
             {
-                ns0.Profile p;
-                p = new ns0.Xml(Functions.GetAppPath() + "\\AppConfig.cfg");
+                AMS.Profile.Profile p;
+                p = new AMS.Profile.Xml(Functions.GetAppPath() + "\\AppConfig.cfg");
                 p.SetValue("GridDatum", "EPSG", m_EPSG); p.SetValue("GridDatum", "GridName", m_gridName);
                 p.SetValue("GridDatum", "CountryName", m_countryName);
                 p.SetValue("GridDatum", "DontShowMsg", m_dontShowMsg);
@@ -675,7 +675,7 @@ namespace SOLRERO
                 m_expanded = true;
                 //Use other image for expand mode
                 lblShowHideMap.Text = Functions.GetTranslatedMessage(776,"Hide map");
-                btnShowHideMap.Image = ns1.Class27.boxcollapse;
+                btnShowHideMap.Image = SOLRERO.Properties.Resources.boxcollapse;
                 this.Width = m_expandedWidth;
             }
             //Accept mode
@@ -684,7 +684,7 @@ namespace SOLRERO
                 m_expanded = false;
                 //Acceptmode mode
                 lblShowHideMap.Text = Functions.GetTranslatedMessage(777,"Show map");
-                btnShowHideMap.Image = ns1.Class27.boxexpand1;
+                btnShowHideMap.Image = SOLRERO.Properties.Resources.boxexpand1;
                 this.Width = 525;
             }
         }
@@ -699,7 +699,7 @@ namespace SOLRERO
                 m_expanded = true;
                 //Use other image for expand mode
                 lblShowHideMap.Text = Functions.GetTranslatedMessage(776, "Hide map");
-                btnShowHideMap.Image = ns1.Class27.boxcollapse;
+                btnShowHideMap.Image = SOLRERO.Properties.Resources.boxcollapse;
                 this.Width = m_expandedWidth;
             }
             else
@@ -707,7 +707,7 @@ namespace SOLRERO
                 m_expanded = false;
                 //Acceptmode mode
                 lblShowHideMap.Text = Functions.GetTranslatedMessage(777, "Show map");
-                btnShowHideMap.Image = ns1.Class27.boxexpand1;
+                btnShowHideMap.Image = SOLRERO.Properties.Resources.boxexpand1;
                 this.Width = 525;
             }
         }
@@ -790,7 +790,7 @@ namespace SOLRERO
                 m_expanded = true;
                 //Use other image for expand mode
                 lblShowHideMap.Text = Functions.GetTranslatedMessage(776, "Hide map");
-                btnShowHideMap.Image = ns1.Class27.boxcollapse;
+                btnShowHideMap.Image = SOLRERO.Properties.Resources.boxcollapse;
                 this.Width = m_expandedWidth;
             }
         }
@@ -990,7 +990,7 @@ namespace SOLRERO
             // 
             resources.ApplyResources(this.btnSearch, "btnSearch");
             this.btnSearch.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.btnSearch.Image = ns1.Class27.search;
+            this.btnSearch.Image = SOLRERO.Properties.Resources.search;
             this.btnSearch.Name = "btnSearch";
             this.toolTip1.SetToolTip(this.btnSearch, resources.GetString("btnSearch.ToolTip"));
             this.btnSearch.UseVisualStyleBackColor = false;
@@ -1032,7 +1032,7 @@ namespace SOLRERO
             // btnFilterSPCS
             // 
             resources.ApplyResources(this.btnFilterSPCS, "btnFilterSPCS");
-            this.btnFilterSPCS.Image = ns1.Class27.usa;
+            this.btnFilterSPCS.Image = SOLRERO.Properties.Resources.usa;
             this.btnFilterSPCS.Name = "btnFilterSPCS";
             this.toolTip1.SetToolTip(this.btnFilterSPCS, resources.GetString("btnFilterSPCS.ToolTip"));
             this.btnFilterSPCS.UseVisualStyleBackColor = true;
@@ -1041,7 +1041,7 @@ namespace SOLRERO
             // btnSelectWGS84CoordSyst
             // 
             resources.ApplyResources(this.btnSelectWGS84CoordSyst, "btnSelectWGS84CoordSyst");
-            this.btnSelectWGS84CoordSyst.Image = ns1.Class27.world2;
+            this.btnSelectWGS84CoordSyst.Image = SOLRERO.Properties.Resources.world2;
             this.btnSelectWGS84CoordSyst.Name = "btnSelectWGS84CoordSyst";
             this.toolTip1.SetToolTip(this.btnSelectWGS84CoordSyst, resources.GetString("btnSelectWGS84CoordSyst.ToolTip"));
             this.btnSelectWGS84CoordSyst.UseVisualStyleBackColor = true;
@@ -1093,7 +1093,7 @@ namespace SOLRERO
             // btnResetGeoparams
             // 
             resources.ApplyResources(this.btnResetGeoparams, "btnResetGeoparams");
-            this.btnResetGeoparams.Image = ns1.Class27.reset;
+            this.btnResetGeoparams.Image = SOLRERO.Properties.Resources.reset;
             this.btnResetGeoparams.Name = "btnResetGeoparams";
             this.toolTip1.SetToolTip(this.btnResetGeoparams, resources.GetString("btnResetGeoparams.ToolTip"));
             this.btnResetGeoparams.UseVisualStyleBackColor = true;
@@ -1122,7 +1122,7 @@ namespace SOLRERO
             // btnFtConversionFactor
             // 
             resources.ApplyResources(this.btnFtConversionFactor, "btnFtConversionFactor");
-            this.btnFtConversionFactor.Image = ns1.Class27.ft2;
+            this.btnFtConversionFactor.Image = SOLRERO.Properties.Resources.ft2;
             this.btnFtConversionFactor.Name = "btnFtConversionFactor";
             this.toolTip1.SetToolTip(this.btnFtConversionFactor, resources.GetString("btnFtConversionFactor.ToolTip"));
             this.btnFtConversionFactor.UseVisualStyleBackColor = true;
@@ -1131,7 +1131,7 @@ namespace SOLRERO
             // btnMtConversionFactor
             // 
             resources.ApplyResources(this.btnMtConversionFactor, "btnMtConversionFactor");
-            this.btnMtConversionFactor.Image = ns1.Class27.mt6;
+            this.btnMtConversionFactor.Image = SOLRERO.Properties.Resources.mt6;
             this.btnMtConversionFactor.Name = "btnMtConversionFactor";
             this.toolTip1.SetToolTip(this.btnMtConversionFactor, resources.GetString("btnMtConversionFactor.ToolTip"));
             this.btnMtConversionFactor.UseVisualStyleBackColor = true;
@@ -1140,7 +1140,7 @@ namespace SOLRERO
             // btnLoadGeoparams
             // 
             resources.ApplyResources(this.btnLoadGeoparams, "btnLoadGeoparams");
-            this.btnLoadGeoparams.Image = ns1.Class27.openfolder;
+            this.btnLoadGeoparams.Image = SOLRERO.Properties.Resources.openfolder;
             this.btnLoadGeoparams.Name = "btnLoadGeoparams";
             this.toolTip1.SetToolTip(this.btnLoadGeoparams, resources.GetString("btnLoadGeoparams.ToolTip"));
             this.btnLoadGeoparams.UseVisualStyleBackColor = true;
@@ -1149,7 +1149,7 @@ namespace SOLRERO
             // btnSaveGeoRefParams
             // 
             resources.ApplyResources(this.btnSaveGeoRefParams, "btnSaveGeoRefParams");
-            this.btnSaveGeoRefParams.Image = ns1.Class27.savefile;
+            this.btnSaveGeoRefParams.Image = SOLRERO.Properties.Resources.savefile;
             this.btnSaveGeoRefParams.Name = "btnSaveGeoRefParams";
             this.toolTip1.SetToolTip(this.btnSaveGeoRefParams, resources.GetString("btnSaveGeoRefParams.ToolTip"));
             this.btnSaveGeoRefParams.UseVisualStyleBackColor = true;
@@ -1273,7 +1273,7 @@ namespace SOLRERO
             // btnShowHideMap
             // 
             resources.ApplyResources(this.btnShowHideMap, "btnShowHideMap");
-            this.btnShowHideMap.Image = ns1.Class27.boxexpand1;
+            this.btnShowHideMap.Image = SOLRERO.Properties.Resources.boxexpand1;
             this.btnShowHideMap.Name = "btnShowHideMap";
             this.toolTip1.SetToolTip(this.btnShowHideMap, resources.GetString("btnShowHideMap.ToolTip"));
             this.btnShowHideMap.UseVisualStyleBackColor = true;

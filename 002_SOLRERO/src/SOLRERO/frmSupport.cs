@@ -93,8 +93,8 @@ namespace SOLRERO
                 _mail.From = new MailAddress(txb_Email.Text);
                 // The failure message builds the same recipient string, so the two must be changed
                 // together.
-                _mail.To.Add("to" + CADEARTH91.M.MAINPRODUCTLNAME + "@mail.example");
-                _mail.Subject = CADEARTH91.M.MAINPRODUCTNAME + " " + Functions.GetTranslatedMessage(319 , "");
+                _mail.To.Add("to" + c_Constants.MAINPRODUCTLNAME + "@mail.example");
+                _mail.Subject = c_Constants.MAINPRODUCTNAME + " " + Functions.GetTranslatedMessage(319 , "");
                 string _body = txb_Comments.Text;
                 // The separator is added straight after the comment with no line break before it,
                 // so it continues the user's last line unless the comment already ends with one.
@@ -131,7 +131,7 @@ namespace SOLRERO
             catch
             {
                 lbl_sending.Visible = false;
-                MessageBox.Show(this, Functions.GetTranslatedMessage(357, "Oops!! Your message to the CADEarth support team was not sent. You can send your request by email to ") + "to" + CADEARTH91.M.MAINPRODUCTLNAME + "@mail.example", Functions.GetTranslatedMessage(331, "Sending Failed"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this, Functions.GetTranslatedMessage(357, "Oops!! Your message to the CADEarth support team was not sent. You can send your request by email to ") + "to" + c_Constants.MAINPRODUCTLNAME + "@mail.example", Functions.GetTranslatedMessage(331, "Sending Failed"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
            
         }
@@ -232,8 +232,8 @@ namespace SOLRERO
             this.lbl_support.Text = Functions.GetTranslatedMessage(291, "");
             this.lbl_sending.Text = Functions.GetTranslatedMessage(114, "");
             // The panel text is built from three translated strings, each preceded by
-            // CADEARTH91.M._InfoTitle.
-            this._panel.Text = CADEARTH91.M._InfoTitle + "  " + Functions.GetTranslatedMessage(763, "Support")+  CADEARTH91.M._InfoTitle + Functions.GetTranslatedMessage(764, "Send support request")  + CADEARTH91.M._InfoTitle + Functions.GetTranslatedMessage(765, "Follow the instructions below to send a support request");
+            // c_Constants._InfoTitle.
+            this._panel.Text = c_Constants._InfoTitle + "  " + Functions.GetTranslatedMessage(763, "Support")+  c_Constants._InfoTitle + Functions.GetTranslatedMessage(764, "Send support request")  + c_Constants._InfoTitle + Functions.GetTranslatedMessage(765, "Follow the instructions below to send a support request");
             this.toolTip1.SetToolTip(this.txb_Email, Functions.GetTranslatedMessage(293, ""));
             this.toolTip1.SetToolTip(this.txb_Comments, Functions.GetTranslatedMessage(119, ""));
         }

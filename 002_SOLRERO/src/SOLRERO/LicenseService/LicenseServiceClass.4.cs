@@ -17,85 +17,112 @@ namespace SOLRERO.LicenseService {
     
     public partial class LicenseServiceClass : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        // Delegate fields behind the thirteen events below.
+        private IsLicenseDisabledCompletedEventHandler isLicenseDisabledCompleted;
+        
+        private ValidateSerialCompletedEventHandler validateSerialCompleted;
+        
+        private ActivateCompletedEventHandler activateCompleted;
+        
+        private DeactivateCompletedEventHandler deactivateCompleted;
+        
+        private ActivateRegisterFloatingLicenseCompletedEventHandler activateRegisterFloatingLicenseCompleted;
+        
+        private ActivateDeregisterFloatingLicenseCompletedEventHandler activateDeregisterFloatingLicenseCompleted;
+        
+        private GetLicenseFromProfileCompletedEventHandler getLicenseFromProfileCompleted;
+        
+        private NotifyValidatedCompletedEventHandler notifyValidatedCompleted;
+        
+        private PingLicenseServiceCompletedEventHandler pingLicenseServiceCompleted;
+        
+        private EnableLicenseCompletedEventHandler enableLicenseCompleted;
+        
+        private DisableLicenseCompletedEventHandler disableLicenseCompleted;
+        
+        private GetServerTimeCompletedEventHandler getServerTimeCompleted;
+        
+        private GetCurrentActivationCountCompletedEventHandler getCurrentActivationCountCompleted;
+        
         /// <remarks/>
         public event IsLicenseDisabledCompletedEventHandler IsLicenseDisabledCompleted {
             // Combining into the delegate field lets several handlers subscribe, and each is
             // called on every raise in subscription order; removing a handler that was never added
             // leaves the field unchanged.
-            add { this.c48619827caa705b6dd16e0f5e21f3838 += value; }
-            remove { this.c48619827caa705b6dd16e0f5e21f3838 -= value; }
+            add { this.isLicenseDisabledCompleted += value; }
+            remove { this.isLicenseDisabledCompleted -= value; }
         }
         
         /// <remarks/>
         public event ValidateSerialCompletedEventHandler ValidateSerialCompleted {
-            add { this.c8bbd9902a8b5efafcf9c93cce8b6eb8d += value; }
-            remove { this.c8bbd9902a8b5efafcf9c93cce8b6eb8d -= value; }
+            add { this.validateSerialCompleted += value; }
+            remove { this.validateSerialCompleted -= value; }
         }
         
         /// <remarks/>
         public event ActivateCompletedEventHandler ActivateCompleted {
-            add { this.c959d6f7ab668086b6508ed2e309206b7 += value; }
-            remove { this.c959d6f7ab668086b6508ed2e309206b7 -= value; }
+            add { this.activateCompleted += value; }
+            remove { this.activateCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeactivateCompletedEventHandler DeactivateCompleted {
-            add { this.c6d8e04873f4c2d2579cc93778b727ac7 += value; }
-            remove { this.c6d8e04873f4c2d2579cc93778b727ac7 -= value; }
+            add { this.deactivateCompleted += value; }
+            remove { this.deactivateCompleted -= value; }
         }
         
         /// <remarks/>
         public event ActivateRegisterFloatingLicenseCompletedEventHandler ActivateRegisterFloatingLicenseCompleted {
-            add { this.cf0c9d38f1e4db14ad99cae24afa2ef3e += value; }
-            remove { this.cf0c9d38f1e4db14ad99cae24afa2ef3e -= value; }
+            add { this.activateRegisterFloatingLicenseCompleted += value; }
+            remove { this.activateRegisterFloatingLicenseCompleted -= value; }
         }
         
         /// <remarks/>
         public event ActivateDeregisterFloatingLicenseCompletedEventHandler ActivateDeregisterFloatingLicenseCompleted {
-            add { this.c864d813f7fd61351bb322211276e82de += value; }
-            remove { this.c864d813f7fd61351bb322211276e82de -= value; }
+            add { this.activateDeregisterFloatingLicenseCompleted += value; }
+            remove { this.activateDeregisterFloatingLicenseCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseFromProfileCompletedEventHandler GetLicenseFromProfileCompleted {
-            add { this.c9bb5e6225d31d77fce6d019cd83784d8 += value; }
-            remove { this.c9bb5e6225d31d77fce6d019cd83784d8 -= value; }
+            add { this.getLicenseFromProfileCompleted += value; }
+            remove { this.getLicenseFromProfileCompleted -= value; }
         }
         
         /// <remarks/>
         public event NotifyValidatedCompletedEventHandler NotifyValidatedCompleted {
-            add { this.cbbdfd777b9a9cdedcbcd251c62c80c1a += value; }
-            remove { this.cbbdfd777b9a9cdedcbcd251c62c80c1a -= value; }
+            add { this.notifyValidatedCompleted += value; }
+            remove { this.notifyValidatedCompleted -= value; }
         }
         
         /// <remarks/>
         public event PingLicenseServiceCompletedEventHandler PingLicenseServiceCompleted {
-            add { this.ca053c1b1fe8e3333214327761591dfcc += value; }
-            remove { this.ca053c1b1fe8e3333214327761591dfcc -= value; }
+            add { this.pingLicenseServiceCompleted += value; }
+            remove { this.pingLicenseServiceCompleted -= value; }
         }
         
         /// <remarks/>
         public event EnableLicenseCompletedEventHandler EnableLicenseCompleted {
-            add { this.c65287b302dc21a61bc968af72902636f += value; }
-            remove { this.c65287b302dc21a61bc968af72902636f -= value; }
+            add { this.enableLicenseCompleted += value; }
+            remove { this.enableLicenseCompleted -= value; }
         }
         
         /// <remarks/>
         public event DisableLicenseCompletedEventHandler DisableLicenseCompleted {
-            add { this.c3a164f0156abacb4bae3c0a99f239ef6 += value; }
-            remove { this.c3a164f0156abacb4bae3c0a99f239ef6 -= value; }
+            add { this.disableLicenseCompleted += value; }
+            remove { this.disableLicenseCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetServerTimeCompletedEventHandler GetServerTimeCompleted {
-            add { this.c120ab1434fd496cda9df407bf3b9f5ef += value; }
-            remove { this.c120ab1434fd496cda9df407bf3b9f5ef -= value; }
+            add { this.getServerTimeCompleted += value; }
+            remove { this.getServerTimeCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentActivationCountCompletedEventHandler GetCurrentActivationCountCompleted {
-            add { this.c6fc65e451aa3c69ed4cdb4db59834583 += value; }
-            remove { this.c6fc65e451aa3c69ed4cdb4db59834583 -= value; }
+            add { this.getCurrentActivationCountCompleted += value; }
+            remove { this.getCurrentActivationCountCompleted -= value; }
         }
 
         /// <remarks/>
@@ -125,8 +152,8 @@ namespace SOLRERO.LicenseService {
         public void GetAvailableFloatingLicenseAsync(string accessKey, string computerID, string computerName, object userState) {
             // The callback delegate is built on the first background call and reused by every
             // later one, so no new delegate is allocated per call.
-            if ((this.c3fb46390c83f685fabbab0f88d49bcbe == null)) {
-                this.c3fb46390c83f685fabbab0f88d49bcbe = new System.Threading.SendOrPostCallback(this.OnGetAvailableFloatingLicenseOperationCompleted);
+            if ((this.GetAvailableFloatingLicenseOperationCompleted == null)) {
+                this.GetAvailableFloatingLicenseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAvailableFloatingLicenseOperationCompleted);
             }
             // InvokeAsync returns at once. Completion is posted through the synchronization
             // context captured at this point, so a call started on a UI thread has its completion
@@ -134,7 +161,7 @@ namespace SOLRERO.LicenseService {
             this.InvokeAsync("GetAvailableFloatingLicense", new object[] {
                         accessKey,
                         computerID,
-                        computerName}, this.c3fb46390c83f685fabbab0f88d49bcbe, userState);
+                        computerName}, this.GetAvailableFloatingLicenseOperationCompleted, userState);
         }
 
         /// <summary>
@@ -142,12 +169,12 @@ namespace SOLRERO.LicenseService {
         /// field, the reply and any error are dropped without notice.
         /// </summary>
         private void OnGetAvailableFloatingLicenseOperationCompleted(object arg) {
-            if ((this.c1e17d2f1d40d7b233f46a2265ce82beb != null)) {
+            if ((this.GetAvailableFloatingLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied across unchanged, so a failed
                 // call reaches the handler with Error set rather than as a thrown exception, and
                 // userState lets the handler match this reply to its request.
-                this.c1e17d2f1d40d7b233f46a2265ce82beb(this, new GetAvailableFloatingLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAvailableFloatingLicenseCompleted(this, new GetAvailableFloatingLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -173,12 +200,12 @@ namespace SOLRERO.LicenseService {
         public void FreeFloatingLicenseAsync(string accessKey, string computerID, object userState) {
             // Each operation keeps its own callback field, so this check and the delegate it
             // creates are independent of the other operations.
-            if ((this.c4d00271f10cd5511c54a936bb909175e == null)) {
-                this.c4d00271f10cd5511c54a936bb909175e = new System.Threading.SendOrPostCallback(this.OnFreeFloatingLicenseOperationCompleted);
+            if ((this.FreeFloatingLicenseOperationCompleted == null)) {
+                this.FreeFloatingLicenseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnFreeFloatingLicenseOperationCompleted);
             }
             this.InvokeAsync("FreeFloatingLicense", new object[] {
                         accessKey,
-                        computerID}, this.c4d00271f10cd5511c54a936bb909175e, userState);
+                        computerID}, this.FreeFloatingLicenseOperationCompleted, userState);
         }
 
         /// <summary>
@@ -186,9 +213,9 @@ namespace SOLRERO.LicenseService {
         /// is discarded.
         /// </summary>
         private void OnFreeFloatingLicenseOperationCompleted(object arg) {
-            if ((this.cf53cd464003efbf4efefbf9b05417591 != null)) {
+            if ((this.FreeFloatingLicenseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf53cd464003efbf4efefbf9b05417591(this, new FreeFloatingLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FreeFloatingLicenseCompleted(this, new FreeFloatingLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -211,11 +238,11 @@ namespace SOLRERO.LicenseService {
         public void GetFloatingLicensesInfoAsync(string accessKey, object userState) {
             // The callback is created once per client instance and reused for every later
             // GetFloatingLicensesInfo background call.
-            if ((this.cc2b1aff00fe9f9d7e8fe33bce9fbc7d4 == null)) {
-                this.cc2b1aff00fe9f9d7e8fe33bce9fbc7d4 = new System.Threading.SendOrPostCallback(this.OnGetFloatingLicensesInfoOperationCompleted);
+            if ((this.GetFloatingLicensesInfoOperationCompleted == null)) {
+                this.GetFloatingLicensesInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFloatingLicensesInfoOperationCompleted);
             }
             this.InvokeAsync("GetFloatingLicensesInfo", new object[] {
-                        accessKey}, this.cc2b1aff00fe9f9d7e8fe33bce9fbc7d4, userState);
+                        accessKey}, this.GetFloatingLicensesInfoOperationCompleted, userState);
         }
 
         /// <summary>
@@ -223,9 +250,9 @@ namespace SOLRERO.LicenseService {
         /// receives the same value that the blocking call would return.
         /// </summary>
         private void OnGetFloatingLicensesInfoOperationCompleted(object arg) {
-            if ((this.c5c42654ce56cfb9cde6635178c4fa83c != null)) {
+            if ((this.GetFloatingLicensesInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c5c42654ce56cfb9cde6635178c4fa83c(this, new GetFloatingLicensesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFloatingLicensesInfoCompleted(this, new GetFloatingLicensesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -247,11 +274,11 @@ namespace SOLRERO.LicenseService {
         /// <remarks/>
         public void GetProgramIdsAsync(string accessKey, object userState) {
             // Built lazily on the first call, like the other operations' callbacks.
-            if ((this.c3f41995a97375c6c192edd49dde0433b == null)) {
-                this.c3f41995a97375c6c192edd49dde0433b = new System.Threading.SendOrPostCallback(this.OnGetProgramIdsOperationCompleted);
+            if ((this.GetProgramIdsOperationCompleted == null)) {
+                this.GetProgramIdsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetProgramIdsOperationCompleted);
             }
             this.InvokeAsync("GetProgramIds", new object[] {
-                        accessKey}, this.c3f41995a97375c6c192edd49dde0433b, userState);
+                        accessKey}, this.GetProgramIdsOperationCompleted, userState);
         }
 
         /// <summary>
@@ -259,9 +286,9 @@ namespace SOLRERO.LicenseService {
         /// before the call finished.
         /// </summary>
         private void OnGetProgramIdsOperationCompleted(object arg) {
-            if ((this.cfd7235932bf1efb40c751a83a3d06013 != null)) {
+            if ((this.GetProgramIdsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cfd7235932bf1efb40c751a83a3d06013(this, new GetProgramIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetProgramIdsCompleted(this, new GetProgramIdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -284,11 +311,11 @@ namespace SOLRERO.LicenseService {
         public void GetProgramV5IdsAsync(string accessKey, object userState) {
             // Uses its own callback field; sharing the GetProgramIds callback would route these
             // replies to the wrong completion method.
-            if ((this.cb211520ce53eda6c717cd68b36cf7234 == null)) {
-                this.cb211520ce53eda6c717cd68b36cf7234 = new System.Threading.SendOrPostCallback(this.OnGetProgramV5IdsOperationCompleted);
+            if ((this.GetProgramV5IdsOperationCompleted == null)) {
+                this.GetProgramV5IdsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetProgramV5IdsOperationCompleted);
             }
             this.InvokeAsync("GetProgramV5Ids", new object[] {
-                        accessKey}, this.cb211520ce53eda6c717cd68b36cf7234, userState);
+                        accessKey}, this.GetProgramV5IdsOperationCompleted, userState);
         }
 
         /// <summary>
@@ -296,9 +323,9 @@ namespace SOLRERO.LicenseService {
         /// in its own field.
         /// </summary>
         private void OnGetProgramV5IdsOperationCompleted(object arg) {
-            if ((this.cac0e186dfef7a4534e3435a5c4805ea3 != null)) {
+            if ((this.GetProgramV5IdsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cac0e186dfef7a4534e3435a5c4805ea3(this, new GetProgramV5IdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetProgramV5IdsCompleted(this, new GetProgramV5IdsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -323,11 +350,11 @@ namespace SOLRERO.LicenseService {
         public void ValidateUserAsync(string accessKey, object userState) {
             // Created once and reused, so repeated background validations share one callback
             // delegate.
-            if ((this.c00333fcf21e4f812f545a1b72bb42bc7 == null)) {
-                this.c00333fcf21e4f812f545a1b72bb42bc7 = new System.Threading.SendOrPostCallback(this.OnValidateUserOperationCompleted);
+            if ((this.ValidateUserOperationCompleted == null)) {
+                this.ValidateUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnValidateUserOperationCompleted);
             }
             this.InvokeAsync("ValidateUser", new object[] {
-                        accessKey}, this.c00333fcf21e4f812f545a1b72bb42bc7, userState);
+                        accessKey}, this.ValidateUserOperationCompleted, userState);
         }
 
         /// <summary>
@@ -335,11 +362,11 @@ namespace SOLRERO.LicenseService {
         /// nothing if the field holds no delegate.
         /// </summary>
         private void OnValidateUserOperationCompleted(object arg) {
-            if ((this.cb297b1829474ca2a6492981be212dea3 != null)) {
+            if ((this.ValidateUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The integer reply, any error, the cancellation flag and the caller's userState
                 // are handed to the handler together in one ValidateUserCompletedEventArgs.
-                this.cb297b1829474ca2a6492981be212dea3(this, new ValidateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ValidateUserCompleted(this, new ValidateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -1,0 +1,28 @@
+namespace SOLRERO.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.6.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        // Read from the applicationSettings section "SOLRERO.Properties.Settings" of the running
+        // program's .config file; the default below applies when the file does not set it.
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.zalbezo.example/LicenseService/Service.asmx")]
+        public string CADEARTH91_LicenseService_LicenseServiceClass {
+            get {
+                return ((string)(this["CADEARTH91_LicenseService_LicenseServiceClass"]));
+            }
+        }
+    }
+}
