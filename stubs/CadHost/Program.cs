@@ -24,7 +24,7 @@ namespace CadHost
         [STAThread]
         static int Main(string[] args)
         {
-            if (args.Length > 0 && args[0].StartsWith("/"))
+            if (args.Length > 0 && (args[0] == "/product" || args[0] == "/b"))
             {
                 Console.WriteLine("CAD host started with: " + string.Join(" ", args));
                 return 0;
@@ -138,6 +138,15 @@ namespace CadHost
             }
             if (value is Symbol)
                 value = ((Symbol)value).Name;
+            if (value is object[] && type == typeof(object))
+            {
+                // A list of reals or of strings travels as a typed safe array, any other as variants.
+                object[] items = (object[])value;
+                if (items.Length > 0 && items.All(v => v is int || v is double))
+                    return Convert(value, typeof(double[]));
+                if (items.Length > 0 && items.All(v => v is string))
+                    return Convert(value, typeof(string[]));
+            }
             if (type == typeof(object) || type.IsInstanceOfType(value))
                 return value;
             if (value is bool && type != typeof(bool))

@@ -22,7 +22,9 @@ run=$(mkdir -p "$1/services" && cd "$1/services" && pwd)
 
 if [ "$action" = stop ]; then
   if [ -f "$run/services.pid" ]; then
-    kill "$(cat "$run/services.pid")" 2>/dev/null || true
+    pid=$(cat "$run/services.pid")
+    kill "$pid" 2>/dev/null || true
+    while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done
     rm -f "$run/services.pid"
   fi
   exit 0

@@ -503,6 +503,202 @@ namespace SOLRERO
         }
 
         /// <summary>
+        /// The Google Earth path of CE_GetPolygonImage: captures the drawing rectangle xmin/ymin to
+        /// xmax/ymax (drawing coordinates), grown by marginPercent on each side, from the Google Earth
+        /// render window and writes it to fileName in imageFormat. The image has the ground
+        /// resolution of map tiles at zoomLevel; when the rectangle needs more pixels than the
+        /// render window holds, it is captured view by view (each framed straight down and waited
+        /// for up to waitSeconds) and the views are put together, with a progress bar when
+        /// showPercentBar is 1. screenFactor is the number of screen pixels per window unit.
+        /// skewImage 1 turns the image to the drawing's axes; otherwise it stays north up.
+        /// The image is made grey when convertToGrayScale is 1, carries the demo watermark when
+        /// watermark is true, and goes through ProcessEnhancedImage when enhanceImage is true.
+        /// Returns the georeference in the layout of the map-tile path: [0], [1] lower-left and [2],
+        /// [3] upper-right corner in drawing coordinates, [4] width and [5] height in pixels, [6]
+        /// resolution, [7] rotation in radians; null without Google Earth, when the progress bar
+        /// is aborted, or after a message when the capture fails.
+        /// </summary>
+        public double[] GetPolygonGEImage(int zoomLevel, string fileName, int convertToGrayScale, string imageFormat, double marginPercent,
+                                          double xminUTM, double yminUTM, double xmaxUTM, double ymaxUTM, double screenFactor, int skewImage,
+                                          int showPercentBar, double waitSeconds, bool watermark, bool enhanceImage)
+        {
+            if (m_geApp == null) return null;
+
+            frmProgressBar progress = null;
+            Bitmap capture = null;
+            try
+            {
+                double mx = (xmaxUTM - xminUTM) * marginPercent / 100.0;
+                double my = (ymaxUTM - yminUTM) * marginPercent / 100.0;
+                CPointXY bl = new CPointXY(xminUTM - mx, yminUTM - my);
+                CPointXY tl = new CPointXY(xminUTM - mx, ymaxUTM + my);
+                CPointXY tr = new CPointXY(xmaxUTM + mx, ymaxUTM + my);
+                CPointXY br = new CPointXY(xmaxUTM + mx, yminUTM - my);
+                CPointXY[] dwgCorners = { bl, tl, tr, br };
+                PointLatLng[] corners = new PointLatLng[4];
+                double minLat = double.MaxValue, minLng = double.MaxValue, maxLat = double.MinValue, maxLng = double.MinValue;
+                for (int i = 0; i < 4; i++)
+                {
+                    double lon = 0, lat = 0;
+                    internUTMtoWGS(dwgCorners[i].X, dwgCorners[i].Y, ref lon, ref lat, true);
+                    corners[i] = new PointLatLng(lat, lon);
+                    minLat = Math.Min(minLat, lat); maxLat = Math.Max(maxLat, lat);
+                    minLng = Math.Min(minLng, lon); maxLng = Math.Max(maxLng, lon);
+                }
+                RectLatLng area = RectLatLng.FromLTRB(minLng, maxLat, maxLng, minLat);
+
+                // Degrees per image pixel: a map tile of 256 pixels spans 360 / 2^zoom degrees of
+                // longitude, and a pixel's height in latitude shrinks with the cosine of the latitude.
+                double degLngPerPixel = 360.0 / (256 * Math.Pow(2, zoomLevel));
+                double degLatPerPixel = degLngPerPixel * Math.Cos(area.LocationMiddle.Lat * Math.PI / 180);
+                int width = Math.Max(1, (int)Math.Ceiling(area.WidthLng / degLngPerPixel));
+                int height = Math.Max(1, (int)Math.Ceiling(area.HeightLat / degLatPerPixel));
+                // Position in the image of a point: x from the west side, y from the north side.
+                Func<PointLatLng, PointF> toPixel = p => new PointF((float)((p.Lng - area.Lng) / degLngPerPixel), (float)((area.Lat - p.Lat) / degLatPerPixel));
+
+                RECT render;
+                GetGERenderScreenTLRB(out render);
+                Rectangle renderRect = new Rectangle((int)(render.Left * screenFactor), (int)(render.Top * screenFactor),
+                                                     (int)((render.Right - render.Left) * screenFactor), (int)((render.Bottom - render.Top) * screenFactor));
+                int nx = (int)Math.Ceiling((double)width / renderRect.Width);
+                int ny = (int)Math.Ceiling((double)height / renderRect.Height);
+
+                if (showPercentBar == 1)
+                {
+                    progress = new frmProgressBar(Functions.GetTranslatedMessage(329, "Please wait.."), 0, nx * ny, 1);
+                    progress.TopMost = true;
+                    progress.Show();
+                }
+
+                capture = new Bitmap(width, height, PixelFormat.Format32bppArgb);
+                using (Graphics g = Graphics.FromImage(capture))
+                {
+                    EARTHLib.CameraInfoGE cam = m_geApp.GetCamera(1);
+                    for (int j = 0; j < ny; j++)
+                    {
+                        for (int i = 0; i < nx; i++)
+                        {
+                            // Each view is framed on its part of the area, and its capture is placed
+                            // by the extents Google Earth really shows.
+                            RectLatLng part = new RectLatLng(area.Lat - j * renderRect.Height * degLatPerPixel, area.Lng + i * renderRect.Width * degLngPerPixel,
+                                                             renderRect.Width * degLngPerPixel, renderRect.Height * degLatPerPixel);
+                            SetLookAtFromRect(ref part, ref cam, waitSeconds);
+                            RectLatLng view;
+                            GetLatLonWHViewExtents(out view);
+
+                            // The progress bar is out of the way while the screen is copied.
+                            if (progress != null)
+                            {
+                                if (progress.IsDisposed || progress.DialogResult == DialogResult.Abort)
+                                    return null;
+                                progress.Hide();
+                                WaitSeconds(0.2);
+                            }
+                            using (Bitmap shot = CaptureOuterRectangle(renderRect, m_geApp.GetRenderHwnd()))
+                            {
+                                PointF viewTopLeft = toPixel(view.LocationTopLeft);
+                                g.DrawImage(shot, new RectangleF(viewTopLeft.X, viewTopLeft.Y, (float)(view.WidthLng / degLngPerPixel), (float)(view.HeightLat / degLatPerPixel)));
+                            }
+                            if (progress != null)
+                            {
+                                progress.Show();
+                                progress.PerformStep();
+                                Application.DoEvents();
+                            }
+                        }
+                    }
+                }
+
+                Bitmap result;
+                double[] imgdat = new double[8];
+                if (skewImage == 1)
+                {
+                    // The image follows the drawing's axes: a matrix takes each of its pixels to the
+                    // captured pixel under it, and the capture is drawn through its inverse.
+                    PointF mTL = toPixel(corners[1]);
+                    PointF mTR = toPixel(corners[2]);
+                    PointF mBL = toPixel(corners[0]);
+                    int w = Math.Max(1, (int)Math.Round(Math.Sqrt((mTR.X - mTL.X) * (mTR.X - mTL.X) + (mTR.Y - mTL.Y) * (mTR.Y - mTL.Y))));
+                    int h = Math.Max(1, (int)Math.Round(Math.Sqrt((mBL.X - mTL.X) * (mBL.X - mTL.X) + (mBL.Y - mTL.Y) * (mBL.Y - mTL.Y))));
+                    result = new Bitmap(w, h);
+                    using (Graphics g = Graphics.FromImage(result))
+                    using (System.Drawing.Drawing2D.Matrix toCapture = new System.Drawing.Drawing2D.Matrix((mTR.X - mTL.X) / w, (mTR.Y - mTL.Y) / w, (mBL.X - mTL.X) / h, (mBL.Y - mTL.Y) / h, mTL.X, mTL.Y))
+                    {
+                        toCapture.Invert();
+                        g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                        g.Transform = toCapture;
+                        g.DrawImage(capture, 0, 0, capture.Width, capture.Height);
+                    }
+                    imgdat[0] = bl.X; imgdat[1] = bl.Y; imgdat[2] = tr.X; imgdat[3] = tr.Y;
+                    imgdat[7] = 0;
+                }
+                else
+                {
+                    // North up: the corners of the latitude/longitude box in drawing coordinates,
+                    // turned by the angle of its bottom side.
+                    result = capture;
+                    capture = null;
+                    double xBL = 0, yBL = 0, xBR = 0, yBR = 0, xTR = 0, yTR = 0;
+                    WGS84toUTM(area.Left, area.Bottom, ref xBL, ref yBL, true);
+                    WGS84toUTM(area.Right, area.Bottom, ref xBR, ref yBR, true);
+                    WGS84toUTM(area.Right, area.Top, ref xTR, ref yTR, true);
+                    imgdat[0] = xBL; imgdat[1] = yBL; imgdat[2] = xTR; imgdat[3] = yTR;
+                    imgdat[7] = Math.Atan2(yBR - yBL, xBR - xBL);
+                }
+
+                using (result)
+                {
+                    if (convertToGrayScale == 1)
+                        ConvertBitmapToGrayScale(result);
+                    if (watermark)
+                        Functions.TextWaterMark(result, Functions.GetTranslatedMessage(501, "NSE data only for demonstration"));
+                    switch (imageFormat.ToUpperInvariant())
+                    {
+                        case "BMP": result.Save(fileName, ImageFormat.Bmp); break;
+                        case "JPG":
+                        case "JPEG": result.Save(fileName, ImageFormat.Jpeg); break;
+                        case "TIF":
+                        case "TIFF": result.Save(fileName, ImageFormat.Tiff); break;
+                        case "GIF": result.Save(fileName, ImageFormat.Gif); break;
+                        default: result.Save(fileName, ImageFormat.Png); break;
+                    }
+                    imgdat[4] = result.Width;
+                    imgdat[5] = result.Height;
+                    imgdat[6] = result.HorizontalResolution;
+                    Bitmap final = result;
+                    ProcessEnhancedImage(enhanceImage, fileName, imageFormat.ToLowerInvariant(), zoomLevel, ref final, ref imgdat);
+                }
+                return imgdat;
+            }
+            catch (Exception ex)
+            {
+                using (Form frmTop = new Form { TopMost = true })
+                    MessageBox.Show(frmTop, ex.Message, MESSAGEBOX_CAPTION, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+            }
+            finally
+            {
+                if (progress != null && !progress.IsDisposed)
+                    progress.Close();
+                if (capture != null)
+                    capture.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Writes the map image of the latitude/longitude box (top latitude, left longitude, height
+        /// and width in degrees) at zoomLevel to ddxFileName through the georeference form, and
+        /// returns the box the image covers with its size (frmGeoRefDWG.SaveDDXFile); null when the
+        /// form is missing or disposed, or the image can't be written.
+        /// </summary>
+        public double[] CE_SaveDDXFile(double latmax, double lonmin, double heightLat, double widthLng, int zoomLevel, string ddxFileName, int hWnd)
+        {
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return null;
+
+            return m_frmGeoRefDWG.SaveDDXFile(latmax, lonmin, heightLat, widthLng, zoomLevel, ddxFileName, hWnd);
+        }
+
+        /// <summary>
         /// Maps Lisp integers to the provider and image-mode enums: provider 0 to 3 gives Google,
         /// Bing, ESRI or Mapbox, and mode 0 to 2 gives Satellite, Map or Hybrid. For example, (1,
         /// 2) selects Bing with Hybrid. Any other number returns 0 without changing the form.
@@ -566,6 +762,26 @@ namespace SOLRERO
             {
                 return "";
             }
+        }
+
+        /// <summary>
+        /// Image import options for the polygon the host passes as flat x,y values. Without
+        /// georeference parameters from the caller the current ones (CE_GetGeoRefParams) go to the
+        /// form's preview. Returns the form's LispString on OK, otherwise an empty string.
+        /// </summary>
+        public string CE_ImportImageFromGEOptions(string dwgPath, int intHwnd, int insertImage, double screenScale,
+            object objPolygonCoords, int polygonColorIndex, object objGeoRefParams = null)
+        {
+            double[] geoRefParams = objGeoRefParams == null ? CE_GetGeoRefParams() : (double[])objGeoRefParams;
+            frmImportImageGEOptions dlg = new frmImportImageGEOptions(dwgPath, insertImage != 0, screenScale, polygonColorIndex,
+                (double[])objPolygonCoords, geoRefParams);
+
+            ShowOptionsDialog(dlg, intHwnd);
+
+            if (dlg.DialogResult == DialogResult.OK)
+                return dlg.LispString;
+
+            return "";
         }
 
         public int CE_CheckLicense(int feature, int intHwnd)
@@ -739,6 +955,39 @@ namespace SOLRERO
         }
 
         /// <summary>
+        /// Surface or mesh options. With checkLicense non-zero the licence check runs first, and
+        /// anything but a valid licence returns an empty string without showing the form. The
+        /// form is kept in the field CE_SetMeshRotation writes to. A select button hides it
+        /// instead of closing it, and the request goes back as the action's name (SelectPt,
+        /// SelectAngle, SelectClosedPolyline, SelectOpenPolyline); the next call shows that same
+        /// form again with its values, otherwise a new form is made. OK returns the LispString, a
+        /// plain cancel an empty string.
+        /// </summary>
+        public string CE_ImportPolygonMeshFromGEOptions(int intHwnd, int checkLicense, int insertMesh = 0)
+        {
+            if (checkLicense != 0 && CE_GetLicense(intHwnd, 1) != 0)
+                return "";
+
+            if (c22686ae9c8261e6815d7f15c4edc601f == null || c22686ae9c8261e6815d7f15c4edc601f.IsDisposed
+                || c22686ae9c8261e6815d7f15c4edc601f.FormAction == FormAction.None)
+            {
+                c22686ae9c8261e6815d7f15c4edc601f = new frmPolygonSurfaceOptions(this, insertMesh != 0);
+            }
+            // Cleared so that closing the re-shown form with its window button is a plain cancel.
+            c22686ae9c8261e6815d7f15c4edc601f.FormAction = FormAction.None;
+
+            ShowOptionsDialog(c22686ae9c8261e6815d7f15c4edc601f, intHwnd);
+
+            if (c22686ae9c8261e6815d7f15c4edc601f.DialogResult == DialogResult.OK)
+                return c22686ae9c8261e6815d7f15c4edc601f.LispString;
+
+            if (c22686ae9c8261e6815d7f15c4edc601f.FormAction != FormAction.None)
+                return c22686ae9c8261e6815d7f15c4edc601f.FormAction.ToString();
+
+            return "";
+        }
+
+        /// <summary>
         /// Sets Rotation on the object in this field when it exists and is not disposed; otherwise
         /// it returns 0 and nothing changes.
         /// </summary>
@@ -790,6 +1039,20 @@ namespace SOLRERO
             // Passes the handle and flag through unchanged and returns that call's integer result
             // as it is.
             return ShowWindow(intHwnd, flag);
+        }
+
+        // SetWindowPos insert-after handles that put a window into, or take it out of, the
+        // top-most band.
+        private static readonly IntPtr HWND_TOPMOST = new IntPtr(-1);
+        private static readonly IntPtr HWND_NOTOPMOST = new IntPtr(-2);
+
+        /// <summary>
+        /// Makes the window top-most, or with topMost 0 an ordinary window again, keeping its size
+        /// and position.
+        /// </summary>
+        public void CE_SetTopMostWindow(int hwnd, int topMost)
+        {
+            SetWindowPos(new IntPtr(hwnd), topMost != 0 ? HWND_TOPMOST : HWND_NOTOPMOST, 0, 0, 0, 0, SWP_NOSIZE | SWP_NOMOVE);
         }
 
         /// <summary>

@@ -342,6 +342,16 @@ namespace SOLRERO
             return true;
         }
 
+        /// <summary>
+        /// When the installed viewer is 64-bit, which the add-in can't drive, says so and offers to
+        /// install the compatible version (DownloadGEMsg); otherwise does nothing.
+        /// </summary>
+        public void CE_ShowGE64bitWarning()
+        {
+            if (Is64bitGE())
+                DownloadGEMsg(Functions.GetTranslatedMessage(1997, A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(18320)), -1);
+        }
+
         private static Boolean FileInODBCFormat(String filename)
         {
             // Takes an install directory and appends a backslash if one is missing, then the
@@ -465,6 +475,11 @@ namespace SOLRERO
                 return false;
             }
                 return true;
+        }
+
+        public int CE_DownloadGEMsg(string msg, int hWnd)
+        {
+            return DownloadGEMsg(msg, hWnd) ? 1 : 0;
         }
 
         static Boolean GetGEInstallVersion(out int major, out int minor, out int build, out int patch)

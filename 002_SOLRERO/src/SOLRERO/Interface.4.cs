@@ -159,6 +159,133 @@ namespace SOLRERO
             return res;
         }
 
+        /// <summary>
+        /// Terrain heights from the Cesium page for a flat array of latitude, longitude pairs in
+        /// degrees: one height per pair, above the geoid, or null when the wait form was canceled or
+        /// the sampling failed.
+        /// </summary>
+        public double[] CE_GetTerrainPointsElevations(object latlonCoords, int hWnd)
+        {
+            double[] coords = (double[])latlonCoords;
+            // The page takes radians.
+            double D2R = Math.PI / 180;
+            Cesium.TerrainPoint[] tps = new Cesium.TerrainPoint[coords.Length / 2];
+            for (int i = 0; i < tps.Length; i++)
+            {
+                tps[i] = new Cesium.TerrainPoint();
+                tps[i].lat = coords[2 * i] * D2R;
+                tps[i].lon = coords[2 * i + 1] * D2R;
+            }
+
+            if (!Cesium.TerrainPoints.GetTerrainPointsElevations(ref tps, hWnd))
+                return null;
+
+            double[] heights = new double[tps.Length];
+            for (int i = 0; i < tps.Length; i++)
+                heights[i] = tps[i].h;
+            return heights;
+        }
+
+        /// <summary>
+        /// Terrain heights from the elevation web service (settings ElevationServiceUrl and
+        /// ElevationServiceApiKey) for a flat array of longitude, latitude pairs in degrees, one
+        /// height per pair in the order given; null when the wait form was canceled or a request
+        /// failed (ElevationRequest has then shown why). The pairs go in batches, each posted by an
+        /// ElevationRequest on a worker thread while this thread keeps the wait form responsive;
+        /// the batches' heights are put back together by their first pair's index. bilinear
+        /// interpolates between the service's grid nodes instead of snapping to the nearest one,
+        /// showBathymetry asks for the source with sea-floor depths, and showSource lists the
+        /// sources and resolutions that answered.
+        /// </summary>
+        public double[] CE_GetGPXZTerrainPointsElevations(object lonlatCoords, bool bilinear, bool showBathymetry, bool showSource, int hWnd)
+        {
+            // Pairs sent in one request.
+            const int batchSize = 100;
+            double[] coords = (double[])lonlatCoords;
+            int nPoints = coords.Length / 2;
+            System.Collections.Generic.List<Tuple<int, System.Collections.Generic.List<double>>> values = new System.Collections.Generic.List<Tuple<int, System.Collections.Generic.List<double>>>();
+            System.Collections.Generic.Dictionary<string, System.Collections.Generic.HashSet<string>> resolutions = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.HashSet<string>>();
+
+            try
+            {
+                string url = Properties.Settings.Default.ElevationServiceUrl;
+                string apiKey = Properties.Settings.Default.ElevationServiceApiKey;
+
+                DisplayWaitFrm(Functions.GetTranslatedMessage(1839, "Reading terrain points elevations.") + "\n" + Functions.GetTranslatedMessage(329, "Please wait.."), hWnd, true);
+                for (int first = 0; first < nPoints; first += batchSize)
+                {
+                    // Locations are "lat,lon" pairs joined by '|', with '.' decimals.
+                    System.Text.StringBuilder locations = new System.Text.StringBuilder();
+                    for (int i = first; i < Math.Min(first + batchSize, nPoints); i++)
+                    {
+                        if (i > first)
+                            locations.Append('|');
+                        locations.Append(coords[2 * i + 1].ToString("R", System.Globalization.CultureInfo.InvariantCulture));
+                        locations.Append(',');
+                        locations.Append(coords[2 * i].ToString("R", System.Globalization.CultureInfo.InvariantCulture));
+                    }
+
+                    ElevationRequest request = new ElevationRequest();
+                    request.Url = url;
+                    request.ApiKey = apiKey;
+                    request.DataSource = showBathymetry ? "bathymetry" : "terrain";
+                    request.Snap = bilinear ? "false" : "true";
+                    request.RecordDataSource = showSource;
+                    request.RetrievedHeightResolutions = resolutions;
+                    request.Values = values;
+                    request.AppWindow = hWnd == -1 ? null : GetAcadWindow(hWnd);
+                    request.RetrievingJob = true;
+
+                    int batchIndex = first;
+                    string batchLocations = locations.ToString();
+                    int valuesBefore = values.Count;
+                    new System.Threading.Thread(() => request.GetElevationValues(batchIndex, batchLocations)) { IsBackground = true }.Start();
+
+                    while (request.RetrievingJob)
+                    {
+                        WaitSeconds(0.1);
+                        if (IsWaitFrmCanceled())
+                        {
+                            CloseWaitFrm();
+                            return null;
+                        }
+                    }
+
+                    // A failed request has shown its message and added nothing.
+                    if (values.Count == valuesBefore)
+                    {
+                        CloseWaitFrm();
+                        return null;
+                    }
+                }
+                CloseWaitFrm();
+            }
+            catch (Exception ex)
+            {
+                CloseWaitFrm();
+                using (Form frmTop = new Form { TopMost = true })
+                    MessageBox.Show(hWnd == -1 ? frmTop : GetAcadWindow(hWnd), Functions.GetTranslatedMessage(1838, "Error calculating terrain point elevations:") + " " + ex.Message, MESSAGEBOX_CAPTION);
+                return null;
+            }
+
+            values.Sort((a, b) => a.Item1.CompareTo(b.Item1));
+            System.Collections.Generic.List<double> heights = new System.Collections.Generic.List<double>();
+            foreach (Tuple<int, System.Collections.Generic.List<double>> batch in values)
+                heights.AddRange(batch.Item2);
+            if (heights.Count != nPoints)
+                return null;
+
+            if (showSource && resolutions.Count > 0)
+            {
+                System.Text.StringBuilder sources = new System.Text.StringBuilder();
+                foreach (System.Collections.Generic.KeyValuePair<string, System.Collections.Generic.HashSet<string>> source in resolutions)
+                    sources.AppendLine(source.Key + ": " + string.Join(", ", source.Value) + " m");
+                using (Form frmTop = new Form { TopMost = true })
+                    MessageBox.Show(hWnd == -1 ? frmTop : GetAcadWindow(hWnd), sources.ToString(), MESSAGEBOX_CAPTION);
+            }
+            return heights.ToArray();
+        }
+
         public void CE_DisplayWaitFrm(string message, int hWnd = -1)
         {
             DisplayWaitFrm(message, hWnd);
@@ -461,6 +588,47 @@ namespace SOLRERO
             m_gpsGridParameters.LoadFromId(datum);     
             c6104558f638bd192bab8b5ac90cb6dd2 = m_gpsGridParameters;            
         }
+
+        /// <summary>
+        /// Counterpart of CE_DefineUTM: drops the drawing grid, so conversions throw the
+        /// "coordinate system not defined" message until CE_SetGeoRefParams or CE_DefineUTM loads
+        /// one again. The georeference values are kept.
+        /// </summary>
+        public void CE_CloseUTM()
+        {
+            m_gpsGridParameters = null;
+            c6104558f638bd192bab8b5ac90cb6dd2 = null;
+        }
+
+        /// <summary>
+        /// Drops the WGS84 grid and the projection object; initGPS creates them again on the next
+        /// conversion.
+        /// </summary>
+        public void CE_CloseWGS84()
+        {
+            m_gpsGEGridParameters = null;
+            cd896bd2902d5eeea0c533f9194b560e8 = null;
+            m_gpsProjection = null;
+        }
+
+        /// <summary>
+        /// True when the toolkit can load a grid for the EPSG id: loading leaves Id 0 for an id it
+        /// doesn't know, and a failure to load counts as unknown too. The drawing grid is not
+        /// touched.
+        /// </summary>
+        public bool CE_ValidEPSG(int EPSG)
+        {
+            try
+            {
+                GpsGridParametersClass grid = new GpsGridParametersClass();
+                grid.LoadFromId(EPSG);
+                return grid.Id != 0;
+            }
+            catch
+            {
+                return false;
+            }
+        }
         public string WGS84toUTM(double longitude, double latitude)
         {
             double xUTM = 0, yUTM = 0;
@@ -534,6 +702,20 @@ namespace SOLRERO
                 fact = oGpsUtil.ConvertUnits(m_gpsGridParameters.Units, oGpsConstant.GPS_PROJECTION_UNITS_M, fact);
             }
             return fact;
+        }
+
+        /// <summary>
+        /// The toolkit's units code of the drawing grid, the code CE_GetGridToMFact converts from;
+        /// the metre code when no grid exists, matching that method's factor of 1.
+        /// </summary>
+        public int CE_GetGridUnitsCode()
+        {
+            if (m_gpsGridParameters == null)
+            {
+                GpsConstants oGpsConstant = new GpsConstantsClass();
+                return oGpsConstant.GPS_PROJECTION_UNITS_M;
+            }
+            return m_gpsGridParameters.Units;
         }
 
         /// <summary>
@@ -670,6 +852,31 @@ namespace SOLRERO
         }
 
         /// <summary>
+        /// Drawing coordinates (drawingCoords true) or drawing-grid coordinates to WGS84, through
+        /// internUTMtoWGS, returned as [lat, lon] like CE_UTMGEtoLatLon (CE_UTMtoWGS84Array gives
+        /// [lon, lat]).
+        /// </summary>
+        public double[] CE_UTMtoLatLonGE(double xUTM, double yUTM, bool drawingCoords)
+        {
+            double lon = 0, lat = 0;
+            internUTMtoWGS(xUTM, yUTM, ref lon, ref lat, drawingCoords);
+            return new double[] { lat, lon };
+        }
+
+        /// <summary>
+        /// Inverse of CE_UTMGEtoLatLon: projects WGS84 into the zone grid chosen by
+        /// CE_SetGEZoneGridParameters and returns [easting, northing].
+        /// </summary>
+        public double[] CE_LatLonGEtoUTMGE(double lat, double lng)
+        {
+            CheckUTMGPS();
+            m_gpsProjection.Latitude = lat;
+            m_gpsProjection.Longitude = lng;
+            m_gpsProjection.TransformGrid(ref cd896bd2902d5eeea0c533f9194b560e8, ref c92e2806fa91a716c93f871c91f7a22be);
+            return new double[] { m_gpsProjection.Easting, m_gpsProjection.Northing };
+        }
+
+        /// <summary>
         /// Path of the viewer executable, or "" when none is found: googleearth.exe in the folder
         /// named by CADEARTH_PAK_GXGE_INSTALL_DIR or else CADEARTH_PAK_INSTALL_DIR (the folders
         /// DownloadGEMsg checks), then the install folders WhichBrowser knows under Program Files
@@ -702,6 +909,11 @@ namespace SOLRERO
             return "";
         }
 
+        public string CE_GetGEPath()
+        {
+            return GetGEECPath();
+        }
+
         /// <summary>
         /// Returns 0 when no viewer the add-in can drive is installed: GetGEECPath finds no
         /// executable, the executable is 64-bit (Is64bitGE), or the installed version cannot be read
@@ -713,6 +925,11 @@ namespace SOLRERO
             if (GetGEECPath() == "" || Is64bitGE() || !GetGEInstallVersion(out major, out minor, out build, out patch))
                 return 0;
             return major;
+        }
+
+        public int CE_CheckGEVersion()
+        {
+            return checkGEECVersion();
         }
 
         /// <summary>

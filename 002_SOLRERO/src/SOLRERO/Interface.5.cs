@@ -62,6 +62,9 @@ namespace SOLRERO
         [DllImport("user32.dll")]
         private static extern bool GetWindowRect(HandleRef hWnd, out RECT lpRect);
 
+        [DllImport("user32.dll")]
+        private static extern bool EnableWindow(IntPtr hWnd, bool bEnable);
+
         /// <summary>
         /// Get the Z coordinate from a default point of the GE window. it is based in a default camara view and may be used to calibrate the ortogonal view
         /// </summary>
@@ -282,6 +285,74 @@ namespace SOLRERO
         }
 
         /// <summary>
+        /// Points the Google Earth camera straight down (tilt and azimuth 0) at latitude/longitude
+        /// from a range that frames a view of degwView by deghView metres: 1.6 times the smaller
+        /// side, or 200 m when a side is 0, as CE_SetKmlView does. It then waits up to waitSeconds
+        /// for the view to load, behind the wait form owned by Hwnd when displayMessage is 1.
+        /// Returns a ReturnCodeEnum: success, or failure when no application is attached or
+        /// Google Earth refuses the camera.
+        /// </summary>
+        public int CE_SetView(double latitude, double longitude, double degwView, double deghView, int waitSeconds, int displayMessage, int Hwnd)
+        {
+            if (m_geApp == null)
+            {
+                return (int)ReturnCodeEnum.failure;
+            }
+
+            double range;
+            if (degwView == 0 || deghView == 0)
+            {
+                range = 200;
+            }
+            else
+            {
+                range = Math.Min(degwView, deghView) * 1.6;
+            }
+
+            if (displayMessage == 1)
+            {
+                DisplayWaitFrm(Functions.GetTranslatedMessage(329, "Please wait.."), Hwnd, false);
+            }
+
+            try
+            {
+                CameraInfoGE cam = m_geApp.GetCamera(1);
+                cam.FocusPointLatitude = latitude;
+                cam.FocusPointLongitude = longitude;
+                cam.FocusPointAltitude = 0;
+                cam.FocusPointAltitudeMode = AltitudeModeGE.RelativeToGroundAltitudeGE;
+                cam.Range = range;
+                cam.Tilt = 0;
+                cam.Azimuth = 0;
+                // Speed 5 moves the camera at once.
+                m_geApp.SetCamera(cam, 5);
+                WaitForGELoadCompleted(waitSeconds);
+            }
+            catch
+            {
+                return (int)ReturnCodeEnum.failure;
+            }
+            finally
+            {
+                if (displayMessage == 1)
+                {
+                    CloseWaitFrm();
+                }
+            }
+
+            return (int)ReturnCodeEnum.success;
+        }
+
+        /// <summary>
+        /// CE_SetView for a point given in drawing coordinates, converted to WGS84 first.
+        /// </summary>
+        public int CE_SetViewUTM(double xUTM, double yUTM, double wView, double hView, int waitSeconds, int displayMessage, int intHwnd)
+        {
+            double[] lonLat = CE_UTMtoWGS84Array(xUTM, yUTM, true);
+            return CE_SetView(lonLat[1], lonLat[0], wView, hView, waitSeconds, displayMessage, intHwnd);
+        }
+
+        /// <summary>
         /// Return the extension (left up corner, width and height) of the current view of the GoogleEarth render.
         /// </summary>
         /// <returns>Retun: An array that containg the left-up corner, the width and height of the view ractangle.</returns>
@@ -323,6 +394,105 @@ namespace SOLRERO
         }
 
         /// <summary>
+        /// Shows (1) or hides (0) Google Earth's terrain layer, then waits up to waitSeconds for the
+        /// view to load again. Does nothing while no application is attached.
+        /// </summary>
+        public void CE_SetTerrainLayerVisibility(int visible, double waitSeconds)
+        {
+            SetGELayerVisibility("Terrain", visible, waitSeconds);
+        }
+
+        /// <summary>
+        /// 1 when the terrain layer is shown, 0 when hidden, -1 without an application.
+        /// </summary>
+        public int CE_GetTerrainLayerVisibility()
+        {
+            return GetGELayerVisibility("Terrain");
+        }
+
+        /// <summary>
+        /// Shows (1) or hides (0) the 3D buildings layer, then waits up to waitSeconds for the view
+        /// to load again. Does nothing while no application is attached.
+        /// </summary>
+        public void CE_Set3DBuildingVisibility(int visible, double waitSeconds)
+        {
+            SetGELayerVisibility("3D Buildings", visible, waitSeconds);
+        }
+
+        /// <summary>
+        /// 1 when the 3D buildings layer is shown, 0 when hidden, -1 without an application.
+        /// </summary>
+        public int CE_Get3DBuildingVisibility()
+        {
+            return GetGELayerVisibility("3D Buildings");
+        }
+
+        /// <summary>
+        /// The factor Google Earth multiplies terrain heights by (1: none); -1 without an
+        /// application.
+        /// </summary>
+        public double CE_GetElevationExaggeration()
+        {
+            if (m_geApp == null)
+            {
+                return -1;
+            }
+
+            return m_geApp.ElevationExaggeration;
+        }
+
+        public void CE_SetElevationExaggeration(double factor)
+        {
+            if (m_geApp == null)
+            {
+                return;
+            }
+
+            m_geApp.ElevationExaggeration = factor;
+        }
+
+        /// <summary>
+        /// Sets the Visibility of the Google Earth layer of that name, when there is one, and waits
+        /// up to waitSeconds for the view to load again.
+        /// </summary>
+        private void SetGELayerVisibility(string layerName, int visible, double waitSeconds)
+        {
+            if (m_geApp == null)
+            {
+                return;
+            }
+
+            FeatureGE layer = m_geApp.GetFeatureByName(layerName);
+            if (layer == null)
+            {
+                return;
+            }
+
+            layer.Visibility = visible;
+            WaitForGELoadCompleted(waitSeconds);
+        }
+
+        /// <summary>
+        /// The Visibility of the Google Earth layer of that name; -1 without an application or
+        /// such a layer.
+        /// </summary>
+        private int GetGELayerVisibility(string layerName)
+        {
+            if (m_geApp == null)
+            {
+                return -1;
+            }
+
+            FeatureGE layer = m_geApp.GetFeatureByName(layerName);
+            if (layer == null)
+            {
+                return -1;
+            }
+
+            return layer.Visibility;
+        }
+
+        /// <summary>
         /// Set the Google Earth window to the bottom of the Z ordered window.
         /// </summary>
         public void CE_SetGEWindowBottom()
@@ -351,6 +521,50 @@ namespace SOLRERO
             // Acts on the main window handle, not the render handle returned by
             // CE_GetGERenderHwnd.
             ShowWindow((int)m_geApp.GetMainHwnd(), SW_MAXIMIZE);
+        }
+
+        /// <summary>
+        /// Shows or hides the Google Earth main window with a ShowWindow command (SW_HIDE 0,
+        /// SW_SHOWNORMAL 1, SW_MAXIMIZE 3 …) and returns ShowWindow's result, nonzero when the
+        /// window was visible before; -1 while no application is attached. A window of this
+        /// process is shown or hidden through its control.
+        /// </summary>
+        public int CE_ShowGEWindow(int flag)
+        {
+            if (m_geApp == null)
+            {
+                return -1;
+            }
+
+            int hWnd = m_geApp.GetMainHwnd();
+            Control window = Control.FromHandle(new IntPtr(hWnd));
+            if (window != null)
+            {
+                bool wasVisible = window.Visible;
+                window.Visible = flag != 0;
+                return wasVisible ? 1 : 0;
+            }
+            return ShowWindow(hWnd, flag);
+        }
+
+        /// <summary>
+        /// Enables (enable ≠ 0) or disables input to the Google Earth main window, so the user can't
+        /// move the view while the add-in drives the camera. Does nothing while no application is
+        /// attached. A window of this process is enabled or disabled through its control.
+        /// </summary>
+        public void CE_EnableGE(int enable)
+        {
+            if (m_geApp == null)
+            {
+                return;
+            }
+
+            IntPtr hWnd = new IntPtr(m_geApp.GetMainHwnd());
+            Control window = Control.FromHandle(hWnd);
+            if (window != null)
+                window.Enabled = enable != 0;
+            else
+                EnableWindow(hWnd, enable != 0);
         }
 
         /// <summary>
@@ -421,6 +635,17 @@ namespace SOLRERO
         }
 
         /// <summary>
+        /// Ground altitude under a point in drawing coordinates: the point is converted to WGS84
+        /// and sampled by CE_GetGroundAltitude, so it is 0 while Google Earth is not ready.
+        /// </summary>
+        public double CE_GetUTMGroundAltitude(double xUTM, double yUTM)
+        {
+            double lon = 0, lat = 0;
+            internUTMtoWGS(xUTM, yUTM, ref lon, ref lat, true);
+            return CE_GetGroundAltitude(lat, lon);
+        }
+
+        /// <summary>
         /// Returns 1 on success and 0 on failure so that COM callers get a plain integer result.
         /// </summary>
         [ComVisible(true)]
@@ -432,6 +657,83 @@ namespace SOLRERO
             }
 
             return 0;
+        }
+
+        /// <summary>
+        /// Attaches m_geApp to Google Earth: an attached application that still answers is kept;
+        /// otherwise its COM object is created, and when that fails Google Earth is started once
+        /// (startGE) and creation is tried again. It then waits up to 30 seconds for the application
+        /// to report itself initialised. Returns false, with m_geApp null, when it can't attach.
+        /// </summary>
+        public bool CE_initGEApp()
+        {
+            if (m_geApp != null)
+            {
+                try
+                {
+                    if (m_geApp.IsInitialized() != 0)
+                    {
+                        return true;
+                    }
+                }
+                catch
+                {
+                }
+                m_geApp = null;
+            }
+
+            ApplicationGE geApp;
+            try
+            {
+                geApp = new ApplicationGEClass();
+            }
+            catch
+            {
+                if (!startGE())
+                {
+                    return false;
+                }
+
+                try
+                {
+                    geApp = new ApplicationGEClass();
+                }
+                catch
+                {
+                    using (Form frmTop = new Form())
+                    {
+                        frmTop.TopMost = true;
+                        DialogResult dlgRes = MessageBox.Show(frmTop, Functions.GetTranslatedMessage(845, "GoogleEarth is not started. Start Google Earth and try again!"));
+                    }
+                    return false;
+                }
+            }
+
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (geApp.IsInitialized() == 0)
+            {
+                if (DateTime.Now >= end)
+                {
+                    return false;
+                }
+                WaitSeconds(0.5);
+            }
+
+            m_geApp = geApp;
+            return true;
+        }
+
+        /// <summary>
+        /// Counterpart of CE_InitGE: lets go of the attached application without closing Google
+        /// Earth, so the camera and window members answer as if none were attached.
+        /// </summary>
+        public void CE_DeInitGE()
+        {
+            if (m_geApp != null && Marshal.IsComObject(m_geApp))
+            {
+                Marshal.ReleaseComObject(m_geApp);
+            }
+            m_geApp = null;
         }
 
         /// <summary>
@@ -482,6 +784,16 @@ namespace SOLRERO
             WaitSeconds(3);
             return true;
 
+        }
+
+        /// <summary>
+        /// Lets go of the attached application and closes Google Earth with CloseGEPro; returns
+        /// CloseGEPro's result. CE_initGEApp attaches a new instance afterwards.
+        /// </summary>
+        public bool CE_CloseGE()
+        {
+            CE_DeInitGE();
+            return CloseGEPro();
         }
 
         /// <summary>
@@ -656,10 +968,9 @@ namespace SOLRERO
         }
 
         /// <summary>
-        /// A minimal flat parser: removes line breaks, spaces and opening braces, splits on commas,
+        /// A minimal flat parser: removes line breaks, spaces, braces and quotes, splits on commas,
         /// then splits each piece at its first colon. Example: {"a": 1, "b": "x:y"} becomes the
-        /// pieces "a":1 and "b":"x:y"}, giving key "a" (quotes kept) with value 1, and key "b" with
-        /// value "x:y"}; the closing brace stays on the last value.
+        /// pieces a:1 and b:x:y, giving key a with value 1, and key b with value x:y.
         /// </summary>
         private static Dictionary<string, string> JsonStringToDictionary(string result)
         {
@@ -669,6 +980,8 @@ namespace SOLRERO
             result = result.Replace(" ", "");
 
             result = result.Replace("{", "");
+            result = result.Replace("}", "");
+            result = result.Replace("\"", "");
 
             string[] tok = result.Split(',');
 
@@ -755,8 +1068,8 @@ namespace SOLRERO
                 string xmlString = sr.ReadToEnd();
                 sr.Close();
 
-                // The reply body is parsed with JsonStringToDictionary, so key lookups depend on
-                // how that parser leaves quotes on keys.
+                // The reply body is parsed with JsonStringToDictionary, which strips the quotes
+                // from keys and values.
                 Dictionary<string, string> sl = JsonStringToDictionary(xmlString);
                 if (sl.ContainsKey("status"))
                 {

@@ -147,6 +147,48 @@ namespace SOLRERO
             return frmKmlTree.LispString;
         }
 
+        /// <summary>
+        /// Options for importing Google Earth objects into the drawing, filled with the host's
+        /// layers and text styles. Returns the form's LispString on OK, otherwise an empty string.
+        /// </summary>
+        [ComVisible(true)]
+        public string CE_ImportObjectsFromGEOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int Hwnd, int setGeorefParams = 0)
+        {
+            frmImportObjectsFromGEOptions f = new frmImportObjectsFromGEOptions(this, ToStringArray(lstLayers), ToStringArray(lstTextStyles),
+                currentLayer, currentStyle, setGeorefParams != 0);
+            ShowOptionsDialog(f, Hwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
+        [ComVisible(true)]
+        public string CE_ExportObjectsToGEOptions(int Hwnd)
+        {
+            frmExportObjectsToGEOptions f = new frmExportObjectsToGEOptions();
+            ShowOptionsDialog(f, Hwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
+        /// <summary>
+        /// Lets the user pick a placemark block; the form's LispString on OK, and an empty string
+        /// on Cancel or when the form closed itself because there was no block to list.
+        /// </summary>
+        [ComVisible(true)]
+        public string CE_SelectPlacemarkBlock(int intHwnd)
+        {
+            frmSelectPlacemarkBlock f = new frmSelectPlacemarkBlock();
+            ShowOptionsDialog(f, intHwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
         private bool computeGeoImageRegion(Bitmap inputBitmap, double x1UTM, double y1UTM, double x2UTM, double y2UTM,
                                             out RectLatLng geoRectangle, out double rotationAngle, out Bitmap outputBitmap, bool isBeginningUpperLeft = true)
         {
@@ -426,9 +468,82 @@ namespace SOLRERO
             return 1;
         }
 
+        /// <summary>
+        /// Options for exporting the captured image to Google Earth; the form's LispString on OK,
+        /// otherwise an empty string.
+        /// </summary>
+        public string CE_ExportImageToGEOptions(int intHwnd)
+        {
+            frmExportImageGEOptions f = new frmExportImageGEOptions();
+            ShowOptionsDialog(f, intHwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
         public void CE_WaitSeconds(double seconds)
         {
             WaitSeconds(seconds);
+        }
+
+        /// <summary>
+        /// Asks a Yes/No question, owned by the host window or, with -1, by a temporary top-most
+        /// form. Returns 1 for Yes and 0 otherwise.
+        /// </summary>
+        public int CE_Confirm(string message, int intHwnd)
+        {
+            DialogResult dr;
+            if (intHwnd != -1)
+            {
+                dr = MessageBox.Show(GetAcadWindow(intHwnd), message, MESSAGEBOX_CAPTION, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            }
+            else
+            {
+                using (Form f = new Form()) { f.TopMost = true; dr = MessageBox.Show(f, message, MESSAGEBOX_CAPTION, MessageBoxButtons.YesNo, MessageBoxIcon.Question); }
+            }
+
+            return dr == DialogResult.Yes ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Shows the message in frmConfirm, top-most, unless its "do not show again" box was ticked
+        /// for this section and subsection; the box's state is stored under them in AppConfig.cfg
+        /// after each showing. With an empty section nothing is stored and the message always
+        /// shows.
+        /// </summary>
+        public void CE_ShowConfirmFrm(string message, string section, string subsection)
+        {
+            AMS.Profile.Profile p = null;
+            if (!string.IsNullOrEmpty(section))
+            {
+                try
+                {
+                    p = new AMS.Profile.Xml(Functions.GetAppPath() + "\\AppConfig.cfg");
+                    if (bool.Parse((string)p.GetValue(section, subsection)))
+                        return;
+                }
+                catch
+                {
+                }
+            }
+
+            frmConfirm f = new frmConfirm();
+            f.Title = Functions.GetTranslatedMessage(231, MESSAGEBOX_CAPTION);
+            f.Message = message;
+            f.TopMost = true;
+            f.ShowDialog();
+
+            if (p != null)
+            {
+                try
+                {
+                    p.SetValue(section, subsection, f.DoNotShowAgain);
+                }
+                catch
+                {
+                }
+            }
         }
 
         /// <summary>

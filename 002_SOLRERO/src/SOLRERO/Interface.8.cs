@@ -415,6 +415,24 @@ namespace SOLRERO
         }
 
 		/// <summary>
+		/// Sets the evaluation flag that CE_IsEvaluationDemo reports. The Demo bit in m_Features
+		/// is left as it is, so IsEvaluationDemo stays true for a trial whatever is set here.
+		/// </summary>
+		public void CE_Omedp(int omedp)
+		{
+			cb7b66af977b7c576021747ec28c82701 = omedp != 0;
+		}
+
+		// Whether the host wants the evaluation form shown; only stored, the licence and trial
+		// checks do not read it.
+		private static int m_showEvalForm;
+
+		public int CE_ShowEvalForm
+		{
+			set { m_showEvalForm = value; }
+		}
+
+		/// <summary>
 		/// Returns the shared evaluation day count as stored, with no range check.
 		/// </summary>
 		public int CE_GetEvalDays() { return Interface.m_evalDays; }

@@ -504,6 +504,11 @@ namespace SOLRERO
             catch { }
         }
 
+        public bool CE_ZipDAEFile(string filePath, string fileOutPath, int compressionLevel)
+        {
+            return ZipDAEFile(filePath, fileOutPath, compressionLevel);
+        }
+
         /// <summary>
         /// Writes a new zip at outputFilePath holding filePath under its bare file name, then
         /// parses filePath as XML and adds every image file it names from the same folder. Returns

@@ -521,6 +521,15 @@ namespace SOLRERO
         }
 
         /// <summary>
+        /// The interface's identity string (DispId 0): the product caption followed by the
+        /// version, such as 9.1.0.
+        /// </summary>
+        string IManagedInterface.ToString
+        {
+            get { return MESSAGEBOX_CAPTION + " " + m_Version.ToString(); }
+        }
+
+        /// <summary>
         /// Reports only the cb7b66af977b7c576021747ec28c82701 flag as 1 or 0. Unlike
         /// IsEvaluationDemo, it ignores the Demo bit.
         /// </summary>
@@ -927,6 +936,119 @@ namespace SOLRERO
 
             // The form's DialogResult is read after it closes, so both the owned and unowned
             // branches share this check.
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
+        /// <summary>
+        /// Shows an options dialog modally with the owner handling of the other dialogs: with -1
+        /// it is top-most and has no owner; otherwise it is owned through a hidden wrapper form
+        /// shown on the host window, which is closed once the dialog returns.
+        /// </summary>
+        private static void ShowOptionsDialog(Form f, int intHwnd)
+        {
+            if (intHwnd == -1)
+            {
+                f.TopMost = true;
+                f.BringToFront();
+                f.ShowDialog();
+                return;
+            }
+
+            Form frm = new frmWrapper();
+            frm.Show(GetAcadWindow(intHwnd));
+            frm.Visible = false;
+
+            f.ShowDialog(frm);
+            frm.Close();
+        }
+
+        /// <summary>
+        /// The host sends layer and text-style names as one array, of strings or of variants; the
+        /// options forms take them as a string array.
+        /// </summary>
+        private static string[] ToStringArray(object names)
+        {
+            return Array.ConvertAll((object[])names, n => Convert.ToString(n));
+        }
+
+        /// <summary>
+        /// Profile drawing options. This and the option dialogs below fill the form's lists with
+        /// the host's layers and text styles, and return the form's LispString when it closed
+        /// with OK, otherwise an empty string.
+        /// </summary>
+        [ComVisible(true)]
+        public string CE_DrawProfileOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int intHwnd)
+        {
+            frmProfile f = new frmProfile(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle);
+            ShowOptionsDialog(f, intHwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
+        [ComVisible(true)]
+        public string CE_AnnotateProfileOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int unitsfeet, int intHwnd)
+        {
+            frmProfileAnnotationOptions f = new frmProfileAnnotationOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle, unitsfeet);
+            ShowOptionsDialog(f, intHwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
+        [ComVisible(true)]
+        public string CE_DrawSectionOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int intHwnd)
+        {
+            frmCrossSectionOptions f = new frmCrossSectionOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle);
+            ShowOptionsDialog(f, intHwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
+        [ComVisible(true)]
+        public string CE_AnnotateSectionOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int unitsfeet, int intHwnd)
+        {
+            frmCrossSectionAnnotationOptions f = new frmCrossSectionAnnotationOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle, unitsfeet);
+            ShowOptionsDialog(f, intHwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
+        [ComVisible(true)]
+        public string CE_ContourLinesOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int intHwnd)
+        {
+            frmContourLinesOptions f = new frmContourLinesOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle);
+            ShowOptionsDialog(f, intHwnd);
+            if (f.DialogResult == DialogResult.OK)
+                return f.LispString;
+
+            return "";
+        }
+
+        /// <summary>
+        /// The contour-label settings are kept in the contour-lines form. This call has no host
+        /// window, so the form is shown top-most.
+        /// </summary>
+        [ComVisible(true)]
+        public string CE_ContourLabelsOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle)
+        {
+            return CE_ContourLinesOptions(lstLayers, lstTextStyles, currentLayer, currentStyle, -1);
+        }
+
+        [ComVisible(true)]
+        public string CE_SlopeAnalysisOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int intHwnd)
+        {
+            frmSlopeAnalysisOptions f = new frmSlopeAnalysisOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle);
+            ShowOptionsDialog(f, intHwnd);
             if (f.DialogResult == DialogResult.OK)
                 return f.LispString;
 

@@ -2018,5 +2018,36 @@ namespace SOLRERO
             this.groupBox13.PerformLayout();
             this.ResumeLayout(false);
         }
+
+        // Controls that InitializeComponent creates and that no other piece names readably: which
+        // of the names in frmProfile.cs would be theirs cannot be told from the code.
+        private AcNumericFBox cf581b33be6b15fa547c299748e9fb20d;
+        private AcNumericFBox cb4dd0d0ce0665f7585459eee449f6033;
+        private AcNumericFBox c4ce297f9840067b7df00f41939814ded;
+        private AcNumericFBox c4d67665ce9616a32f9eda83b5e4a15bf;
+        private Label ccd9a89b40b9bc6f8018de7990ac7ce87;
+        private NumericUpDown ccb7dc1555eac842cabefd342f35283bf;
+        private AcNumericFBox cc03b31e98fe02343328c1d01f1f27fd0;
+        private Label c84dbf1fa224903bf5712c99f28c53a48;
+        private NumericUpDown cce30beac2a4f92333ea3c3923dcb57db;
+        private AcNumericFBox c892a4599c8608d1007d7371334d98a4e;
+        private Label c9b8da975a9facf50695fa966a92f9380;
+        private NumericTextBox cf248ceaa21b53b1e824094b37074ce81;
+        private Label c35acb63ce51231de8c8af04f603f8727;
+        private Label c8ae13cf49db8e50ab2e49f7cef80d278;
+        private NumericTextBox c8aa25eca8e7a4287715a1c5b64d72ae7;
+        private Label cadf6835357a9a115e526158d33c15efb;
+        private Label cd9bb9f1e9f845dc7543e33553192e805;
+        private NumericTextBox c563c7dbcd5d60ac17b125c7e2913c6e7;
+        private Label c08f2f7af53627afbd256e36b454545e6;
+        private Label c27e40d88d113484fc491715b38c521f8;
+        private NumericTextBox c7a6ceafee4dd830abebf2653a8629fed;
+        private Label c34fe2740f3090455425af7d21a06ab55;
+        private Label cdcdb62c15a9537c1240cb685c9d6954e;
+        private Label cb6d16a3c13ef5bbdd649d4363a248d40;
+        private Label c8741f3e764c03dce63049fda83a9ac17;
+        private Label c0bffa72fbc69a1a6a4c7ac6f20c6cd2b;
+        private NumericTextBox c04ae5129e72b64ea5d45750ec0826abb;
+        private NumericTextBox cd0bdfa25c95d37004c6b189f2dfdb5a1;
     }
 }

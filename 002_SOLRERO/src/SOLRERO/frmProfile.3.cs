@@ -5,13 +5,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.Schedule;
-using DevComponents.DotNetBar.Charts;
-using DevComponents.DotNetBar.Charts.BarChart;
-using DevComponents.DotNetBar.Charts.PieChart;
 using SOLRERO;
 using System.Xml.XPath;
 using Microsoft.Win32;
@@ -20,7 +13,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using GMap.NET.WindowsForms;
 using EO.WebBrowser;
-using DevComponents.Editors;
 using GMap.NET.WindowsForms.Markers;
 
 
@@ -28,17 +20,6 @@ namespace SOLRERO
 {
 	public partial class frmProfile : Form
 	{
-        private RadioButton rdmemory;
-
-        private TextBox txtmemory;
-
-        /// <summary>
-        /// Written only while rdmemory is checked.
-        /// </summary>
-        private string _gmemory;
-
-        private string _gdmemory;
-
         private void frmProfile_Load(object sender, EventArgs e)
 		{
 
@@ -48,13 +29,13 @@ namespace SOLRERO
         {
             // Only one field changes per update; the other keeps its earlier value, so switching
             // the radio button never clears either.
-            if (this.rdmemory.Checked)
+            if (this.rbArc.Checked)
             {
-                this._gmemory = this.txtmemory.Text;
+                this._auxString1 = this.textBox1.Text;
                 return;
             }
 
-            this._gdmemory = this.txtmemory.Text;
+            this._auxString2 = this.textBox1.Text;
         }
     }
 }

@@ -65,9 +65,6 @@ namespace SOLRERO {
 		private RadioButton rbDrawLineForWaterLevel;
 		private RadioButton rbDrawCircleForWaterLevel;
 		private TabPage tabPage4;
-		private Label label26;
-		private NumericTextBox txtTextSize;
-		private Label label25;
 		private CheckBox cbAnnotateStationsUsingLines;
 		private Label label23;
 		private ComboBox cmbAnnotationLineLayer;
@@ -76,35 +73,10 @@ namespace SOLRERO {
 		private Label label16;
 		private AcColorComboBox cmbAnnotationTextColor;
 		private GroupBox groupBox6;
-		private Label label34;
-		private NumericTextBox numericTextBox2;
-		private Label label46;
-		private Label label49;
-		private NumericTextBox numericTextBox3;
-		private Label label50;
-		private Label label51;
-		private NumericTextBox numericTextBox4;
-		private Label label52;
-		private Label label53;
-		private NumericTextBox numericTextBox5;
-		private Label label54;
-		private Label label55;
-		private NumericTextBox numericTextBox6;
-		private Label label56;
 		private Button btnSave;
 		private Button btnCancel;
-		private AcNumericFBox txtHorizontalScale;
-		private AcNumericFBox txtVerticalScale;
 		private GroupBox groupBox10;
 		private StationTextBox txtAnnotationInterval;
-		private Label label28;
-		private NumericUpDown nudSbAxisPrecision;
-		private Label label11;
-		private NumericUpDown nudXaxisPrecision;
-		private AcNumericFBox txtZeroOfGraph;
-		private AcNumericFBox txtSbAxisScale;
-		private AcNumericFBox txtXaxisScale;
-		private AcNumericFBox txtGraphScale;
 		private CheckBox cbAnnotateStationsUsingText;
 		private TabPage tabPage5;
 		private CheckBox cbCreateChainages;
@@ -201,6 +173,11 @@ namespace SOLRERO {
 		/// empty string until something assigns it.
 		/// </summary>
 		private string _lispStr = "";
+		/// <summary>
+		/// What textBox1 held while rbArc was checked (_auxString1) or while it was not
+		/// (_auxString2). BoundariesMetricRadio_CheckedChanged puts the matching one back into
+		/// textBox1 when the choice changes.
+		/// </summary>
 		private string _auxString1 = "";
 		private string _auxString2 = "";
 		////! Builder
@@ -275,6 +252,101 @@ namespace SOLRERO {
 			// Read-only, so callers can only read the string and never set it.
 			get { return _lispStr; }
 		}
+		////! OK button click event.
+		//It builds the LISP string from the controls, saves them and closes the dialog with OK.
+		private void btnSave_Click(object sender, System.EventArgs e) {
+			// One LISP list, its items in the order SaveProfileSettings stores the controls: scale
+			// pairs as (a b), flags as 1 or 0 (a pair of radio buttons as one flag, three as 1, 2 or
+			// 3), colours as (index R G B), layer, style and other texts between double quotes, and
+			// numbers in the en-US culture. It is rebuilt from scratch on every press.
+			_lispStr = "(";
+			//first scale pair, then the second (tabPage1)
+			_lispStr += "(" + c4ce297f9840067b7df00f41939814ded.DoubleValue.ToString(Interface._cInfoEnUS) + " " + c4d67665ce9616a32f9eda83b5e4a15bf.DoubleValue.ToString(Interface._cInfoEnUS) + ")";
+			_lispStr += " (" + cf581b33be6b15fa547c299748e9fb20d.DoubleValue.ToString(Interface._cInfoEnUS) + " " + cb4dd0d0ce0665f7585459eee449f6033.DoubleValue.ToString(Interface._cInfoEnUS) + ")";
+			//units: 1 with rbArc, 0 with rbLines
+			_lispStr += (rbArc.Checked ? " 1" : " 0");
+			_lispStr += " (" + cmbSbAxisColor.ColorIndex.ToString() + " " + cmbSbAxisColor.AcColor.R.ToString() + " " + cmbSbAxisColor.AcColor.G.ToString() + " " + cmbSbAxisColor.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + cmbSbAxisLayer.Text + "\"";
+			//station interval and whether stations are annotated with text
+			_lispStr += " " + txtAnnotationInterval.DoubleVal.ToString(Interface._cInfoEnUS);
+			_lispStr += (cbAnnotateStationsUsingText.Checked ? " 1" : " 0");
+			//miscellaneous paths (tabPage2): on/off, then 1 for radioButton1 and 1 for rbCreatePolylines
+			_lispStr += (cbCreateMiscPaths.Checked ? " 1" : " 0");
+			_lispStr += (radioButton1.Checked ? " 1" : " 0");
+			_lispStr += (rbCreatePolylines.Checked ? " 1" : " 0");
+			_lispStr += " " + txtText.IntValue.ToString();
+			_lispStr += " " + cc03b31e98fe02343328c1d01f1f27fd0.DoubleValue.ToString(Interface._cInfoEnUS);
+			_lispStr += " " + ((int)ccb7dc1555eac842cabefd342f35283bf.Value).ToString();
+			_lispStr += " (" + cmbXaxisColor.ColorIndex.ToString() + " " + cmbXaxisColor.AcColor.R.ToString() + " " + cmbXaxisColor.AcColor.G.ToString() + " " + cmbXaxisColor.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + cmbXaxisLayer.Text + "\"";
+			_lispStr += " \"" + cmbMiscTextStyle.Text + "\"";
+			//water levels (tabPage3): on/off, then 1 for a line marker and 0 for a circle
+			_lispStr += (cbMarkWaterLevels.Checked ? " 1" : " 0");
+			_lispStr += (rbDrawLineForWaterLevel.Checked ? " 1" : " 0");
+			_lispStr += " " + numericTextBox1.IntValue.ToString();
+			_lispStr += " " + c892a4599c8608d1007d7371334d98a4e.DoubleValue.ToString(Interface._cInfoEnUS);
+			_lispStr += " " + ((int)cce30beac2a4f92333ea3c3923dcb57db.Value).ToString();
+			_lispStr += " (" + cmbWaterLevelColor.ColorIndex.ToString() + " " + cmbWaterLevelColor.AcColor.R.ToString() + " " + cmbWaterLevelColor.AcColor.G.ToString() + " " + cmbWaterLevelColor.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + cmbWaterLevelLayer.Text + "\"";
+			_lispStr += " \"" + cmbWaterLevelTextStyle.Text + "\"";
+			//station annotation with lines (tabPage4): on/off and its six whole numbers
+			_lispStr += (cbAnnotateStationsUsingLines.Checked ? " 1" : " 0");
+			_lispStr += " " + cd0bdfa25c95d37004c6b189f2dfdb5a1.IntValue.ToString();
+			_lispStr += " " + c04ae5129e72b64ea5d45750ec0826abb.IntValue.ToString();
+			_lispStr += " " + c7a6ceafee4dd830abebf2653a8629fed.IntValue.ToString();
+			_lispStr += " " + c8aa25eca8e7a4287715a1c5b64d72ae7.IntValue.ToString();
+			_lispStr += " " + c563c7dbcd5d60ac17b125c7e2913c6e7.IntValue.ToString();
+			_lispStr += " " + cf248ceaa21b53b1e824094b37074ce81.IntValue.ToString();
+			_lispStr += " (" + cmbAnnotationTextColor.ColorIndex.ToString() + " " + cmbAnnotationTextColor.AcColor.R.ToString() + " " + cmbAnnotationTextColor.AcColor.G.ToString() + " " + cmbAnnotationTextColor.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + cmbAnnotationLineLayer.Text + "\"";
+			_lispStr += " (" + comboBox2.ColorIndex.ToString() + " " + comboBox2.AcColor.R.ToString() + " " + comboBox2.AcColor.G.ToString() + " " + comboBox2.AcColor.B.ToString() + ")";
+			//chainages (tabPage5): on/off, scale pair, then the groupBox7 and groupBox1 settings
+			_lispStr += (cbCreateChainages.Checked ? " 1" : " 0");
+			_lispStr += " (" + acNumericFBox4.DoubleValue.ToString(Interface._cInfoEnUS) + " " + acNumericFBox5.DoubleValue.ToString(Interface._cInfoEnUS) + ")";
+			_lispStr += " (" + acColorComboBox1.ColorIndex.ToString() + " " + acColorComboBox1.AcColor.R.ToString() + " " + acColorComboBox1.AcColor.G.ToString() + " " + acColorComboBox1.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + comboBox1.Text + "\"";
+			_lispStr += " " + acNumericFBox1.DoubleValue.ToString(Interface._cInfoEnUS);
+			_lispStr += " " + acNumericFBox2.DoubleValue.ToString(Interface._cInfoEnUS);
+			_lispStr += " " + txtChainageInterval.DoubleValue.ToString(Interface._cInfoEnUS);
+			_lispStr += " " + ((int)nudChainPrecision.Value).ToString();
+			_lispStr += " (" + cmbChainageColor.ColorIndex.ToString() + " " + cmbChainageColor.AcColor.R.ToString() + " " + cmbChainageColor.AcColor.G.ToString() + " " + cmbChainageColor.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + cmbChainageLayer.Text + "\"";
+			_lispStr += " \"" + cmbChainageTextStyle.Text + "\"";
+			//tabPage7: line layer name, maximum bottom on/off and its marker (1 line, 2 arrow, 3 polyline)
+			_lispStr += " \"" + txtMiscLineLayerName.Text + "\"";
+			_lispStr += (cbMarkMaxBottom.Checked ? " 1" : " 0");
+			_lispStr += (rdoBottomLine.Checked ? " 1" : (rdoBottomArrow.Checked ? " 2" : " 3"));
+			_lispStr += " " + txtMaxBottomTextSize.DoubleValue.ToString(Interface._cInfoEnUS);
+			_lispStr += " (" + cmbMaxBottomLineColor.ColorIndex.ToString() + " " + cmbMaxBottomLineColor.AcColor.R.ToString() + " " + cmbMaxBottomLineColor.AcColor.G.ToString() + " " + cmbMaxBottomLineColor.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + cmbMaxBottomTextLayer.Text + "\"";
+			_lispStr += " \"" + cmbMaxBottomTextStyleLayer.Text + "\"";
+			//tabPage6: equipment lines on/off and their settings
+			_lispStr += (cbDrawEquipmentLines.Checked ? " 1" : " 0");
+			_lispStr += " (" + acColorComboBox2.ColorIndex.ToString() + " " + acColorComboBox2.AcColor.R.ToString() + " " + acColorComboBox2.AcColor.G.ToString() + " " + acColorComboBox2.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + comboBox3.Text + "\"";
+			_lispStr += " \"" + textBox2.Text + "\"";
+			_lispStr += " \"" + textBox1.Text + "\"";
+			_lispStr += " " + txtMaxSlope.DoubleValue.ToString(Interface._cInfoEnUS);
+			_lispStr += " " + ((int)nudEquipToleranceInMeters.Value).ToString();
+			_lispStr += " (" + cmbMaxSlopeColor.ColorIndex.ToString() + " " + cmbMaxSlopeColor.AcColor.R.ToString() + " " + cmbMaxSlopeColor.AcColor.G.ToString() + " " + cmbMaxSlopeColor.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + cmbMaxSlopeLayer.Text + "\"";
+			_lispStr += " \"" + cmbMaxSlopeTextStyle.Text + "\"";
+			//tabPage8: its two check boxes and the groupBox13 settings
+			_lispStr += (checkBox2.Checked ? " 1" : " 0");
+			_lispStr += (checkBox1.Checked ? " 1" : " 0");
+			_lispStr += " \"" + textBox4.Text + "\"";
+			_lispStr += " \"" + textBox3.Text + "\"";
+			_lispStr += " " + acNumericFBox3.DoubleValue.ToString(Interface._cInfoEnUS);
+			_lispStr += " (" + acColorComboBox3.ColorIndex.ToString() + " " + acColorComboBox3.AcColor.R.ToString() + " " + acColorComboBox3.AcColor.G.ToString() + " " + acColorComboBox3.AcColor.B.ToString() + ")";
+			_lispStr += " \"" + comboBox5.Text + "\"";
+			_lispStr += " \"" + comboBox4.Text + "\"";
+			_lispStr += ")";
+			//save settings in file
+			SaveProfileSettings();
+			//exit dialog with OK
+			DialogResult = DialogResult.OK;
+			Close();
+		}
 		////! Cancel button click event.
 		//It cancels the dialog box.
 		private void btnCancel_Click(object sender, System.EventArgs e) {
@@ -303,6 +375,21 @@ namespace SOLRERO {
 		private void cbCreateMiscPaths_CheckedChanged(object sender, System.EventArgs e) {
 			// Ties the miscellaneous paths group box to cbCreateMiscPaths. Its child controls can
 			// be edited only while that checkbox is ticked.
+			gbMiscPaths.Enabled = cbCreateMiscPaths.Checked;
+		}
+		////! Fills in the fields.
+		//It sets the captions in the user's language, then the values the last OK saved; where no
+		//value was saved the field keeps the one InitializeComponent gave it.
+		private void configDefault() {
+			SetLanguage();
+			LoadDisplaySettings();
+		}
+		////! Enables the option group boxes.
+		//Each group box is enabled only while its checkbox is ticked, as the CheckedChanged handlers
+		//keep it once the dialog is shown.
+		private void enableList() {
+			groupBox10.Enabled = cbAnnotateStationsUsingLines.Checked;
+			gbMarkWaterLevels.Enabled = cbMarkWaterLevels.Checked;
 			gbMiscPaths.Enabled = cbCreateMiscPaths.Checked;
 		}
 	}

@@ -42,9 +42,8 @@ namespace SOLRERO
             this.numLongitude.Maximum = new decimal(new int[] { 180, 0, 0, 0 });
             this.numLongitude.Minimum = new decimal(new int[] { 180, 0, 0, -2147483648 });
             this.numLongitude.Name = "numLongitude";
-            this.numLongitude.Size = new System.Drawing.Size(110, 20);
+            this.numLongitude.Size = new System.Drawing.Size(130, 20);
             this.numLongitude.TabIndex = 1;
-            this.numLongitude.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numLongitude.ValueChanged += new System.EventHandler(this.numLongitude_ValueChanged);
             // 
             // lblZone
@@ -60,13 +59,13 @@ namespace SOLRERO
             this.lblZoneValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.lblZoneValue.Location = new System.Drawing.Point(118, 47);
             this.lblZoneValue.Name = "lblZoneValue";
-            this.lblZoneValue.Size = new System.Drawing.Size(110, 16);
+            this.lblZoneValue.Size = new System.Drawing.Size(130, 16);
             this.lblZoneValue.TabIndex = 3;
             this.lblZoneValue.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // btnOK
             // 
-            this.btnOK.Location = new System.Drawing.Point(72, 78);
+            this.btnOK.Location = new System.Drawing.Point(92, 78);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
             this.btnOK.TabIndex = 4;
@@ -76,7 +75,7 @@ namespace SOLRERO
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(153, 78);
+            this.btnCancel.Location = new System.Drawing.Point(173, 78);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 5;
@@ -90,7 +89,7 @@ namespace SOLRERO
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(244, 113);
+            this.ClientSize = new System.Drawing.Size(264, 113);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.lblZoneValue);

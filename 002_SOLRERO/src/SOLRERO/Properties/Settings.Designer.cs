@@ -24,5 +24,25 @@ namespace SOLRERO.Properties {
                 return ((string)(this["CADEARTH91_LicenseService_LicenseServiceClass"]));
             }
         }
+
+        // The elevation web service that CE_GetGPXZTerrainPointsElevations asks; its address and
+        // key are not part of the code, so the program's .config gives them.
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ElevationServiceUrl {
+            get {
+                return ((string)(this["ElevationServiceUrl"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ElevationServiceApiKey {
+            get {
+                return ((string)(this["ElevationServiceApiKey"]));
+            }
+        }
     }
 }
