@@ -31,8 +31,8 @@ services() {
   mkdir -p "$run"
   mono "$bin/LicenseServer.exe" 8731 > "$run/licence.log" 2>&1 &
   echo $! > "$run/licence.pid"
-  trap 'kill $(cat "$run/licence.pid") 2>/dev/null; stubs/Services/start.sh stop "$run"' EXIT
-  for v in $(stubs/Services/start.sh "$run"); do export "$v"; done
+  trap 'kill $(cat "$run/licence.pid") 2>/dev/null; "$root/stubs/Services/start.sh" stop "$run"' EXIT
+  for v in $("$root/stubs/Services/start.sh" "$run"); do export "$v"; done
 }
 
 case "${1:-test}" in

@@ -53,37 +53,9 @@ namespace Tests
             return File.Exists(log) ? File.ReadAllText(log).Trim() : null;
         }
 
-        // Runs the launcher's Main on a UI thread; onForm acts on each window it opens (on that
-        // window's own thread) until the window closes.
         static void RunMain(Action<Form> onForm)
         {
-            Exception error = null;
-            Thread ui = new Thread(() =>
-            {
-                try { Call("Main", new object[] { new string[0] }); }
-                catch (Exception e) { error = e; }
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            while (!ui.Join(200))
-            {
-                foreach (Form f in new List<Form>(Application.OpenForms.Count > 0 ? ToList(Application.OpenForms) : new List<Form>()))
-                {
-                    if (f.Visible && f.IsHandleCreated)
-                    {
-                        f.Invoke(new Action(() => onForm(f)));
-                        Thread.Sleep(300);
-                    }
-                }
-            }
-            Assert.Null(error);
-        }
-
-        static List<Form> ToList(FormCollection forms)
-        {
-            List<Form> l = new List<Form>();
-            foreach (Form f in forms) l.Add(f);
-            return l;
+            Ui.Run(() => Call("Main", new object[] { new string[0] }), onForm);
         }
 
         static string ProfileKey(string release, string product)

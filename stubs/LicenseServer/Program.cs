@@ -28,6 +28,7 @@ namespace LicenseServer
 
         static void Main(string[] args)
         {
+            Console.SetOut(new StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
             folder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             baseAddress = "http://127.0.0.1:" + (args.Length > 0 ? args[0] : "8731") + "/";
             Type client = Assembly.LoadFrom(Path.Combine(folder, "SOLRERO.dll")).GetType("SOLRERO.LicenseService.LicenseServiceClass", true);

@@ -1,0 +1,181 @@
+// Tests of the add-in's jobs, each driven as the CAD host's Lisp drives it: one SOLRERO.Interface
+// and its CE_* members called late-bound by name through the CAD host stand-in's own call path.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Forms")]
+    public class AddinTests
+    {
+        readonly SOLRERO.Interface addin = new SOLRERO.Interface();
+
+        // Under Mono the add-in's settings are read from the entry program's .config, and the test
+        // runner's domain has no entry program, so the tests' own .config values are applied here:
+        // they point the services at the stand-ins on this machine, as the CAD host's .config does.
+        static AddinTests()
+        {
+            System.Configuration.SettingsBase settings = (System.Configuration.SettingsBase)typeof(SOLRERO.Interface).Assembly
+                .GetType("SOLRERO.Properties.Settings").GetProperty("Default").GetValue(null);
+            System.Xml.XmlDocument config = new System.Xml.XmlDocument();
+            config.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            foreach (System.Xml.XmlElement setting in config.SelectNodes("//SOLRERO.Properties.Settings/setting"))
+                settings[setting.GetAttribute("name")] = setting.InnerText.Trim();
+        }
+
+        string Lisp(string line)
+        {
+            return CadHost.Program.Format(CadHost.Program.Call(addin, line));
+        }
+
+        static double[] Numbers(string list)
+        {
+            List<double> values = new List<double>();
+            foreach (string v in list.Trim('(', ')').Split(' '))
+                values.Add(double.Parse(v, System.Globalization.CultureInfo.InvariantCulture));
+            return values.ToArray();
+        }
+
+        static string Temp(string name)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "addin-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return Path.Combine(dir, name);
+        }
+
+        [Fact]
+        public void HostSessionCallsMembersByNameAndPrintsLispValues()
+        {
+            Lisp("CE_InitCE");
+            Assert.Equal("\"ENU\"", Lisp("CE_GetLang"));
+            Assert.Equal("\"    3.14\"", Lisp("CE_FormatNumber 3.14159 \"0.00\" 8"));
+            Assert.Equal(10, Lisp("CE_NewGUID 8").Length);
+            Lisp("CE_InitPtArray 2 3");
+            Assert.Equal("1", Lisp("CE_AddPtArray 1 2 3 1 2"));
+            Assert.Equal("(1 2 3)", Lisp("CE_FindPtInArray 1 2"));
+            Assert.Equal("nil", Lisp("CE_FindPtInArray 0 0"));
+            Assert.Equal("nil", Lisp("CE_FindPtInArray 2 0"));
+        }
+
+        [Fact]
+        public void CoordinatesConvertBetweenGridAndWgs84()
+        {
+            Assert.Equal("1", Lisp("CE_SetGeoRefParams (0 0 0 1 32633)"));
+            double[] lonLat = Numbers(Lisp("CE_UTMtoWGS84Array 500000 0 0"));
+            Assert.Equal(15, lonLat[0], 6);
+            Assert.Equal(0, lonLat[1], 6);
+            double[] xy = Numbers(Lisp("CE_WGS84toUTM 15 0 0"));
+            Assert.Equal(500000, xy[0], 3);
+            Assert.Equal(0, xy[1], 3);
+            double[] latLon = Numbers(Lisp("CE_UTMtoLatLonGE 500000 0 nil"));
+            Assert.Equal(new[] { 0.0, 15.0 }, new[] { Math.Round(latLon[0], 6), Math.Round(latLon[1], 6) });
+
+            Assert.Equal("T", Lisp("CE_SetGEZoneGridParameters 45 2.35"));
+            latLon = Numbers(Lisp("CE_UTMGEtoLatLon 500000 4982950"));
+            Assert.Equal(45, latLon[0], 3);
+            Assert.Equal(3, latLon[1], 3);
+            xy = Numbers(Lisp("CE_LatLonGEtoUTMGE 45 3"));
+            Assert.Equal(500000, xy[0], 1);
+            Assert.True(Math.Abs(xy[1] - 4982950) < 10);
+
+            Assert.Equal("T", Lisp("CE_ValidEPSG 32633"));
+            Assert.Equal("nil", Lisp("CE_ValidEPSG 0"));
+        }
+
+        [Fact]
+        public void GridCatalogueDescribesAndFilters()
+        {
+            Assert.Contains("UTM zone 33N", Lisp("CE_GetEPSGDescription 32633"));
+            string[] found = (string[])CadHost.Program.Call(addin, "CE_FilterGridData \"numCountry = 724\" \"numId DESC\"");
+            Assert.True(found.Length > 0 && found.Length % 3 == 0);
+            for (int i = 0; i < found.Length; i += 3)
+                Assert.Equal("Spain", found[i]);
+            Assert.True(int.Parse(found[1]) > int.Parse(found[found.Length - 2]));
+        }
+
+        [Fact]
+        public void KmlDocumentIsWrittenAsKmlAndKmz()
+        {
+            Lisp("CE_SetGeoRefParams (0 0 0 1 32633)");
+            Lisp("CE_InitKmlDoc \"D\" \"d\"");
+            Lisp("CE_AddNewKmlGEStyle \"s\" 255 0 0 255 2");
+            Lisp("CE_DrawKmlLineGE (500000 0 500100 100) \"L\" \"s\"");
+            string kml = Temp("a.kml"), kmz = Path.ChangeExtension(kml, ".kmz");
+            Assert.Equal("1", Lisp("CE_WriteKmlDocToFile \"" + kml + "\""));
+            Assert.Equal("1", Lisp("CE_WriteKmlDocToFile \"" + kmz + "\""));
+            string text = File.ReadAllText(kml);
+            Assert.Contains("<name>D</name>", text);
+            Assert.Contains("<Style id=\"s\">", text);
+            Assert.Contains("<color>ff0000ff</color>", text);
+            Assert.Matches("<LineString>[\\s\\S]*<coordinates>14\\.99999\\d*,0,0 15\\.0008", text);
+            using (ZipFile zip = new ZipFile(kmz))
+            using (StreamReader doc = new StreamReader(zip.GetInputStream(zip.GetEntry("doc.kml"))))
+                Assert.Equal(text, doc.ReadToEnd());
+        }
+
+        [Fact]
+        public void GoogleEarthViewAndLayersFollowTheCalls()
+        {
+            Assert.Equal("1", Lisp("CE_InitGE -1"));
+            Assert.Equal("T", Lisp("CE_SetCamera 7 45 2000 1"));
+            Assert.Equal("(45 7 2000)", Lisp("CE_GetCameraLatLonRange"));
+            double[] extents = Numbers(Lisp("CE_GetGELatLonWHViewExtents"));
+            Assert.True(extents[0] > 45 && extents[0] - extents[3] < 45 && extents[1] < 7 && extents[1] + extents[2] > 7);
+            Assert.Equal("1", Lisp("CE_SetView 45.5 7.5 2000 1000 1 0 -1"));
+            double[] camera = Numbers(Lisp("CE_GetCameraLatLonRange"));
+            Assert.Equal(45.5, camera[0], 6);
+            Assert.Equal(7.5, camera[1], 6);
+            Lisp("CE_SetElevationExaggeration 2");
+            Assert.Equal("2", Lisp("CE_GetElevationExaggeration"));
+            Lisp("CE_SetTerrainLayerVisibility 0 1");
+            Assert.Equal("0", Lisp("CE_GetTerrainLayerVisibility"));
+            Lisp("CE_SetTerrainLayerVisibility 1 1");
+            Assert.Equal("1", Lisp("CE_GetTerrainLayerVisibility"));
+        }
+
+        [Fact]
+        public void LicenceCheckIsRefusedByTheService()
+        {
+            List<string> shown = new List<string>();
+            object result = Ui.Run(() => CadHost.Program.Call(addin, "CE_GetLicense -1 1"),
+                f => { shown.Add(Ui.Texts(f)); f.Close(); });
+            Assert.True((int)result < 0);
+            Assert.NotEmpty(shown);
+            Assert.Equal("0", Lisp("CE_GetLicenseFeatures"));
+            Assert.Equal("0", Lisp("CE_IsEvaluationDemo"));
+            Assert.Contains("CheckDemoLicense", File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("RUN_DIR"), "licence.log")));
+        }
+
+        [Fact]
+        public void ConfirmReturnsTheAnswer()
+        {
+            Assert.Equal("1", Ui.Run(() => Lisp("CE_Confirm \"Go?\" -1"), f => Ui.Press(f, "Yes")));
+            Assert.Equal("0", Ui.Run(() => Lisp("CE_Confirm \"Go?\" -1"), f => Ui.Press(f, "No")));
+        }
+
+        [Fact]
+        public void DaeFileIsZippedWithItsTexture()
+        {
+            string dae = Temp("model.dae");
+            string folder = Path.GetDirectoryName(dae);
+            File.WriteAllText(dae, "<COLLADA xmlns=\"http://www.collada.org/2005/11/COLLADASchema\"><library_images><image id=\"t\"><init_from>tex.png</init_from></image></library_images></COLLADA>");
+            File.WriteAllBytes(Path.Combine(folder, "tex.png"), new byte[] { 1, 2, 3 });
+            string zipName = Path.Combine(folder, "model.zip");
+            Assert.Equal("T", Lisp("CE_ZipDAEFile \"" + dae + "\" \"" + zipName + "\" -1"));
+            using (ZipFile zip = new ZipFile(zipName))
+            {
+                Assert.NotNull(zip.GetEntry("model.dae"));
+                Assert.NotNull(zip.GetEntry("tex.png"));
+            }
+            File.Delete(Path.Combine(folder, "tex.png"));
+            List<string> shown = new List<string>();
+            Assert.Equal("nil", Ui.Run(() => Lisp("CE_ZipDAEFile \"" + dae + "\" \"" + zipName + "2\" -1"),
+                f => { shown.Add(f.Text); f.Close(); }));
+            Assert.NotEmpty(shown);
+        }
+    }
+}
