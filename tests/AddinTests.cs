@@ -19,6 +19,11 @@ namespace Tests
         // they point the services at the stand-ins on this machine, as the CAD host's .config does.
         static AddinTests()
         {
+            ApplySettings();
+        }
+
+        public static void ApplySettings()
+        {
             System.Configuration.SettingsBase settings = (System.Configuration.SettingsBase)typeof(SOLRERO.Interface).Assembly
                 .GetType("SOLRERO.Properties.Settings").GetProperty("Default").GetValue(null);
             System.Xml.XmlDocument config = new System.Xml.XmlDocument();

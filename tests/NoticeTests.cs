@@ -1,0 +1,97 @@
+// Tests of the notice program's jobs through its own classes, against the licence and notice
+// service stand-in (stubs/LicenseServer) that the test command starts.
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Forms")]
+    public class NoticeTests
+    {
+        static readonly Assembly Program = typeof(WebMessage.frmNotification).Assembly;
+        static readonly string Folder = Path.GetDirectoryName(Program.Location);
+        static readonly string StatusFile = Path.Combine(Folder, "ntFile.txt");
+
+        public NoticeTests()
+        {
+            AddinTests.ApplySettings();
+            File.Delete(StatusFile);
+        }
+
+        // CheckWebMessage as the program's Main calls it; the test answers the notice window.
+        static bool Check(Action<Form> answer)
+        {
+            object notices = Activator.CreateInstance(Program.GetType("WebMessage.Interface"));
+            return (bool)Ui.Run(() => notices.GetType().GetMethod("CheckWebMessage").Invoke(notices, new object[] { false }), answer);
+        }
+
+        static void Choose(Form notice, string option)
+        {
+            ((RadioButton)notice.GetType().GetField(option, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(notice)).Checked = true;
+            ((Button)notice.GetType().GetField("button1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(notice)).PerformClick();
+        }
+
+        [Fact]
+        public void NoticeIsShownUntilTheUserAsksNotToSeeItAgain()
+        {
+            string title = null;
+            Assert.True(Check(f => { title = f.Text; Choose(f, "op3"); }));
+            Assert.Equal("New version available", title);
+            Assert.Equal("101 0", File.ReadAllText(StatusFile).Trim());
+            Assert.False(Check(f => { title = "shown again"; f.Close(); }));
+            Assert.Equal("New version available", title);
+        }
+
+        [Fact]
+        public void GoToWebPageOpensTheBrowserAndKeepsTheNotice()
+        {
+            string browsers = Path.Combine(Path.GetTempPath(), "browsers-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(browsers);
+            string browser = Path.Combine(browsers, "IExplore.exe");
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$*\" > \"$0.opened\"\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + browser + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", browsers + ":" + path);
+            try
+            {
+                Assert.True(Check(f => Choose(f, "op1")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            for (int i = 0; i < 50 && !File.Exists(browser + ".opened"); i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Contains("notice101.html", File.ReadAllText(browser + ".opened"));
+            Assert.Equal("101 1", File.ReadAllText(StatusFile).Trim());
+        }
+
+        [Fact]
+        public void SpanishLanguageFileSelectsTheSpanishNotices()
+        {
+            string lng = Path.Combine(Folder, "application.lng");
+            File.WriteAllText(lng, "<Application><Messages lang=\"es\"><MSGID232><TranslatedMessage>Aceptar</TranslatedMessage></MSGID232></Messages></Application>");
+            string title = null, ok = null;
+            try
+            {
+                Check(f =>
+                {
+                    title = f.Text;
+                    ok = ((Button)f.GetType().GetField("button1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text;
+                    Choose(f, "op2");
+                });
+            }
+            finally
+            {
+                File.Delete(lng);
+                Program.GetType("WebMessage.Interface").GetField("_messageDoc").SetValue(null, null);
+            }
+            Assert.Equal("Nueva versión disponible", title);
+            Assert.Equal("Aceptar", ok);
+            Assert.Equal("201 1", File.ReadAllText(StatusFile).Trim());
+        }
+    }
+}
