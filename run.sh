@@ -44,7 +44,7 @@ case "${1:-test}" in
     runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
     cd tests/bin
     HOME="$run/home" MONO_REGISTRY_PATH="$run/registry" RUN_DIR="$run" xvfb-run -a -s "-screen 0 1280x1024x24" \
-      mono "$runner" tests.dll -parallel none
+      mono "$runner" tests.dll -parallel none -noshadow
     ;;
   launcher)
     build

@@ -182,5 +182,14 @@ namespace Tests
                 f => { shown.Add(f.Text); f.Close(); }));
             Assert.NotEmpty(shown);
         }
+
+        [Fact]
+        public void TerrainHeightsComeFromTheElevationService()
+        {
+            double[] heights = (double[])Ui.Run(() => CadHost.Program.Call(addin,
+                "CE_GetGPXZTerrainPointsElevations (-99.13 19.43 -99.1275 19.4325) T nil nil -1"), f => { });
+            Assert.Equal(2274.3, heights[0], 6);
+            Assert.Equal(2287.45, heights[1], 6);
+        }
     }
 }

@@ -93,5 +93,16 @@ namespace Tests
             Assert.Equal("Aceptar", ok);
             Assert.Equal("201 1", File.ReadAllText(StatusFile).Trim());
         }
+
+        [Fact]
+        public void AddinStartsTheNoticeProgramInDemoMode()
+        {
+            File.WriteAllText(StatusFile, "101 0\n");
+            string log = Path.Combine(Environment.GetEnvironmentVariable("RUN_DIR"), "licence.log");
+            new SOLRERO.Interface().CE_CheckForWebMessage(-1, 1);
+            for (int i = 0; i < 100 && !File.ReadAllText(log).Contains("GetActiveNotificationId(truenotifications)"); i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Contains("GetActiveNotificationId(truenotifications)", File.ReadAllText(log));
+        }
     }
 }

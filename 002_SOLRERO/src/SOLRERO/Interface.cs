@@ -648,7 +648,7 @@ namespace SOLRERO
             {
                 //this is the interface you'll use to ping the SM for
                 //web-based messages, too.
-                string fullPath = Functions.GetAppPath() + "\\" + "CEMessages.exe";
+                string fullPath = Path.Combine(Functions.GetAppPath(), "CEMessages.exe");
                 if (string.IsNullOrEmpty(fullPath))
                 {//return silently
                     return;
