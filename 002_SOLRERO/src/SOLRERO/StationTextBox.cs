@@ -21,8 +21,10 @@ namespace SOLRERO
         private double pDouble = 0;
         private int pDP = 0;
         /// <summary>
-        /// Starts true; every Text assignment turns it back on, so code that sets Text and wants
-        /// the box treated as unchanged must clear it afterwards.
+        /// Cleared whenever FormatVal shows the stored value; every other Text assignment turns it
+        /// back on, so code that sets Text and wants the box treated as unchanged must clear it
+        /// afterwards. A box showing its stored value is thus never parsed back (its station text,
+        /// such as "12.34.57", is not a number), even where every child is validated on closing.
         /// </summary>
         private bool Modified = true;
         private bool bAllowNeg = false;
@@ -148,8 +150,7 @@ namespace SOLRERO
         protected override void OnValidated(System.EventArgs e)
         {
             FormatVal();
-            // Must follow FormatVal, whose Text assignment would otherwise leave the box marked as
-            // modified.
+            // FormatVal has already cleared it; the box is unchanged until the user types again.
             Modified = false;
             Clicked = true;
             base.OnValidated(e);
@@ -189,6 +190,7 @@ namespace SOLRERO
             // For example, feet with 2 places and 1234.567 gives F = 12.3457, whole part 12 and I
             // = 34.567, shown as "12.34.57".
             Text = ((int)F).ToString(Interface._cInfoEnUS) + "." + I.ToString(sFormat, Interface._cInfoEnUS);
+            Modified = false;
         }
         // handle mouse click, "OnClick" is called before "OnEnter" so if a field was not previously entered and clicked with mouse, it would be displayed at full precision.
         // Clicked is turned on at "OnValidated" so the first click after validation shows the number at full precision
