@@ -50,7 +50,7 @@ case "${1:-test}" in
     build
     run="$root/run/launcher"
     stubs/CadInstall/seed.sh "$run" "${2:-2}"
-    HOME="$run/home" MONO_REGISTRY_PATH="$run/registry" gui mono 003_CADEARTHEX/bin/Debug/CADEARTHEX.exe
+    HOME="$run/home" MONO_REGISTRY_PATH="$run/registry" CADHOST="$bin/CadHost.exe" gui mono 003_CADEARTHEX/bin/Debug/CADEARTHEX.exe
     echo "started with:"; cat "$run"/cad/*/acad.log 2>/dev/null || echo "(nothing started)"
     ;;
   host)
