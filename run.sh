@@ -28,7 +28,13 @@ gui() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280
 # mail, elevation and upscaling services (stubs/Services), whose environment is exported here.
 services() {
   run="$1"
-  mkdir -p "$run"
+  mkdir -p "$run/registry"
+  # The machine description that Windows keeps in HKLM, read by the add-in's system information.
+  cpu="$run/registry/LocalMachine/hardware/description/system/centralprocessor/0"
+  mkdir -p "$cpu"
+  printf '<values>\n<value name="ProcessorNameString"\ntype="string">%s</value>\n</values>' \
+    "$(sed -n 's/^model name\s*: //p' /proc/cpuinfo | head -1)" > "$cpu/values.xml"
+  export MONO_REGISTRY_PATH="$run/registry"
   mono "$bin/LicenseServer.exe" 8731 > "$run/licence.log" 2>&1 &
   echo $! > "$run/licence.pid"
   trap 'kill $(cat "$run/licence.pid") 2>/dev/null; "$root/stubs/Services/start.sh" stop "$run"' EXIT
@@ -39,11 +45,11 @@ case "${1:-test}" in
   test)
     build
     run=$(mktemp -d)
-    mkdir -p "$run/home" "$run/registry"
+    mkdir -p "$run/home"
     services "$run"
     runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
     cd tests/bin
-    HOME="$run/home" MONO_REGISTRY_PATH="$run/registry" RUN_DIR="$run" xvfb-run -a -s "-screen 0 1280x1024x24" \
+    HOME="$run/home" RUN_DIR="$run" xvfb-run -a -s "-screen 0 1280x1024x24" \
       mono "$runner" tests.dll -parallel none -noshadow
     ;;
   launcher)

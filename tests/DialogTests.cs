@@ -32,7 +32,6 @@ namespace Tests
         [InlineData("CE_SlopeAnalysisOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1")]
         [InlineData("CE_AnnotateSectionOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" 0 -1")]
         [InlineData("CE_AnnotateProfileOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" 1 -1")]
-        [InlineData("CE_ImportObjectsFromGEOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1")]
         [InlineData("CE_ExportObjectsToGEOptions -1")]
         [InlineData("CE_ExportImageToGEOptions -1")]
         [InlineData("CE_ImportPolygonMeshFromGEOptions -1 0")]

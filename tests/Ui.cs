@@ -1,5 +1,6 @@
-// Runs code that opens windows on a UI thread of its own and lets a test act on each window it
-// shows (on that window's thread), as a person would, until the code returns.
+// Runs code that opens windows on a UI thread of its own and lets a test act once on each window
+// it shows (on that window's thread, without waiting, so a window may open another), as a person
+// would, until the code returns.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -21,22 +22,38 @@ namespace Tests
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
+            HashSet<Form> seen = new HashSet<Form>();
+            DateTime end = DateTime.Now.AddSeconds(90);
             while (!ui.Join(200))
             {
-                List<Form> forms = new List<Form>();
-                foreach (Form f in Application.OpenForms) forms.Add(f);
-                foreach (Form f in forms)
+                if (DateTime.Now > end)
                 {
-                    if (f.Visible && f.IsHandleCreated && !f.Disposing && !f.IsDisposed)
+                    // A window nobody answered: close them all so that the run goes on, and fail.
+                    foreach (Form f in new List<Form>(FormsOpen()))
+                        f.BeginInvoke(new Action(f.Close));
+                    error = error ?? new TimeoutException("a window stayed open");
+                    end = DateTime.MaxValue;
+                }
+                foreach (Form f in FormsOpen())
+                {
+                    if (f.Visible && f.IsHandleCreated && !f.IsDisposed && seen.Add(f))
                     {
-                        try { f.Invoke(new Action(() => onForm(f))); }
-                        catch (ObjectDisposedException) { }
                         Thread.Sleep(300);
+                        try { f.BeginInvoke(new Action(() => onForm(f))); }
+                        catch (ObjectDisposedException) { }
+                        catch (InvalidOperationException) { }
                     }
                 }
             }
             Assert.Null(error);
             return result;
+        }
+
+        static List<Form> FormsOpen()
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms) forms.Add(f);
+            return forms;
         }
 
         /// <summary>Presses the button of a window whose caption is one of the given texts.</summary>
