@@ -191,5 +191,20 @@ namespace Tests
             Assert.Equal(2274.3, heights[0], 6);
             Assert.Equal(2287.45, heights[1], 6);
         }
+
+        [Fact]
+        public void EnhancementInMapCaptureStopsAtTheLicenceRefusal()
+        {
+            string file = Temp("map.jpg");
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(40, 30);
+            bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+            double[] imageData = new double[8];
+            List<string> shown = new List<string>();
+            Ui.Run(() => SOLRERO.Interface.ProcessEnhancedImage(true, file, "jpg", 1, ref bitmap, ref imageData),
+                f => { shown.Add(f.Text); f.Close(); });
+            Assert.Equal(new[] { "CADEarth" }, shown);
+            using (System.Drawing.Image saved = System.Drawing.Image.FromFile(file))
+                Assert.Equal(40, saved.Width);
+        }
     }
 }
