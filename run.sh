@@ -50,7 +50,7 @@ case "${1:-test}" in
     runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
     cd tests/bin
     HOME="$run/home" RUN_DIR="$run" xvfb-run -a -s "-screen 0 1280x1024x24" \
-      mono "$runner" tests.dll -parallel none -noshadow
+      mono "$runner" tests.dll -parallel none -noappdomain
     ;;
   launcher)
     build

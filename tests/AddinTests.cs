@@ -14,8 +14,8 @@ namespace Tests
     {
         readonly SOLRERO.Interface addin = new SOLRERO.Interface();
 
-        // Under Mono the add-in's settings are read from the entry program's .config, and the test
-        // runner's domain has no entry program, so the tests' own .config values are applied here:
+        // Under Mono the add-in's settings are read from the entry program's .config, which in a
+        // test run is the runner's, so the tests' own .config values are applied here:
         // they point the services at the stand-ins on this machine, as the CAD host's .config does.
         static AddinTests()
         {
@@ -27,7 +27,7 @@ namespace Tests
             System.Configuration.SettingsBase settings = (System.Configuration.SettingsBase)typeof(SOLRERO.Interface).Assembly
                 .GetType("SOLRERO.Properties.Settings").GetProperty("Default").GetValue(null);
             System.Xml.XmlDocument config = new System.Xml.XmlDocument();
-            config.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            config.Load(typeof(AddinTests).Assembly.Location + ".config");
             foreach (System.Xml.XmlElement setting in config.SelectNodes("//SOLRERO.Properties.Settings/setting"))
                 settings[setting.GetAttribute("name")] = setting.InnerText.Trim();
         }

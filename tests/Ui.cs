@@ -15,14 +15,25 @@ namespace Tests
         {
             object result = null;
             Exception error = null;
+            HashSet<Form> seen = new HashSet<Form>();
             Thread ui = new Thread(() =>
             {
                 try { result = work(); }
                 catch (Exception e) { error = e; }
+                // Closed dialogs are not disposed by the code that showed them; dispose them here,
+                // on their own thread, with the windows that owned them, rather than leave them to
+                // the finalizer (Mono's fails on a form whose owner is already finalized).
+                lock (seen)
+                    foreach (Form f in seen)
+                    {
+                        Form owner = f.Owner;
+                        f.Dispose();
+                        if (owner != null)
+                            owner.Dispose();
+                    }
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            HashSet<Form> seen = new HashSet<Form>();
             DateTime end = DateTime.Now.AddSeconds(90);
             while (!ui.Join(200))
             {
@@ -36,7 +47,10 @@ namespace Tests
                 }
                 foreach (Form f in FormsOpen())
                 {
-                    if (f.Visible && f.IsHandleCreated && !f.IsDisposed && seen.Add(f))
+                    bool added;
+                    lock (seen)
+                        added = f.Visible && f.IsHandleCreated && !f.IsDisposed && seen.Add(f);
+                    if (added)
                     {
                         Thread.Sleep(300);
                         try { f.BeginInvoke(new Action(() => onForm(f))); }
