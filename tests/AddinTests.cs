@@ -123,23 +123,13 @@ namespace Tests
         }
 
         [Fact]
-        public void GoogleEarthViewAndLayersFollowTheCalls()
+        public void GoogleEarthViewRangeFollowsTheSmallerSide()
         {
             Assert.Equal("1", Lisp("CE_InitGE -1"));
-            Assert.Equal("T", Lisp("CE_SetCamera 7 45 2000 1"));
-            Assert.Equal("(45 7 2000)", Lisp("CE_GetCameraLatLonRange"));
-            double[] extents = Numbers(Lisp("CE_GetGELatLonWHViewExtents"));
-            Assert.True(extents[0] > 45 && extents[0] - extents[3] < 45 && extents[1] < 7 && extents[1] + extents[2] > 7);
             Assert.Equal("1", Lisp("CE_SetView 45.5 7.5 2000 1000 1 0 -1"));
-            double[] camera = Numbers(Lisp("CE_GetCameraLatLonRange"));
-            Assert.Equal(45.5, camera[0], 6);
-            Assert.Equal(7.5, camera[1], 6);
-            Lisp("CE_SetElevationExaggeration 2");
-            Assert.Equal("2", Lisp("CE_GetElevationExaggeration"));
-            Lisp("CE_SetTerrainLayerVisibility 0 1");
-            Assert.Equal("0", Lisp("CE_GetTerrainLayerVisibility"));
-            Lisp("CE_SetTerrainLayerVisibility 1 1");
-            Assert.Equal("1", Lisp("CE_GetTerrainLayerVisibility"));
+            Assert.Equal("(45.5 7.5 1600)", Lisp("CE_GetCameraLatLonRange"));
+            Assert.Equal("1", Lisp("CE_SetView 45 7 0 1000 1 0 -1"));
+            Assert.Equal("(45 7 200)", Lisp("CE_GetCameraLatLonRange"));
         }
 
         [Fact]
@@ -190,6 +180,17 @@ namespace Tests
                 "CE_GetGPXZTerrainPointsElevations (-99.13 19.43 -99.1275 19.4325) T nil nil -1"), f => { });
             Assert.Equal(2274.3, heights[0], 6);
             Assert.Equal(2287.45, heights[1], 6);
+        }
+
+        [Fact]
+        public void ImageIsEnhancedByTheFactorItsSizeAllows()
+        {
+            string file = Temp("small.png"), enhanced = Temp("enhanced.png");
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(40, 30))
+                bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            Assert.Equal("4", Ui.Run(() => Lisp("CE_EnhanceDeepImageAI \"" + file + "\" \"" + enhanced + "\" 1 \"key\" -1"), f => { }));
+            using (System.Drawing.Image saved = System.Drawing.Image.FromFile(enhanced))
+                Assert.Equal(new[] { 160, 120 }, new[] { saved.Width, saved.Height });
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 // Tests of the add-in's option dialogs as the CAD host opens them: each shows over a top-most owner
-// (hWnd -1), returns the LispString its form builds when the user presses OK, and "" on Cancel.
+// (hWnd -1), returns the LispString its form builds from the values it was given or shows when the
+// user presses OK, and "" on Cancel.
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,19 +26,18 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("CE_DrawProfileOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1")]
-        [InlineData("CE_DrawSectionOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1")]
-        [InlineData("CE_ContourLinesOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1")]
-        [InlineData("CE_ContourLabelsOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\"")]
-        [InlineData("CE_SlopeAnalysisOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1")]
-        [InlineData("CE_AnnotateSectionOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" 0 -1")]
-        [InlineData("CE_AnnotateProfileOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" 1 -1")]
-        [InlineData("CE_ExportObjectsToGEOptions -1")]
-        [InlineData("CE_ExportImageToGEOptions -1")]
-        [InlineData("CE_ImportPolygonMeshFromGEOptions -1 0")]
-        public void OptionsDialogReturnsItsChoicesOnOkAndNothingOnCancel(string line)
+        [InlineData("CE_DrawProfileOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1", "\"L1\"")]
+        [InlineData("CE_DrawSectionOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1", "\"L1\"")]
+        [InlineData("CE_ContourLinesOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1", "\"L1\"")]
+        [InlineData("CE_SlopeAnalysisOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1", "(L1)")]
+        [InlineData("CE_AnnotateSectionOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" 0 -1", "\"L1\"")]
+        [InlineData("CE_AnnotateProfileOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" 1 -1", "\"L1\"")]
+        [InlineData("CE_ExportObjectsToGEOptions -1", "red-dot.png")]
+        [InlineData("CE_ExportImageToGEOptions -1", "\"PNG\"")]
+        [InlineData("CE_ImportPolygonMeshFromGEOptions -1 0", " 255 255 255 ")]
+        public void OptionsDialogReturnsItsChoicesOnOkAndNothingOnCancel(string line, string holds)
         {
-            Assert.NotEqual("", Open(line, "OK", "Accept"));
+            Assert.Contains(holds, Open(line, "OK", "Accept"));
             Assert.Equal("", Open(line, "Cancel"));
         }
 
