@@ -143,6 +143,17 @@ namespace Tests
         }
 
         [Fact]
+        public void StartGEAppShowsItsWindowAndOpensTheKml()
+        {
+            string kml = Temp("a.kml");
+            File.WriteAllText(kml, "<kml><Document><name>Started</name></Document></kml>");
+            Ui.Run(() => Lisp("CE_StartGEApp \"" + kml + "\""), f => { if (f.Modal) f.Close(); });
+            EARTHLib.ApplicationGEClass ge = new EARTHLib.ApplicationGEClass();
+            Assert.NotNull(ge.GetFeatureByName("Started"));
+            Assert.True(Control.FromHandle(new IntPtr(ge.GetMainHwnd())).Visible);
+        }
+
+        [Fact]
         public void LicenceCheckIsRefusedByTheService()
         {
             List<string> shown = new List<string>();

@@ -56,11 +56,35 @@ namespace SOLRERO
         [DllImport("user32.dll")]
         private static extern bool SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags);
 
-        [DllImport("user32.dll")]
-        private static extern int ShowWindow(int hWnd, int nCmdShow);
+        [DllImport("user32.dll", EntryPoint = "ShowWindow")]
+        private static extern int ShowWindowUser32(int hWnd, int nCmdShow);
 
-        [DllImport("user32.dll")]
-        private static extern bool GetWindowRect(HandleRef hWnd, out RECT lpRect);
+        [DllImport("user32.dll", EntryPoint = "GetWindowRect")]
+        private static extern bool GetWindowRectUser32(HandleRef hWnd, out RECT lpRect);
+
+        // ShowWindow and GetWindowRect act on a window of this process through its form or control,
+        // on any other window through user32.
+        private static int ShowWindow(int hWnd, int nCmdShow)
+        {
+            Form window = Control.FromHandle(new IntPtr(hWnd)) as Form;
+            if (window == null)
+                return ShowWindowUser32(hWnd, nCmdShow);
+            bool wasVisible = window.Visible;
+            if (nCmdShow == SW_MAXIMIZE)
+                window.WindowState = FormWindowState.Maximized;
+            window.Visible = nCmdShow != 0;
+            return wasVisible ? 1 : 0;
+        }
+
+        private static bool GetWindowRect(HandleRef hWnd, out RECT lpRect)
+        {
+            Control window = Control.FromHandle(hWnd.Handle);
+            if (window == null)
+                return GetWindowRectUser32(hWnd, out lpRect);
+            Rectangle r = window.Parent == null ? window.Bounds : window.Parent.RectangleToScreen(window.Bounds);
+            lpRect = new RECT { Left = r.Left, Top = r.Top, Right = r.Right, Bottom = r.Bottom };
+            return true;
+        }
 
         [DllImport("user32.dll")]
         private static extern bool EnableWindow(IntPtr hWnd, bool bEnable);
