@@ -2,9 +2,12 @@
  * Stand-in for the CAD host program, which is a whole host application and is not rebuilt here.
  * It plays the part of the host's Lisp and no more: it creates one SOLRERO.Interface for the whole
  * session and, for each line read from the session file (or standard input), `CE_Name arg1 arg2 …`,
- * calls that member by name late-bound, as COM dispatch would, and prints the result. Arguments are
- * numbers, "quoted strings", T and nil, and (a b c) lists for the object and array parameters;
- * omitted trailing optional arguments take their defaults. Results print as Lisp would show them:
+ * calls that member of IManagedInterface by name late-bound, as COM dispatch would (a property line
+ * with a value sets the property), and prints the result. As in the host, the calls run on the UI
+ * thread inside its message loop, so windows they leave open stay live between lines; the lines are
+ * read on a worker thread and the host ends when they end. Arguments are numbers, "quoted strings",
+ * T and nil, and (a b c) lists for the object and array parameters; omitted trailing optional
+ * arguments take their defaults. Results print as Lisp would show them:
  * arrays and lists as (…), strings quoted, nil for null or false, T for true. Lines starting with
  * ';' are comments. Started with the launcher's arguments (/product … /b …) it prints them and exits.
  */
@@ -16,6 +19,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 
 namespace CadHost
 {
@@ -31,16 +36,25 @@ namespace CadHost
             }
             TextReader session = args.Length > 0 ? new StreamReader(args[0]) : Console.In;
             object addin = new SOLRERO.Interface();
-            string line;
-            while ((line = session.ReadLine()) != null)
+            SynchronizationContext ui = new WindowsFormsSynchronizationContext();
+            new Thread(() =>
             {
-                line = line.Trim();
-                if (line == "" || line.StartsWith(";"))
-                    continue;
-                Console.WriteLine("> " + line);
-                try { Console.WriteLine(Format(Call(addin, line))); }
-                catch (Exception e) { Console.WriteLine("; error: " + (e.InnerException ?? e).Message); }
-            }
+                string line;
+                while ((line = session.ReadLine()) != null)
+                {
+                    line = line.Trim();
+                    if (line == "" || line.StartsWith(";"))
+                        continue;
+                    ui.Send(_ =>
+                    {
+                        Console.WriteLine("> " + line);
+                        try { Console.WriteLine(Format(Call(addin, line))); }
+                        catch (Exception e) { Console.WriteLine("; error: " + (e.InnerException ?? e).Message); }
+                    }, null);
+                }
+                ui.Post(_ => Application.ExitThread(), null);
+            }) { IsBackground = true }.Start();
+            Application.Run();
             return 0;
         }
 
@@ -50,16 +64,19 @@ namespace CadHost
             List<object> words = Parse(line);
             string name = (string)((Symbol)words[0]).Name;
             List<object> values = words.Skip(1).ToList();
-            MethodInfo method = addin.GetType().GetMethods()
+            MethodInfo method = typeof(SOLRERO.IManagedInterface).GetMethods()
                 .Where(m => m.Name == name && m.GetParameters().Length >= values.Count &&
                             m.GetParameters().Skip(values.Count).All(p => p.IsOptional))
                 .OrderBy(m => m.GetParameters().Length).FirstOrDefault();
             if (method == null)
             {
-                PropertyInfo property = addin.GetType().GetProperty(name);
+                PropertyInfo property = typeof(SOLRERO.IManagedInterface).GetProperty(name);
                 if (property == null)
                     throw new MissingMethodException("no member " + name + " taking " + values.Count + " arguments");
-                return property.GetValue(addin);
+                if (values.Count == 0)
+                    return property.GetValue(addin);
+                property.SetValue(addin, Convert(values[0], property.PropertyType));
+                return null;
             }
             ParameterInfo[] parameters = method.GetParameters();
             object[] arguments = new object[parameters.Length];
