@@ -59,6 +59,18 @@ namespace CEGeoDLL
             return CE_GetEPSGDescription(EPSGID);
         }
 
+        /// <summary>The description CE_GetEPSGDescription gives, under the server's own member name.</summary>
+        public string v29(int EPSG)
+        {
+            return CE_GetEPSGDescription(EPSG);
+        }
+
+        /// <summary>"PROJCS&lt;EPSG id&gt;": the grid's row as echoToggle answers it, under the server's own member name.</summary>
+        public string[] v24(string projcs, string units)
+        {
+            return echoToggle("getutmmapprojcs_mc " + projcs.Substring("PROJCS".Length), units);
+        }
+
         /// <summary>
         /// Runs a server command. "getutmmapprojcs_mc &lt;EPSG id&gt;" answers the grid's row as
         /// (country, EPSG id, grid name), or an empty array when the catalogue has no such grid.
