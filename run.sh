@@ -25,7 +25,8 @@ export MONO_IOMAP=all
 gui() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280x1024x24" "$@"; fi; }
 
 # The stand-in servers of one run folder: the licence and notice service (127.0.0.1:8731), and the
-# mail, elevation and upscaling services (stubs/Services), whose environment is exported here.
+# mail, elevation and upscaling services (stubs/Services), whose environment is exported here; and
+# the browser stand-in (stubs/Browser) on PATH, recording the addresses it is given in browser.log.
 services() {
   run="$1"
   mkdir -p "$run/registry"
@@ -39,6 +40,7 @@ services() {
   echo $! > "$run/licence.pid"
   trap 'kill $(cat "$run/licence.pid") 2>/dev/null; "$root/stubs/Services/start.sh" stop "$run"' EXIT
   for v in $("$root/stubs/Services/start.sh" "$run"); do export "$v"; done
+  export PATH="$root/stubs/Browser:$PATH" BROWSER_LOG="$run/browser.log"
 }
 
 case "${1:-test}" in

@@ -48,24 +48,13 @@ namespace Tests
         [Fact]
         public void GoToWebPageOpensTheBrowserAndKeepsTheNotice()
         {
-            string browsers = Path.Combine(Path.GetTempPath(), "browsers-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(browsers);
-            string browser = Path.Combine(browsers, "IExplore.exe");
-            File.WriteAllText(browser, "#!/bin/sh\necho \"$*\" > \"$0.opened\"\n");
-            System.Diagnostics.Process.Start("chmod", "+x \"" + browser + "\"").WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", browsers + ":" + path);
-            try
-            {
-                Assert.True(Check(f => Choose(f, "op1")));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
-            for (int i = 0; i < 50 && !File.Exists(browser + ".opened"); i++)
+            // The browser stand-in (stubs/Browser) that the test command puts on PATH.
+            string opened = Environment.GetEnvironmentVariable("BROWSER_LOG");
+            File.Delete(opened);
+            Assert.True(Check(f => Choose(f, "op1")));
+            for (int i = 0; i < 50 && !File.Exists(opened); i++)
                 System.Threading.Thread.Sleep(100);
-            Assert.Contains("notice101.html", File.ReadAllText(browser + ".opened"));
+            Assert.Contains("notice101.html", File.ReadAllText(opened));
             Assert.Equal("101 1", File.ReadAllText(StatusFile).Trim());
         }
 
