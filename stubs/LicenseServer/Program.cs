@@ -2,10 +2,11 @@
  * Stand-in for the licence and notice SOAP web service (binding LicenseServiceClassSoap, namespace
  * http://www.ssware.com/) that the add-in and the notice program call. It is a licence server, so
  * it always refuses: every operation answers with the refusal of its result type (a negative
- * number, false, an empty text, or no value), learnt from the client proxy class
- * SOLRERO.LicenseService.LicenseServiceClass in SOLRERO.dll beside it. The two notice operations,
- * GetActiveNotificationId and GetActiveNotificationInfo, answer from notices/notices.xml, and the
- * files under notices/ are served as the notice pages. Every call is logged on standard output.
+ * number, false, an empty text, or no value; GetOrderFeatures, whose number is a feature mask, no
+ * features: 0), learnt from the client proxy class SOLRERO.LicenseService.LicenseServiceClass in
+ * SOLRERO.dll beside it. The two notice operations, GetActiveNotificationId and
+ * GetActiveNotificationInfo, answer from notices/notices.xml, and the files under notices/ are
+ * served as the notice pages. Every call is logged on standard output.
  * Usage: LicenseServer.exe PORT   (listens on http://127.0.0.1:PORT/)
  */
 using System;
@@ -91,7 +92,7 @@ namespace LicenseServer
             if (t == typeof(string))
                 return "";
             if (t.IsPrimitive || t == typeof(decimal))
-                return "-1";
+                return operation == "GetOrderFeatures" ? "0" : "-1";
             return null;
         }
 
