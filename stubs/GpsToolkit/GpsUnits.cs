@@ -1,7 +1,6 @@
 // Part of the stand-in for the GpsToolkit projection COM library (see GpsUtilities.cs): the units
 // codes that grids report and GpsUtilitiesClass.ConvertUnits converts between. It sits in the
-// namespace of the library's interop assembly, Interop_GPSTk, which frmGeoRefDWG.cs imports without
-// using any of its types.
+// namespace of the library's interop assembly, Interop_GPSTk.
 using System;
 
 namespace Interop_GPSTk

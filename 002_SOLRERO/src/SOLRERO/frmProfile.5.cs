@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
-using GMap.NET.WindowsForms.ToolTips;
 using A;
 using GMap.NET.Internals;
 using GMap.NET.Projections;

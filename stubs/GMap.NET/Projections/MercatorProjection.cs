@@ -21,11 +21,6 @@ namespace GMap.NET.Projections
             get { return tileSize; }
         }
 
-        public override double Axis
-        {
-            get { return 6378137; }
-        }
-
         public override RectLatLng Bounds
         {
             get { return RectLatLng.FromLTRB(MinLongitude, MaxLatitude, MaxLongitude, MinLatitude); }

@@ -1,9 +1,8 @@
 // Stand-in for GMap.NET's GMapControl (GMap.NET is not served by any package registry here):
 // a WinForms map view centred on Position at a whole Zoom level. It draws the map provider's tiles
 // locally (no tile server is reached; see GMap.NET.Internals.LocalTiles), then each visible overlay's
-// polygons, routes and markers at their Mercator pixel places, the markers' tool tips and, in the
-// bottom-right corner, the name of the chosen map provider. The map is dragged with DragButton and
-// zoomed with the mouse wheel.
+// polygons and markers at their Mercator pixel places and, in the bottom-right corner, the name of the
+// chosen map provider. The map is dragged with the left mouse button.
 using System;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
@@ -13,13 +12,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using GMap.NET.Internals;
 using GMap.NET.MapProviders;
-
-namespace GMap.NET
-{
-    public delegate void PositionChanged(PointLatLng point);
-
-    public delegate void MapZoomChanged();
-}
 
 namespace GMap.NET.WindowsForms
 {
@@ -42,14 +34,9 @@ namespace GMap.NET.WindowsForms
             MinZoom = 0;
             MaxZoom = 22;
             CanDragMap = true;
-            DragButton = MouseButtons.Left;
-            MouseWheelZoomEnabled = true;
             Overlays = new ObservableCollection<GMapOverlay>();
             Overlays.CollectionChanged += OnOverlaysChanged;
         }
-
-        public event PositionChanged OnPositionChanged;
-        public event MapZoomChanged OnMapZoomChanged;
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public ObservableCollection<GMapOverlay> Overlays { get; private set; }
@@ -57,8 +44,6 @@ namespace GMap.NET.WindowsForms
         public int MinZoom { get; set; }
         public int MaxZoom { get; set; }
         public bool CanDragMap { get; set; }
-        public MouseButtons DragButton { get; set; }
-        public bool MouseWheelZoomEnabled { get; set; }
 
         /// <summary>The provider whose tiles are shown; its Name is shown in the bottom-right corner.</summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -78,8 +63,6 @@ namespace GMap.NET.WindowsForms
                 RectLatLng bounds = Projection.Bounds;
                 position = new PointLatLng(Math.Min(Math.Max(value.Lat, bounds.Bottom), bounds.Top), value.Lng);
                 Invalidate();
-                if (OnPositionChanged != null)
-                    OnPositionChanged(position);
             }
         }
 
@@ -94,20 +77,6 @@ namespace GMap.NET.WindowsForms
                     return;
                 zoom = z;
                 Invalidate();
-                if (OnMapZoomChanged != null)
-                    OnMapZoomChanged();
-            }
-        }
-
-        /// <summary>The lat/lng box the control shows.</summary>
-        [Browsable(false)]
-        public RectLatLng ViewArea
-        {
-            get
-            {
-                PointLatLng tl = FromLocalToLatLng(0, 0);
-                PointLatLng br = FromLocalToLatLng(ClientSize.Width, ClientSize.Height);
-                return RectLatLng.FromLTRB(tl.Lng, tl.Lat, br.Lng, br.Lat);
             }
         }
 
@@ -124,13 +93,6 @@ namespace GMap.NET.WindowsForms
                 GPoint center = Projection.FromLatLngToPixel(position, zoom);
                 return new GPoint(center.X - ClientSize.Width / 2, center.Y - ClientSize.Height / 2);
             }
-        }
-
-        public GPoint FromLatLngToLocal(PointLatLng point)
-        {
-            GPoint p = Projection.FromLatLngToPixel(point, zoom);
-            GPoint origin = Origin;
-            return new GPoint(p.X - origin.X, p.Y - origin.Y);
         }
 
         public PointLatLng FromLocalToLatLng(int x, int y)
@@ -160,15 +122,6 @@ namespace GMap.NET.WindowsForms
             return false;
         }
 
-        /// <summary>The map as it is shown now, with its overlays.</summary>
-        public Image ToImage()
-        {
-            Bitmap bmp = new Bitmap(Math.Max(ClientSize.Width, 1), Math.Max(ClientSize.Height, 1));
-            using (Graphics g = Graphics.FromImage(bmp))
-                DrawMap(g);
-            return bmp;
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             DrawMap(e.Graphics);
@@ -188,9 +141,6 @@ namespace GMap.NET.WindowsForms
                 foreach (GMapPolygon polygon in overlay.Polygons)
                     if (polygon.IsVisible)
                         polygon.Render(g, ToLocal(polygon.Points, origin));
-                foreach (GMapRoute route in overlay.Routes)
-                    if (route.IsVisible)
-                        route.Render(g, ToLocal(route.Points, origin));
                 foreach (GMapMarker marker in overlay.Markers)
                 {
                     if (!marker.IsVisible)
@@ -198,18 +148,6 @@ namespace GMap.NET.WindowsForms
                     Point p = ToLocal(marker.Position, origin);
                     marker.LocalPosition = new Point(p.X + marker.Offset.X, p.Y + marker.Offset.Y);
                     marker.OnRender(g);
-                }
-            }
-            foreach (GMapOverlay overlay in Overlays)
-            {
-                if (!overlay.IsVisibile)
-                    continue;
-                foreach (GMapMarker marker in overlay.Markers)
-                {
-                    if (marker.IsVisible && marker.ToolTip != null && !string.IsNullOrEmpty(marker.ToolTipText)
-                        && (marker.ToolTipMode == MarkerTooltipMode.Always
-                            || (marker.ToolTipMode == MarkerTooltipMode.OnMouseOver && marker.IsMouseOver)))
-                        marker.ToolTip.OnRender(g);
                 }
             }
 
@@ -249,7 +187,7 @@ namespace GMap.NET.WindowsForms
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            if (CanDragMap && e.Button == DragButton)
+            if (CanDragMap && e.Button == MouseButtons.Left)
             {
                 dragging = true;
                 dragStart = e.Location;
@@ -264,24 +202,6 @@ namespace GMap.NET.WindowsForms
             {
                 Position = Projection.FromPixelToLatLng(dragCenter.X - (e.X - dragStart.X), dragCenter.Y - (e.Y - dragStart.Y), zoom);
             }
-            else
-            {
-                bool changed = false;
-                foreach (GMapOverlay overlay in Overlays)
-                {
-                    foreach (GMapMarker marker in overlay.Markers)
-                    {
-                        bool over = marker.IsVisible && overlay.IsVisibile && marker.LocalArea.Contains(e.Location);
-                        if (over != marker.IsMouseOver)
-                        {
-                            marker.IsMouseOver = over;
-                            changed = true;
-                        }
-                    }
-                }
-                if (changed)
-                    Invalidate();
-            }
             base.OnMouseMove(e);
         }
 
@@ -289,13 +209,6 @@ namespace GMap.NET.WindowsForms
         {
             dragging = false;
             base.OnMouseUp(e);
-        }
-
-        protected override void OnMouseWheel(MouseEventArgs e)
-        {
-            if (MouseWheelZoomEnabled && e.Delta != 0)
-                Zoom = zoom + Math.Sign(e.Delta);
-            base.OnMouseWheel(e);
         }
     }
 }

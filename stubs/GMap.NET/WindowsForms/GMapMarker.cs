@@ -1,17 +1,9 @@
 // Stand-in for GMap.NET's GMapMarker (GMap.NET is not served by any package registry here):
 // the base of a marker at a lat/lng position; the control places it and calls OnRender to draw it.
 using System.Drawing;
-using GMap.NET.WindowsForms.ToolTips;
 
 namespace GMap.NET.WindowsForms
 {
-    public enum MarkerTooltipMode
-    {
-        OnMouseOver,
-        Never,
-        Always,
-    }
-
     public abstract class GMapMarker
     {
         private PointLatLng position;
@@ -20,8 +12,6 @@ namespace GMap.NET.WindowsForms
         protected GMapMarker(PointLatLng pos)
         {
             position = pos;
-            ToolTipMode = MarkerTooltipMode.OnMouseOver;
-            ToolTip = new GMapToolTip(this);
         }
 
         public PointLatLng Position
@@ -38,23 +28,14 @@ namespace GMap.NET.WindowsForms
 
         public Size Size { get; set; }
 
-        public Rectangle LocalArea
-        {
-            get { return new Rectangle(LocalPosition, Size); }
-        }
-
         public bool IsVisible
         {
             get { return isVisible; }
             set { isVisible = value; if (Overlay != null) Overlay.Redraw(); }
         }
 
-        public bool IsMouseOver { get; internal set; }
         public object Tag { get; set; }
         public GMapOverlay Overlay { get; internal set; }
-        public string ToolTipText { get; set; }
-        public MarkerTooltipMode ToolTipMode { get; set; }
-        public GMapToolTip ToolTip { get; set; }
 
         public virtual void OnRender(Graphics g)
         {

@@ -1,5 +1,5 @@
 // Stand-in for GMap.NET's GMapOverlay (GMap.NET is not served by any package registry here):
-// a named layer of markers, polygons and routes that a GMapControl draws over its map.
+// a named layer of markers and polygons that a GMapControl draws over its map.
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 
@@ -14,10 +14,8 @@ namespace GMap.NET.WindowsForms
             Id = id;
             Markers = new ObservableCollection<GMapMarker>();
             Polygons = new ObservableCollection<GMapPolygon>();
-            Routes = new ObservableCollection<GMapRoute>();
             Markers.CollectionChanged += OnItemsChanged;
             Polygons.CollectionChanged += OnItemsChanged;
-            Routes.CollectionChanged += OnItemsChanged;
         }
 
         public string Id { get; set; }
@@ -27,7 +25,6 @@ namespace GMap.NET.WindowsForms
 
         public ObservableCollection<GMapMarker> Markers { get; private set; }
         public ObservableCollection<GMapPolygon> Polygons { get; private set; }
-        public ObservableCollection<GMapRoute> Routes { get; private set; }
 
         public bool IsVisibile
         {
@@ -39,7 +36,6 @@ namespace GMap.NET.WindowsForms
         {
             Markers.Clear();
             Polygons.Clear();
-            Routes.Clear();
         }
 
         internal void Redraw()
@@ -56,7 +52,6 @@ namespace GMap.NET.WindowsForms
                 {
                     if (item is GMapMarker) ((GMapMarker)item).Overlay = this;
                     else if (item is GMapPolygon) ((GMapPolygon)item).Overlay = this;
-                    else if (item is GMapRoute) ((GMapRoute)item).Overlay = this;
                 }
             }
             Redraw();
