@@ -1195,9 +1195,8 @@ namespace SOLRERO
             double yLat = 0;
 
             // The first output slot is passed later as the geAngle180 argument and the second as
-            // the geAngle90 argument, the same pairing the drawing methods use; false is passed as
-            // the last flag here, unlike those methods.
-            UTMtoWGS84(xUTM, yUTM, ref xLon, ref yLat, false);
+            // the geAngle90 argument, the same pairing the drawing methods use.
+            UTMtoWGS84(xUTM, yUTM, ref xLon, ref yLat, true);
 
             double distView;
 
