@@ -1515,10 +1515,9 @@ namespace SOLRERO
         /// <param name="docName">Doc name</param>
         public void CE_NewKmlGEDoc(string docName)
         {
-            // Unlike CE_InitKmlDoc, geFolder is left as it was, so features keep going to a folder
-            // from an earlier document until CE_AddKmlFolder or CE_InitKmlDoc replaces it.
             geDoc = new Google.KML.geDocument();
             geDoc.Name = docName;
+            geFolder = null;
         }
 
         /// <summary>
