@@ -105,6 +105,7 @@ namespace SOLRERO
 
         private void frmSelectGridDatum_Load(object sender, System.EventArgs e)
         {
+            SelectRow(FindRowByEpsg(m_EPSG));
         }
         /// <summary>
         /// The filter is passed through to CE_FilterGridData. The result is a flat array of triples
