@@ -1076,7 +1076,7 @@ namespace SOLRERO
             numDots = 0;
             // Counts leading "../" prefixes three characters at a time and stops at the first
             // chunk that differs.
-            for (index = 0; index < relPath.Length; index += 3)
+            for (index = 0; index + 3 <= relPath.Length; index += 3)
             {
                 if (relPath.Substring(index, 3) == @"../") numDots += 1;
                 else break;
