@@ -9,6 +9,6 @@ namespace SOLRERO.LicenseService
         public const string GENERATED_COMPUTER_ID = "ComputerID";
 
         /// <summary>The stored access key; decrypted, its fields name the user and the customer.</summary>
-        public const string REQUEST_LICENSE = "AccessKey";
+        public const string REQUEST_LICENSE = "LICENSEKEY";
     }
 }
