@@ -40,7 +40,7 @@ namespace SOLRERO
             }
             if (!readable)
             {
-                MessageBox.Show(this, Functions.GetTranslatedMessage(2002, "Invalid access key."), Functions.GetTranslatedMessage(231, "Warning"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this, Functions.GetTranslatedMessage(1880, "Invalid access key."), Functions.GetTranslatedMessage(231, "Warning"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
