@@ -347,11 +347,11 @@ namespace CADEARTHEX
                                 // After RemoveAppPath the add-on folders are appended: startup
                                 // folder, its BMP subfolder and the release folder. With
                                 // "C:\A;C:\B;" and startup D:\X on R24.2 the value becomes
-                                // C:\A;C:\B;D:\X;D:\X\BMP;D:\X\ACAD\2021-2024;. A list without a
-                                // trailing ';' gets one inserted first. Because earlier copies are
-                                // stripped before appending, running the launcher again keeps a
-                                // single set while other entries remain.
-                                if (supportDirs.EndsWith(";"))
+                                // C:\A;C:\B;D:\X;D:\X\BMP;D:\X\ACAD\2021-2024;. A non-empty list
+                                // without a trailing ';' gets one inserted first. Because earlier
+                                // copies are stripped before appending, running the launcher again
+                                // keeps a single set while other entries remain.
+                                if (supportDirs.EndsWith(";") || string.IsNullOrEmpty(supportDirs))
                                     supportDirs = supportDirs + Application.StartupPath + ";" + Application.StartupPath + "\\BMP;" + supportExtraDir;
                                 else
                                     supportDirs = supportDirs + ";" + Application.StartupPath + ";" + Application.StartupPath + "\\BMP;" + supportExtraDir;
