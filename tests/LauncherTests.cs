@@ -86,7 +86,7 @@ namespace Tests
                 Assert.Equal(@"C:\trusted;" + startup + ";" + startup + @"\ACAD\2027;",
                     Registry.CurrentUser.OpenSubKey(withOthers + @"\Variables").GetValue("TRUSTEDPATHS"));
                 Assert.Equal("0", Registry.CurrentUser.OpenSubKey(withOthers + @"\Variables").GetValue("LISPSYS"));
-                Assert.Equal(";" + startup + ";" + startup + @"\BMP;" + startup + @"\ACAD\2025-2026;",
+                Assert.Equal(startup + ";" + startup + @"\BMP;" + startup + @"\ACAD\2025-2026;",
                     Registry.CurrentUser.OpenSubKey(ownOnly + @"\General").GetValue("ACAD"));
             }
             Assert.False((bool)Call("AddCivCADPath", "R24.0"));
