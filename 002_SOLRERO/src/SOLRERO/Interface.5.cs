@@ -1219,9 +1219,8 @@ namespace SOLRERO
             double yLat = 0;
 
             // The first output slot is passed later as the geAngle180 argument and the second as
-            // the geAngle90 argument, the same pairing the drawing methods use; false is passed as
-            // the last flag here, unlike those methods.
-            UTMtoWGS84(xUTM, yUTM, ref xLon, ref yLat, false);
+            // the geAngle90 argument, the same pairing the drawing methods use.
+            UTMtoWGS84(xUTM, yUTM, ref xLon, ref yLat, true);
 
             double distView;
 
@@ -1540,10 +1539,9 @@ namespace SOLRERO
         /// <param name="docName">Doc name</param>
         public void CE_NewKmlGEDoc(string docName)
         {
-            // Unlike CE_InitKmlDoc, geFolder is left as it was, so features keep going to a folder
-            // from an earlier document until CE_AddKmlFolder or CE_InitKmlDoc replaces it.
             geDoc = new Google.KML.geDocument();
             geDoc.Name = docName;
+            geFolder = null;
         }
 
         /// <summary>
