@@ -228,14 +228,14 @@ namespace SOLRERO
 				if (this.m_EPSG >= 32601 && this.m_EPSG <= 32660)
 				{
 					this.numUpDownUTMZone.Value = (decimal)(this.m_EPSG - 32600);
-					this.radNorth.Checked = false;
-					this.radSouth.Checked = true;
+					this.radNorth.Checked = true;
+					this.radSouth.Checked = false;
 				}
 				else
 				{
 					this.numUpDownUTMZone.Value = (decimal)(this.m_EPSG - 32700);
-					this.radNorth.Checked = true;
-					this.radSouth.Checked = false;
+					this.radNorth.Checked = false;
+					this.radSouth.Checked = true;
 				}
 			}
 			else
@@ -259,8 +259,8 @@ namespace SOLRERO
 
 		/// <summary>
 		/// Acts only when the current code is already in a UTM range, so zone changes leave other
-		/// systems untouched. The new code is 32600 plus the zone, plus 100 when bNorth is true;
-		/// zone 14 with bNorth gives 32714. If the host returns a non-empty array, its third
+		/// systems untouched. The new code is 32600 plus the zone, plus 100 when bNorth is false;
+		/// zone 14 without bNorth gives 32714. If the host returns a non-empty array, its third
 		/// element becomes the name; otherwise the name is "Undefined".
 		/// </summary>
 		private void generateEPSG(int utmZone, bool bNorth, ref string csName, ref int EPSG)
@@ -270,7 +270,7 @@ namespace SOLRERO
 				EPSG = -1;
 				csName = "Undefined";
 				EPSG = 32600 + utmZone;
-				if (bNorth)
+				if (!bNorth)
 				{
 					EPSG += 100;
 				}
