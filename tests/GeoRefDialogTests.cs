@@ -1,5 +1,6 @@
 // Tests of the add-in's georeference and image dialogs as the CAD host opens them (hWnd -1),
 // answered as a user would through their own controls.
+using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,6 +32,45 @@ namespace Tests
             });
             Assert.True(north);
             Assert.Equal(32633, geoparams[4]);
+        }
+
+        // Opens a dialog, keeps the texts it shows and presses OK; a warning about an entry is
+        // answered as a user would, by typing a number over it.
+        string PressOk(string line, out object result)
+        {
+            string shown = null;
+            Form dialog = null;
+            result = Ui.Run(() => Call(line), f =>
+            {
+                if (dialog != null)
+                {
+                    Ui.Press(f, "OK");
+                    dialog.ActiveControl.Text = "1";
+                    return;
+                }
+                dialog = f;
+                shown = Ui.Texts(f);
+                Ui.Press(f, "OK", "Ok");
+            });
+            return shown;
+        }
+
+        [Fact]
+        public void NumberBoxesShowTheirValues()
+        {
+            object result;
+            Call("CE_SetEditGeoparamsFrm");
+            Call("CE_SetEditGeoparamsFrmParams (500000 4982950 0.01 1.5 32633)");
+            string shown = PressOk("CE_ShowEditGeoparamsFrm -1", out result);
+            Assert.Contains("\n4982950.000000", shown);
+            Assert.Contains("\n1.500000000000", shown);
+            Assert.Equal(new[] { 500000, 4982950, 0.01, 1.5, 32633 }, (double[])result);
+
+            const string line = "CE_AnnotateSectionOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" 0 -1";
+            PressOk(line, out result);
+            shown = PressOk(line, out result);
+            double step = double.Parse(((string)result).Substring(1).Split(' ')[0], CultureInfo.InvariantCulture);
+            Assert.Contains("\n" + step.ToString("0.000", CultureInfo.InvariantCulture), shown);
         }
     }
 }

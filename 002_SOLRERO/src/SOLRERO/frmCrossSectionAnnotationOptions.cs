@@ -352,7 +352,7 @@ namespace SOLRERO
         int.MinValue
       });
             this.num_eleJump.Name = "num_eleJump";
-            this.num_eleJump.NumberFormat = "{0:F}";
+            this.num_eleJump.NumberFormat = "0.000";
             resources.ApplyResources((object)this.label1, "label1");
             this.label1.Name = "label1";
             this.cmbTextStyle.DropDownStyle = ComboBoxStyle.DropDownList;

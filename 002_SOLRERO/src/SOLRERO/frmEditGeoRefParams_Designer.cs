@@ -196,7 +196,7 @@ namespace SOLRERO
             0,
             0});
 			this.txtULLat.DoubleValue = 0D;
-			this.txtULLat.Format = "Double";
+			this.txtULLat.Format = "0.000000000000";
 			this.txtULLat.IntValue = 0;
 			this.txtULLat.Location = new System.Drawing.Point(154, 95);
 			this.txtULLat.Margin = new System.Windows.Forms.Padding(2);
@@ -227,7 +227,7 @@ namespace SOLRERO
             0,
             0});
 			this.txtLRLat.DoubleValue = 1D;
-			this.txtLRLat.Format = "Double";
+			this.txtLRLat.Format = "0.000000000000";
 			this.txtLRLat.IntValue = 1;
 			this.txtLRLat.Location = new System.Drawing.Point(154, 70);
 			this.txtLRLat.Margin = new System.Windows.Forms.Padding(2);
@@ -258,7 +258,7 @@ namespace SOLRERO
             0,
             0});
 			this.txtURLong.DoubleValue = 0D;
-			this.txtURLong.Format = "Double";
+			this.txtURLong.Format = "0.000000";
 			this.txtURLong.IntValue = 0;
 			this.txtURLong.Location = new System.Drawing.Point(154, 45);
 			this.txtURLong.Margin = new System.Windows.Forms.Padding(2);
@@ -289,7 +289,7 @@ namespace SOLRERO
             0,
             0});
 			this.txtULLong.DoubleValue = 0D;
-			this.txtULLong.Format = "Double";
+			this.txtULLong.Format = "0.000000";
 			this.txtULLong.IntValue = 0;
 			this.txtULLong.Location = new System.Drawing.Point(154, 20);
 			this.txtULLong.Margin = new System.Windows.Forms.Padding(2);
