@@ -1,6 +1,7 @@
 // Tests of the add-in's georeference and image dialogs as the CAD host opens them (hWnd -1),
 // answered as a user would through their own controls.
 using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -71,6 +72,28 @@ namespace Tests
             shown = PressOk(line, out result);
             double step = double.Parse(((string)result).Substring(1).Split(' ')[0], CultureInfo.InvariantCulture);
             Assert.Contains("\n" + step.ToString("0.000", CultureInfo.InvariantCulture), shown);
+        }
+
+        [Fact]
+        public void InsertedImagesComeBackAsOneBalancedList()
+        {
+            string dwg = Path.Combine(Path.GetTempPath(), "images-" + System.Guid.NewGuid().ToString("N"), "site.dwg");
+            string folder = Path.GetDirectoryName(dwg);
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "a.tif"), "");
+            File.WriteAllText(Path.Combine(folder, "b.tif"), "");
+            string lisp = (string)Ui.Run(() => Call("CE_InsertGeoreferencedImage \"" + dwg + "\" -1"), f =>
+            {
+                if (!Ui.Press(f, "OK"))
+                {
+                    foreach (Control c in f.Controls)
+                        if (c is ComboBox && c.Text == "")
+                            c.Text = "\"" + Path.Combine(folder, "a.tif") + "\" \"" + Path.Combine(folder, "b.tif") + "\"";
+                    Ui.Press(f, "Open");
+                }
+            });
+            Assert.Contains(Path.Combine(folder, "b.tif"), lisp);
+            Assert.Equal(lisp.Split('(').Length, lisp.Split(')').Length);
         }
     }
 }

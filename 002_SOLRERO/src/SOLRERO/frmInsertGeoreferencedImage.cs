@@ -234,7 +234,7 @@ namespace SOLRERO
                 string strThumbPath = strImagesThumb[i].Replace("\\", "\\\\");
                 this._lispString = this._lispString + " \"" + strThumbPath + "\" ";
             }                
-            this._lispString += "))" + " " + "(list ";
+            this._lispString += ")" + " " + "(list ";
             for (int i = 0; i < strImages.Length; i++)
             {
                 string strRealPath = strImages[i].Replace("\\", "\\\\");
