@@ -868,10 +868,7 @@ namespace SOLRERO
             }
             double dTemp;
             int i = 0;
-            // The last piece is never examined, so the sixth value is counted only if a line break
-            // follows it. For example, "1\r\n2\r\n3\r\n4\r\n5\r\n6\r\n" works, but without the
-            // final line break only five values are found and null is returned.
-            for (int line = 0; line < strLines.Length - 1; line++)
+            for (int line = 0; line < strLines.Length; line++)
             {
                 if (i < 6)
                 {
