@@ -220,7 +220,7 @@ namespace SOLRERO
             // 取得所有點的WGS84位置
             UTMtoWGS84(geoRefPointsPair[0].X, geoRefPointsPair[0].Y, ref tempY1, ref tempX1, false);
             UTMtoWGS84(geoRefPointsPair[1].X, geoRefPointsPair[1].Y, ref tempY2, ref tempX2, false);
-            UTMtoWGS84(geoRefPointsPair[0].X, y2UTM, ref tempY3, ref tempX3, false);
+            UTMtoWGS84(geoRefPointsPair[0].X, geoRefPointsPair[1].Y, ref tempY3, ref tempX3, false);
             UTMtoWGS84(geoRefPointsPair[1].X, geoRefPointsPair[0].Y, ref tempY4, ref tempX4, false);
 
             //最大經緯度的矩形
