@@ -406,7 +406,7 @@ namespace SOLRERO
                 Color newBackColor = Color.FromArgb(newBackColorR, newBackColorG, newBackColorB);
                 bool _changeBackColor = (changeBackgColor == 1) ? true : false;
                 // Color Lighter
-                if ((colorConv == 1) || ((colorConv == 2) && (backColor == Color.Black)))
+                if ((colorConv == 1) || ((colorConv == 2) && (backColor.ToArgb() == Color.Black.ToArgb())))
                 {
                     newBackColor = Color.White;
                     _changeBackColor = true;

@@ -84,7 +84,7 @@ namespace SOLRERO
                 // Colour mode 1, or mode 2 with a black background, forces the background to be
                 // repainted white. For example, white lines on black with mode 2 end up as black
                 // lines on white.
-                if (colorConv == 1 || (colorConv == 2 && backgC == Color.Black))
+                if (colorConv == 1 || (colorConv == 2 && backgC.ToArgb() == Color.Black.ToArgb()))
                 {
                     newBackgC = Color.White;
                     blnBackgC = true;
