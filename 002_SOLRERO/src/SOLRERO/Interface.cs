@@ -84,7 +84,7 @@ namespace SOLRERO
                 // Colour mode 1, or mode 2 with a black background, forces the background to be
                 // repainted white. For example, white lines on black with mode 2 end up as black
                 // lines on white.
-                if (colorConv == 1 || (colorConv == 2 && backgC == Color.Black))
+                if (colorConv == 1 || (colorConv == 2 && backgC.ToArgb() == Color.Black.ToArgb()))
                 {
                     newBackgC = Color.White;
                     blnBackgC = true;
@@ -868,10 +868,7 @@ namespace SOLRERO
             }
             double dTemp;
             int i = 0;
-            // The last piece is never examined, so the sixth value is counted only if a line break
-            // follows it. For example, "1\r\n2\r\n3\r\n4\r\n5\r\n6\r\n" works, but without the
-            // final line break only five values are found and null is returned.
-            for (int line = 0; line < strLines.Length - 1; line++)
+            for (int line = 0; line < strLines.Length; line++)
             {
                 if (i < 6)
                 {

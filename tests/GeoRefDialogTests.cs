@@ -1,0 +1,99 @@
+// Tests of the add-in's georeference and image dialogs as the CAD host opens them (hWnd -1),
+// answered as a user would through their own controls.
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Forms")]
+    public class GeoRefDialogTests
+    {
+        readonly SOLRERO.Interface addin = new SOLRERO.Interface();
+
+        public GeoRefDialogTests()
+        {
+            AddinTests.ApplySettings();
+        }
+
+        object Call(string line)
+        {
+            return CadHost.Program.Call(addin, line);
+        }
+
+        [Fact]
+        public void NorthernUtmZoneShowsNorthAndComesBackOnOk()
+        {
+            bool north = false;
+            double[] geoparams = (double[])Ui.Run(() => Call("CE_ShowGeoRefCoordFrm -1 32633"), f =>
+            {
+                north = ((RadioButton)f.Controls.Find("radNorth", true)[0]).Checked;
+                Ui.Press(f, "OK");
+            });
+            Assert.True(north);
+            Assert.Equal(32633, geoparams[4]);
+        }
+
+        // Opens a dialog, keeps the texts it shows and presses OK; a warning about an entry is
+        // answered as a user would, by typing a number over it.
+        string PressOk(string line, out object result)
+        {
+            string shown = null;
+            Form dialog = null;
+            result = Ui.Run(() => Call(line), f =>
+            {
+                if (dialog != null)
+                {
+                    Ui.Press(f, "OK");
+                    dialog.ActiveControl.Text = "1";
+                    return;
+                }
+                dialog = f;
+                shown = Ui.Texts(f);
+                Ui.Press(f, "OK", "Ok");
+            });
+            return shown;
+        }
+
+        [Fact]
+        public void NumberBoxesShowTheirValues()
+        {
+            object result;
+            Call("CE_SetEditGeoparamsFrm");
+            Call("CE_SetEditGeoparamsFrmParams (500000 4982950 0.01 1.5 32633)");
+            string shown = PressOk("CE_ShowEditGeoparamsFrm -1", out result);
+            Assert.Contains("\n4982950.000000", shown);
+            Assert.Contains("\n1.500000000000", shown);
+            Assert.Equal(new[] { 500000, 4982950, 0.01, 1.5, 32633 }, (double[])result);
+
+            const string line = "CE_AnnotateSectionOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" 0 -1";
+            PressOk(line, out result);
+            shown = PressOk(line, out result);
+            double step = double.Parse(((string)result).Substring(1).Split(' ')[0], CultureInfo.InvariantCulture);
+            Assert.Contains("\n" + step.ToString("0.000", CultureInfo.InvariantCulture), shown);
+        }
+
+        [Fact]
+        public void InsertedImagesComeBackAsOneBalancedList()
+        {
+            string dwg = Path.Combine(Path.GetTempPath(), "images-" + System.Guid.NewGuid().ToString("N"), "site.dwg");
+            string folder = Path.GetDirectoryName(dwg);
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "a.tif"), "");
+            File.WriteAllText(Path.Combine(folder, "b.tif"), "");
+            string lisp = (string)Ui.Run(() => Call("CE_InsertGeoreferencedImage \"" + dwg + "\" -1"), f =>
+            {
+                if (!Ui.Press(f, "OK"))
+                {
+                    foreach (Control c in f.Controls)
+                        if (c is ComboBox && c.Text == "")
+                            c.Text = "\"" + Path.Combine(folder, "a.tif") + "\" \"" + Path.Combine(folder, "b.tif") + "\"";
+                    Ui.Press(f, "Open");
+                }
+            });
+            Assert.Contains(Path.Combine(folder, "b.tif"), lisp);
+            Assert.Equal(lisp.Split('(').Length, lisp.Split(')').Length);
+        }
+    }
+}
