@@ -550,8 +550,7 @@ namespace SOLRERO
         /// <summary>
         /// Shows or hides the Google Earth main window with a ShowWindow command (SW_HIDE 0,
         /// SW_SHOWNORMAL 1, SW_MAXIMIZE 3 …) and returns ShowWindow's result, nonzero when the
-        /// window was visible before; -1 while no application is attached. A window of this
-        /// process is shown or hidden through its control.
+        /// window was visible before; -1 while no application is attached.
         /// </summary>
         public int CE_ShowGEWindow(int flag)
         {
@@ -560,15 +559,7 @@ namespace SOLRERO
                 return -1;
             }
 
-            int hWnd = m_geApp.GetMainHwnd();
-            Control window = Control.FromHandle(new IntPtr(hWnd));
-            if (window != null)
-            {
-                bool wasVisible = window.Visible;
-                window.Visible = flag != 0;
-                return wasVisible ? 1 : 0;
-            }
-            return ShowWindow(hWnd, flag);
+            return ShowWindow(m_geApp.GetMainHwnd(), flag);
         }
 
         /// <summary>
@@ -1803,20 +1794,11 @@ namespace SOLRERO
         }
 
         /// <summary>
-        /// Screen rectangle of the render window. A window of this process is measured through its
-        /// control; any other window through GetWindowRect.
+        /// Screen rectangle of the render window.
         /// </summary>
         private void GetGERenderScreenTLRB(out RECT rect)
         {
-            IntPtr hWnd = new IntPtr(m_geApp.GetRenderHwnd());
-            Control render = Control.FromHandle(hWnd);
-            if (render != null)
-            {
-                Rectangle r = render.RectangleToScreen(render.ClientRectangle);
-                rect = new RECT { Left = r.Left, Top = r.Top, Right = r.Right, Bottom = r.Bottom };
-            }
-            else
-                GetWindowRect(new HandleRef(this, hWnd), out rect);
+            GetWindowRect(new HandleRef(this, new IntPtr(m_geApp.GetRenderHwnd())), out rect);
         }
 
         /// <summary>
