@@ -41,6 +41,7 @@ namespace Google.KML
         protected geFeature()
         {
             Visibility = true;
+            StyleUrl = "";
         }
 
         public string ID { get; set; }
@@ -54,7 +55,8 @@ namespace Google.KML
         public geLookAt LookAt { get; set; }
 
         /// <summary>
-        /// Reference to a style, such as #id for a style of the same document.
+        /// Reference to a style, such as #id for a style of the same document; empty when the
+        /// feature has none.
         /// </summary>
         public string StyleUrl { get; set; }
 
@@ -82,7 +84,7 @@ namespace Google.KML
             {
                 LookAt.Write(w);
             }
-            if (StyleUrl != null)
+            if (!string.IsNullOrEmpty(StyleUrl))
             {
                 geKML.WriteElement(w, "styleUrl", StyleUrl);
             }

@@ -1,0 +1,55 @@
+// Test of the import of Google Earth objects (J20): the placemarks of the default Google Earth KML,
+// found through the user's registry, picked in the add-in's KML tree as a user ticks them.
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Forms")]
+    public class ImportFromGETests
+    {
+        readonly SOLRERO.Interface addin = new SOLRERO.Interface();
+
+        public ImportFromGETests()
+        {
+            AddinTests.ApplySettings();
+        }
+
+        [Fact]
+        public void TickedFolderGivesAllItsPointsStyledOrNot()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "places-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "CADEARTH.kml"), "<kml xmlns=\"http://www.opengis.net/kml/2.2\"><Document><name>My Places</name>"
+                + "<Style id=\"s1\"><IconStyle><color>7f10a0c0</color></IconStyle></Style><Folder><name>Site</name>"
+                + "<Placemark><name>Styled</name><styleUrl>#s1</styleUrl><Point><coordinates>-3.7,40.42,0</coordinates></Point></Placemark>"
+                + "<Placemark><name>Well</name><Point><coordinates>-3.69,40.43,0</coordinates></Point></Placemark></Folder></Document></kml>");
+            Registry.CurrentUser.CreateSubKey(@"Software\GEPro").SetValue("kmlFile", folder);
+            try
+            {
+                CadHost.Program.Call(addin, "CE_SetGeoRefParams (0 0 0 1 32630)");
+                string lisp = (string)Ui.Run(() => CadHost.Program.Call(addin, "CE_SelectGEPlacemark \"Pick\" 1 1 1 0 0 1 -1 0 0"), f =>
+                {
+                    // A click on the check box of the second row, the folder under the document.
+                    Control tree = f.Controls.Find("tvObjects", true)[0];
+                    int row = (int)tree.GetType().GetProperty("RowHeight", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2 + 18 + 18 + 8, row + row / 2, 0) });
+                    Ui.Press(f, "OK");
+                });
+                Assert.EndsWith("</Objects>", lisp);
+                Assert.Contains("<color>192|160|16|127</color>", lisp);
+                Assert.Contains("<name64>Styled</name64>", lisp);
+                Assert.Contains("<name64>Well</name64>", lisp);
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(@"Software\GEPro");
+            }
+        }
+    }
+}
