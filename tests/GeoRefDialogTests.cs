@@ -1,8 +1,11 @@
 // Tests of the add-in's georeference and image dialogs as the CAD host opens them (hWnd -1),
 // answered as a user would through their own controls.
+using System;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
+using GMap.NET.WindowsForms;
 using Xunit;
 
 namespace Tests
@@ -72,6 +75,76 @@ namespace Tests
             shown = PressOk(line, out result);
             double step = double.Parse(((string)result).Substring(1).Split(' ')[0], CultureInfo.InvariantCulture);
             Assert.Contains("\n" + step.ToString("0.000", CultureInfo.InvariantCulture), shown);
+        }
+
+        // Raises one of the map's own mouse events, as the pointer does over it.
+        static void Mouse(Control map, string raise, MouseButtons button, int x, int y)
+        {
+            typeof(Control).GetMethod(raise, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(map, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+        }
+
+        // The drawing, dragged on the map by (dx, dy) pixels, moves by the ground length of those
+        // pixels: at the equator on the zone's central meridian a map pixel at zoom z spans
+        // 2πa/(256·2^z) m; UTM scales it by k0 eastwards and by k0(1−e²) northwards (the map's
+        // latitudes are spherical, the grid's ellipsoidal).
+        [Fact]
+        public void DraggingTheDrawingOnTheMapShiftsItsTranslation()
+        {
+            Call("CE_SetGeoRefDWGFrm -1");
+            Assert.Equal(1, Call("CE_AddGeoRefDWGPol 1 (0 0 100 0 100 100 0 100)"));
+            Assert.Equal(1, Call("CE_ShowGeoRefObjs (500000 0 0 1 32633) 1 0"));
+            const int dx = 40, dy = 30;
+            double pixel = 0;
+            double[] geoparams = (double[])Ui.Run(() => Call("CE_ShowGeoRefDWGfrm").Equals(1) ? Call("CE_GetGeoRefDWGparams") : null, f =>
+            {
+                GMapControl map = (GMapControl)f.Controls.Find("gMap", true)[0];
+                pixel = 2 * Math.PI * 6378137 / (256 * Math.Pow(2, map.Zoom));
+                int x = map.ClientSize.Width / 2, y = map.ClientSize.Height / 2;
+                Mouse(map, "OnMouseMove", MouseButtons.None, x, y);
+                Mouse(map, "OnMouseDown", MouseButtons.Left, x, y);
+                Mouse(map, "OnMouseMove", MouseButtons.Left, x + dx, y + dy);
+                Mouse(map, "OnMouseUp", MouseButtons.Left, x + dx, y + dy);
+                Ui.Press(f, "OK");
+            });
+            Assert.Equal(500000 + 0.9996 * pixel * dx, geoparams[0], 0.005);
+            Assert.Equal(-0.9996 * (1 - 0.00669438) * pixel * dy, geoparams[1], 0.005);
+            Assert.Equal(new double[] { 0, 1, 32633 }, new[] { geoparams[2], geoparams[3], geoparams[4] });
+        }
+
+        // Two drawing points and their latitudes and longitudes, typed into the dialog's boxes,
+        // give the translation, rotation and scale that carry the drawing points onto the points'
+        // UTM coordinates, in the WGS84 UTM zone of the points.
+        [Fact]
+        public void TwoPointsGiveTheGeoreferenceOfTheirUtmPoints()
+        {
+            string[] typed = {
+                "edit_X", "100", "edit_Y", "200", "edit_LatDeg_1st", "45", "edit_LatMin_1st", "10", "edit_LatSec_1st", "12.5",
+                "edit_LongDeg_1st", "15", "edit_LongMin_1st", "20", "edit_LongSec_1st", "5",
+                "edit_X2", "600", "edit_Y2", "450", "edit_LatDeg_2nd", "45", "edit_LatMin_2nd", "10", "edit_LatSec_2nd", "30",
+                "edit_LongDeg_2nd", "15", "edit_LongMin_2nd", "20", "edit_LongSec_2nd", "25" };
+            string lisp = (string)Ui.Run(() => Call("CE_ShowGeoRefPtsFrm -1"), f =>
+            {
+                for (int i = 0; i < typed.Length; i += 2)
+                    f.Controls.Find(typed[i], true)[0].Text = typed[i + 1];
+                f.ValidateChildren();
+                Ui.Press(f, "OK");
+            });
+            Assert.StartsWith("(command \"_.data\" ", lisp);
+            string[] v = lisp.Split('"')[2].Trim(' ', ')').Split(',');
+
+            Call("CE_SetGeoRefParams (0 0 0 1 32633)");
+            double[] p1 = (double[])Call(string.Format(CultureInfo.InvariantCulture, "CE_WGS84toUTM {0:R} {1:R} 0", 15 + 20 / 60.0 + 5 / 3600.0, 45 + 10 / 60.0 + 12.5 / 3600));
+            double[] p2 = (double[])Call(string.Format(CultureInfo.InvariantCulture, "CE_WGS84toUTM {0:R} {1:R} 0", 15 + 20 / 60.0 + 25 / 3600.0, 45 + 10 / 60.0 + 30 / 3600.0));
+            double rotation = Math.Atan2(p2[1] - p1[1], p2[0] - p1[0]) - Math.Atan2(450 - 200, 600 - 100);
+            rotation = (rotation + 2 * Math.PI) % (2 * Math.PI);
+            double scale = Math.Sqrt((p2[0] - p1[0]) * (p2[0] - p1[0]) + (p2[1] - p1[1]) * (p2[1] - p1[1])) / Math.Sqrt(500 * 500 + 250 * 250);
+            double tx = p1[0] - scale * (100 * Math.Cos(rotation) - 200 * Math.Sin(rotation));
+            double ty = p1[1] - scale * (100 * Math.Sin(rotation) + 200 * Math.Cos(rotation));
+            double[] expected = { tx, ty, rotation, scale };
+            for (int i = 0; i < 4; i++)
+                Assert.Equal(expected[i], double.Parse(v[i], CultureInfo.InvariantCulture), 1e-6);
+            Assert.Equal("32633", v[4]);
         }
 
         [Fact]
