@@ -77,11 +77,11 @@ namespace Tests
             Assert.Contains("\n" + step.ToString("0.000", CultureInfo.InvariantCulture), shown);
         }
 
-        // Raises one of the map's own mouse events, as the pointer does over it.
-        static void Mouse(Control map, string raise, MouseButtons button, int x, int y)
+        // Raises one of a control's own mouse events, as the pointer does over it.
+        internal static void Mouse(Control control, string raise, MouseButtons button, int x, int y)
         {
             typeof(Control).GetMethod(raise, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(map, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+                .Invoke(control, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
         }
 
         // The drawing, dragged on the map by (dx, dy) pixels, moves by the ground length of those

@@ -37,8 +37,7 @@ namespace Tests
                     // A click on the check box of the second row, the folder under the document.
                     Control tree = f.Controls.Find("tvObjects", true)[0];
                     int row = (int)tree.GetType().GetProperty("RowHeight", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
-                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2 + 18 + 18 + 8, row + row / 2, 0) });
+                    GeoRefDialogTests.Mouse(tree, "OnMouseDown", MouseButtons.Left, 2 + 18 + 18 + 8, row + row / 2);
                     Ui.Press(f, "OK");
                 });
                 Assert.EndsWith("</Objects>", lisp);
