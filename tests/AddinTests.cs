@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
@@ -120,6 +121,32 @@ namespace Tests
             using (ZipFile zip = new ZipFile(kmz))
             using (StreamReader doc = new StreamReader(zip.GetInputStream(zip.GetEntry("doc.kml"))))
                 Assert.Equal(text, doc.ReadToEnd());
+        }
+
+        [Fact]
+        public void ScreenCaptureIsLaidOnTheGridBoxOfTheDrawingRectangle()
+        {
+            Lisp("CE_SetGeoRefParams (500000 5000000 0 1 32633)");
+            string image = Temp("shot.png"), kml = Path.ChangeExtension(image, ".kml"), gridKml = Temp("grid.kml");
+            string draw = "CE_DrawKmlTransformedImageGE \"{0}\" \"{1}\" \"shot.png\" \"d\" {2} 0 0 0 255 255 255 0 0 0 \"PNG\" 255 {3}";
+            Assert.Equal("0", Lisp(string.Format(draw, image, kml, "0 0 2000 1000", 1)));
+            Assert.Equal("1", Lisp("CE_MakeTempBitmap 200 100"));
+            Assert.Equal("1", Lisp("CE_TakePartialScreenShot 0 0 100 100 0 0 -1"));
+            Assert.Equal("1", Lisp("CE_TakePartialScreenShot 0 0 100 100 100 0 -1"));
+            Assert.Equal("1", Lisp(string.Format(draw, image, kml, "0 0 2000 1000", 1)));
+            // The image is the bitmap warped by the grid's small rotation here, so it may grow by a pixel.
+            using (System.Drawing.Image saved = System.Drawing.Image.FromFile(image))
+            {
+                Assert.InRange(saved.Width, 200, 201);
+                Assert.InRange(saved.Height, 100, 101);
+            }
+            // The same rectangle given in grid coordinates (drawing + translation) gives the same box.
+            Lisp("CE_MakeTempBitmap 200 100");
+            Assert.Equal("1", Lisp(string.Format(draw, Temp("grid.png"), gridKml, "500000 5000000 502000 5001000", 0)));
+            string box = "<LatLonBox>[\\s\\S]*</LatLonBox>";
+            Assert.Equal(Regex.Match(File.ReadAllText(gridKml), box).Value, Regex.Match(File.ReadAllText(kml), box).Value);
+            double north = double.Parse(Regex.Match(File.ReadAllText(kml), "<north>(.*)</north>").Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture);
+            Assert.Equal(Numbers(Lisp("CE_UTMtoWGS84Array 0 1000 T"))[1], north, 1e-4);
         }
 
         [Fact]
