@@ -123,13 +123,41 @@ namespace Tests
         }
 
         [Fact]
-        public void GoogleEarthViewRangeFollowsTheSmallerSide()
+        public void GoogleEarthVersionNeedsItsExeAndItsVersionKey()
+        {
+            Assert.Equal("0", Lisp("CE_CheckGEVersion"));
+            // A 32-bit googleearth.exe (any AnyCPU assembly is one) at the path the code forms from
+            // CADEARTH_PAK_GXGE_INSTALL_DIR, and the version in this run's own registry.
+            string folder = Path.GetDirectoryName(Temp("ge"));
+            File.Copy(typeof(AddinTests).Assembly.Location, folder + "\\googleearth.exe");
+            Environment.SetEnvironmentVariable("CADEARTH_PAK_GXGE_INSTALL_DIR", folder);
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Google\Google Earth Pro"))
+                key.SetValue("SoftwareVersion", "7.3.6.9345");
+            try
+            {
+                Assert.Equal("7", Lisp("CE_CheckGEVersion"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CADEARTH_PAK_GXGE_INSTALL_DIR", null);
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKey(@"Software\Google\Google Earth Pro");
+            }
+        }
+
+        [Fact]
+        public void GoogleEarthViewRangeFollowsTheSmallerSideAndTerrainCanBeHidden()
         {
             Assert.Equal("1", Lisp("CE_InitGE -1"));
             Assert.Equal("1", Lisp("CE_SetView 45.5 7.5 2000 1000 1 0 -1"));
             Assert.Equal("(45.5 7.5 1600)", Lisp("CE_GetCameraLatLonRange"));
             Assert.Equal("1", Lisp("CE_SetView 45 7 0 1000 1 0 -1"));
             Assert.Equal("(45 7 200)", Lisp("CE_GetCameraLatLonRange"));
+            // The ground under a point is GE's terrain (a hilltop of the stand-in's), 0 while its layer is off.
+            Assert.Equal(750, double.Parse(Lisp("CE_GetGroundAltitude 45.525 7.5"), System.Globalization.CultureInfo.InvariantCulture), 6);
+            Lisp("CE_SetTerrainLayerVisibility 0 1");
+            Assert.Equal("0", Lisp("CE_GetGroundAltitude 45.525 7.5"));
+            Lisp("CE_SetTerrainLayerVisibility 1 1");
+            Assert.Equal(750, double.Parse(Lisp("CE_GetGroundAltitude 45.525 7.5"), System.Globalization.CultureInfo.InvariantCulture), 6);
         }
 
         [Fact]
@@ -154,6 +182,40 @@ namespace Tests
             Assert.Equal("0", Lisp("CE_GetLicenseFeatures"));
             Assert.Equal("0", Lisp("CE_IsEvaluationDemo"));
             Assert.Contains("CheckDemoLicense", File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("RUN_DIR"), "licence.log")));
+        }
+
+        [Fact]
+        public void UpgradeWithoutAStoredKeyOnlySaysSo()
+        {
+            string log = Environment.GetEnvironmentVariable("BROWSER_LOG");
+            long before = File.Exists(log) ? new FileInfo(log).Length : 0;
+            List<string> shown = new List<string>();
+            Ui.Run(() => CadHost.Program.Call(addin, "CE_UpgradeLicense -1"), f => { shown.Add(f.Text); Ui.Press(f, "OK"); });
+            Assert.Single(shown);
+            Assert.Equal(before, File.Exists(log) ? new FileInfo(log).Length : 0);
+        }
+
+        [Fact]
+        public void AboutBoxShowsTheStatusOfALicenceThatIsNoEvaluation()
+        {
+            // The box's texts come from the message document when there is one: this test's own,
+            // put where CE_InitCE reads it, so the status shown tells which message the code chose.
+            string document = SOLRERO.Functions.GetAppPath() + "\\Resources10.xml";
+            File.WriteAllText(document, "<messages><message number=\"340\">status-340</message><message number=\"341\">status-341</message><message number=\"232\">Close</message></messages>");
+            string texts = null;
+            try
+            {
+                Lisp("CE_InitCE");
+                Assert.Equal("0", Lisp("CE_IsEvaluationDemo"));
+                Ui.Run(() => Lisp("CE_About"), f => { texts = Ui.Texts(f); Ui.Press(f, "Close"); });
+            }
+            finally
+            {
+                File.Delete(document);
+                SOLRERO.Interface._messageDoc = null;
+            }
+            Assert.Contains("status-341", texts);
+            Assert.DoesNotContain("status-340", texts);
         }
 
         [Fact]
