@@ -45,7 +45,7 @@ namespace Tests
             return values.ToArray();
         }
 
-        static string Temp(string name)
+        internal static string Temp(string name)
         {
             string dir = Path.Combine(Path.GetTempPath(), "addin-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);

@@ -85,15 +85,24 @@ namespace Tests
             string lisp = (string)Ui.Run(() => Call("CE_InsertGeoreferencedImage \"" + dwg + "\" -1"), f =>
             {
                 if (!Ui.Press(f, "OK"))
-                {
-                    foreach (Control c in f.Controls)
-                        if (c is ComboBox && c.Text == "")
-                            c.Text = "\"" + Path.Combine(folder, "a.tif") + "\" \"" + Path.Combine(folder, "b.tif") + "\"";
-                    Ui.Press(f, "Open");
-                }
+                    Ui.ChooseFile(f, "\"" + Path.Combine(folder, "a.tif") + "\" \"" + Path.Combine(folder, "b.tif") + "\"");
             });
             Assert.Contains(Path.Combine(folder, "b.tif"), lisp);
             Assert.Equal(lisp.Split('(').Length, lisp.Split(')').Length);
+        }
+
+        // A world file's six values are read also without a line break after the last, and the
+        // five georeference values saved through the save dialog come back through the open dialog.
+        [Fact]
+        public void WorldFileIsReadAndSavedGeoparamsLoadBack()
+        {
+            string world = AddinTests.Temp("a.jgw");
+            File.WriteAllText(world, "1\r\n0\r\n0\r\n-1\r\n100\r\n200");
+            Assert.Equal(new double[] { 1, 0, 0, -1, 100, 200 }, (double[])Call("CE_ReadWorldFile \"" + world + "\""));
+            string file = Path.ChangeExtension(world, ".txt");
+            Ui.Run(() => Call("CE_SaveGeoparamsToFile (500000.25 4982950.5 0.01 1.5 32633) -1"), f => Ui.ChooseFile(f, file));
+            double[] loaded = (double[])Ui.Run(() => Call("CE_LoadGeoparamsFromFile -1"), f => Ui.ChooseFile(f, file));
+            Assert.Equal(new[] { 500000.25, 4982950.5, 0.01, 1.5, 32633 }, loaded);
         }
     }
 }

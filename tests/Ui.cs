@@ -86,6 +86,16 @@ namespace Tests
             return false;
         }
 
+        /// <summary>Answers a file dialog: types the name(s) into its empty file-name box and presses
+        /// Open or Save.</summary>
+        public static void ChooseFile(Form dialog, string names)
+        {
+            foreach (Control c in dialog.Controls)
+                if (c is ComboBox && c.Text == "")
+                    c.Text = names;
+            Press(dialog, "Open", "Save");
+        }
+
         /// <summary>All the texts a window shows (its caption and its controls' texts).</summary>
         public static string Texts(Control window)
         {
