@@ -1,6 +1,8 @@
 // Tests of the add-in's option dialogs as the CAD host opens them: each shows over a top-most owner
 // (hWnd -1), returns the LispString its form builds from the values it was given or shows when the
 // user presses OK, and "" on Cancel.
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -57,6 +59,66 @@ namespace Tests
             Assert.Contains("\"L1\"", first);
             Assert.NotEqual(before, first);
             Assert.Equal(first, again);
+        }
+
+        // The image file chosen on OK leads the returned list, and its type is offered again when the
+        // dialog is reopened (a type other than the one offered first is chosen, so the check does
+        // not depend on what an earlier run saved).
+        [Fact]
+        public void ImportImageOptionsReturnTheChosenFileAndOfferItsTypeAgain()
+        {
+            string folder = Path.GetDirectoryName(AddinTests.Temp("site.dwg"));
+            string line = "CE_ImportImageFromGEOptions \"" + Path.Combine(folder, "site.dwg") + "\" -1 0 1 (0 0 100 0 100 100) 1";
+            string[] extensions = { ".jpg", ".png", ".tif" };
+            List<int> offered = new List<int>();
+            int chosen = -1;
+            for (int i = 0; i < 2; i++)
+            {
+                string file = Path.Combine(folder, "a" + i);
+                string lisp = (string)Ui.Run(() => CadHost.Program.Call(addin, line), f =>
+                {
+                    if (Ui.Press(f, "OK"))
+                        return;
+                    foreach (Control c in f.Controls)
+                        if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDownList)
+                        {
+                            ComboBox types = (ComboBox)c;
+                            offered.Add(types.SelectedIndex);
+                            if (chosen < 0)
+                                chosen = types.SelectedIndex == 1 ? 2 : 1;
+                            types.SelectedIndex = chosen;
+                        }
+                    file += extensions[chosen];
+                    Ui.ChooseFile(f, file);
+                });
+                Assert.StartsWith("(\"" + file.Replace('\\', '/') + "\" ", lisp);
+            }
+            Assert.Equal(chosen, offered[1]);
+        }
+
+        // A block put in the add-in's TOBLOCK folder, picked and confirmed, comes back named with
+        // the text of its description file.
+        [Fact]
+        public void PickedPlacemarkBlockComesBackWithItsDescription()
+        {
+            string folder = Path.Combine(Path.GetDirectoryName(typeof(SOLRERO.Interface).Assembly.Location), "TOBLOCK");
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (System.Drawing.Bitmap block = new System.Drawing.Bitmap(8, 8))
+                    block.Save(Path.Combine(folder, "A.png"), System.Drawing.Imaging.ImageFormat.Png);
+                File.WriteAllText(Path.Combine(folder, "A.txt"), "Oak");
+                string lisp = (string)Ui.Run(() => CadHost.Program.Call(addin, "CE_SelectPlacemarkBlock -1"), f =>
+                {
+                    ((DevComponents.DotNetBar.ButtonItem)f.Controls.Find("A", true)[0]).RaiseClick();
+                    Ui.Press(f, "OK");
+                });
+                Assert.Equal("(progn (toBlock #A#) (setq #Desc# #Oak#))", lisp);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         static CheckBox FirstCheckBox(Control parent)
