@@ -46,7 +46,7 @@ namespace Tests
             return values.ToArray();
         }
 
-        static string Temp(string name)
+        internal static string Temp(string name)
         {
             string dir = Path.Combine(Path.GetTempPath(), "addin-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
