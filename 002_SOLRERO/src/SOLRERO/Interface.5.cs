@@ -90,36 +90,27 @@ namespace SOLRERO
         private static extern bool EnableWindow(IntPtr hWnd, bool bEnable);
 
         /// <summary>
-        /// Get the Z coordinate from a default point of the GE window. it is based in a default camara view and may be used to calibrate the ortogonal view
+        /// A new Google Earth application object, or null when none can be had.
         /// </summary>
-        /// <param name="xScreen"></param>
-        /// <param name="yScreen"></param>
-        /// <returns>The Z coordinate oth3 screen pixel</returns>
-        public double CE_GetZfromScreenCoords(double xScreen, double yScreen)
+        private ApplicationGE NewGEApp()
         {
-            // A local application object is used here instead of m_geApp, so this method works
-            // even before CE_InitGE has run and leaves m_geApp untouched.
-            ApplicationGE geApp = null;
-
-            //Set Camara on default viewer Mexico Distrito Federal
             try
             {
-                geApp = new ApplicationGEClass();
+                return new ApplicationGEClass();
             }
 
             catch
             {
                 // When the COM object cannot be created, Google Earth is started once and creation
-                // is tried a second time; -10000 is the failure value callers must test for, since
-                // a real altitude is returned otherwise.
+                // is tried a second time.
                 if (!startGE())
                 {
-                    return -10000;
+                    return null;
                 }
 
                 try
                 {
-                    geApp = new ApplicationGEClass();
+                    return new ApplicationGEClass();
                 }
 
                 catch
@@ -134,8 +125,28 @@ namespace SOLRERO
 
                     }
 
-                    return -10000;
+                    return null;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Get the Z coordinate from a default point of the GE window. it is based in a default camara view and may be used to calibrate the ortogonal view
+        /// </summary>
+        /// <param name="xScreen"></param>
+        /// <param name="yScreen"></param>
+        /// <returns>The Z coordinate oth3 screen pixel</returns>
+        public double CE_GetZfromScreenCoords(double xScreen, double yScreen)
+        {
+            // A local application object is used here instead of m_geApp, so this method works
+            // even before CE_InitGE has run and leaves m_geApp untouched.
+            //Set Camara on default viewer Mexico Distrito Federal
+            // -10000 is the failure value callers must test for, since a real altitude is
+            // returned otherwise.
+            ApplicationGE geApp = NewGEApp();
+            if (geApp == null)
+            {
+                return -10000;
             }
 
             int wnHandle = geApp.GetRenderHwnd();
@@ -697,31 +708,10 @@ namespace SOLRERO
                 m_geApp = null;
             }
 
-            ApplicationGE geApp;
-            try
+            ApplicationGE geApp = NewGEApp();
+            if (geApp == null)
             {
-                geApp = new ApplicationGEClass();
-            }
-            catch
-            {
-                if (!startGE())
-                {
-                    return false;
-                }
-
-                try
-                {
-                    geApp = new ApplicationGEClass();
-                }
-                catch
-                {
-                    using (Form frmTop = new Form())
-                    {
-                        frmTop.TopMost = true;
-                        DialogResult dlgRes = MessageBox.Show(frmTop, Functions.GetTranslatedMessage(845, "GoogleEarth is not started. Start Google Earth and try again!"));
-                    }
-                    return false;
-                }
+                return false;
             }
 
             DateTime end = DateTime.Now.AddSeconds(30);
