@@ -776,12 +776,7 @@ namespace SOLRERO
             frmImportImageGEOptions dlg = new frmImportImageGEOptions(dwgPath, insertImage != 0, screenScale, polygonColorIndex,
                 (double[])objPolygonCoords, geoRefParams);
 
-            ShowOptionsDialog(dlg, intHwnd);
-
-            if (dlg.DialogResult == DialogResult.OK)
-                return dlg.LispString;
-
-            return "";
+            return ShowOptionsDialog(dlg, intHwnd) ? dlg.LispString : "";
         }
 
         public int CE_CheckLicense(int feature, int intHwnd)
@@ -976,9 +971,7 @@ namespace SOLRERO
             // Cleared so that closing the re-shown form with its window button is a plain cancel.
             c22686ae9c8261e6815d7f15c4edc601f.FormAction = FormAction.None;
 
-            ShowOptionsDialog(c22686ae9c8261e6815d7f15c4edc601f, intHwnd);
-
-            if (c22686ae9c8261e6815d7f15c4edc601f.DialogResult == DialogResult.OK)
+            if (ShowOptionsDialog(c22686ae9c8261e6815d7f15c4edc601f, intHwnd))
                 return c22686ae9c8261e6815d7f15c4edc601f.LispString;
 
             if (c22686ae9c8261e6815d7f15c4edc601f.FormAction != FormAction.None)

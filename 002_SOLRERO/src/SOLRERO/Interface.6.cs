@@ -156,22 +156,14 @@ namespace SOLRERO
         {
             frmImportObjectsFromGEOptions f = new frmImportObjectsFromGEOptions(this, ToStringArray(lstLayers), ToStringArray(lstTextStyles),
                 currentLayer, currentStyle, setGeorefParams != 0);
-            ShowOptionsDialog(f, Hwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, Hwnd) ? f.LispString : "";
         }
 
         [ComVisible(true)]
         public string CE_ExportObjectsToGEOptions(int Hwnd)
         {
             frmExportObjectsToGEOptions f = new frmExportObjectsToGEOptions();
-            ShowOptionsDialog(f, Hwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, Hwnd) ? f.LispString : "";
         }
 
         /// <summary>
@@ -182,11 +174,7 @@ namespace SOLRERO
         public string CE_SelectPlacemarkBlock(int intHwnd)
         {
             frmSelectPlacemarkBlock f = new frmSelectPlacemarkBlock();
-            ShowOptionsDialog(f, intHwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         private bool computeGeoImageRegion(Bitmap inputBitmap, double x1UTM, double y1UTM, double x2UTM, double y2UTM,
@@ -475,11 +463,7 @@ namespace SOLRERO
         public string CE_ExportImageToGEOptions(int intHwnd)
         {
             frmExportImageGEOptions f = new frmExportImageGEOptions();
-            ShowOptionsDialog(f, intHwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         public void CE_WaitSeconds(double seconds)

@@ -915,51 +915,31 @@ namespace SOLRERO
         public string CE_InsertGeoreferencedImage(string dwgFilePath, int intHwnd)
         {
             frmInsertGeoreferencedImage f = new frmInsertGeoreferencedImage(dwgFilePath, intHwnd);
-            if (intHwnd == -1)
-            {
-                f.TopMost = true;
-                f.BringToFront();
-                DialogResult res = f.ShowDialog();
-            }
-            else
-            {
-                Form frm = new frmWrapper();
-                frm.Show(GetAcadWindow(intHwnd));
-                frm.Visible = false;
-
-                DialogResult res = f.ShowDialog(frm);
-                frm.Close();
-            }
-
-            // The form's DialogResult is read after it closes, so both the owned and unowned
-            // branches share this check.
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         /// <summary>
         /// Shows an options dialog modally with the owner handling of the other dialogs: with -1
         /// it is top-most and has no owner; otherwise it is owned through a hidden wrapper form
-        /// shown on the host window, which is closed once the dialog returns.
+        /// shown on the host window, which is closed once the dialog returns. True when the dialog
+        /// closed with OK.
         /// </summary>
-        private static void ShowOptionsDialog(Form f, int intHwnd)
+        private static bool ShowOptionsDialog(Form f, int intHwnd)
         {
             if (intHwnd == -1)
             {
                 f.TopMost = true;
                 f.BringToFront();
-                f.ShowDialog();
-                return;
+                return f.ShowDialog() == DialogResult.OK;
             }
 
             Form frm = new frmWrapper();
             frm.Show(GetAcadWindow(intHwnd));
             frm.Visible = false;
 
-            f.ShowDialog(frm);
+            DialogResult result = f.ShowDialog(frm);
             frm.Close();
+            return result == DialogResult.OK;
         }
 
         /// <summary>
@@ -980,55 +960,35 @@ namespace SOLRERO
         public string CE_DrawProfileOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int intHwnd)
         {
             frmProfile f = new frmProfile(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle);
-            ShowOptionsDialog(f, intHwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         [ComVisible(true)]
         public string CE_AnnotateProfileOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int unitsfeet, int intHwnd)
         {
             frmProfileAnnotationOptions f = new frmProfileAnnotationOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle, unitsfeet);
-            ShowOptionsDialog(f, intHwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         [ComVisible(true)]
         public string CE_DrawSectionOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int intHwnd)
         {
             frmCrossSectionOptions f = new frmCrossSectionOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle);
-            ShowOptionsDialog(f, intHwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         [ComVisible(true)]
         public string CE_AnnotateSectionOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int unitsfeet, int intHwnd)
         {
             frmCrossSectionAnnotationOptions f = new frmCrossSectionAnnotationOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle, unitsfeet);
-            ShowOptionsDialog(f, intHwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         [ComVisible(true)]
         public string CE_ContourLinesOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int intHwnd)
         {
             frmContourLinesOptions f = new frmContourLinesOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle);
-            ShowOptionsDialog(f, intHwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         /// <summary>
@@ -1045,11 +1005,7 @@ namespace SOLRERO
         public string CE_SlopeAnalysisOptions(object lstLayers, object lstTextStyles, string currentLayer, string currentStyle, int intHwnd)
         {
             frmSlopeAnalysisOptions f = new frmSlopeAnalysisOptions(ToStringArray(lstLayers), ToStringArray(lstTextStyles), currentLayer, currentStyle);
-            ShowOptionsDialog(f, intHwnd);
-            if (f.DialogResult == DialogResult.OK)
-                return f.LispString;
-
-            return "";
+            return ShowOptionsDialog(f, intHwnd) ? f.LispString : "";
         }
 
         public string CE_AbsolutePathFromRelPath(string relPath, string refPath)
