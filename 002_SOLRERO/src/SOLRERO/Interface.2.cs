@@ -652,16 +652,7 @@ namespace SOLRERO
                         ConvertBitmapToGrayScale(result);
                     if (watermark)
                         Functions.TextWaterMark(result, Functions.GetTranslatedMessage(501, "NSE data only for demonstration"));
-                    switch (imageFormat.ToUpperInvariant())
-                    {
-                        case "BMP": result.Save(fileName, ImageFormat.Bmp); break;
-                        case "JPG":
-                        case "JPEG": result.Save(fileName, ImageFormat.Jpeg); break;
-                        case "TIF":
-                        case "TIFF": result.Save(fileName, ImageFormat.Tiff); break;
-                        case "GIF": result.Save(fileName, ImageFormat.Gif); break;
-                        default: result.Save(fileName, ImageFormat.Png); break;
-                    }
+                    ctrlGeoRefDWG.SaveImage(result, fileName, imageFormat);
                     imgdat[4] = result.Width;
                     imgdat[5] = result.Height;
                     imgdat[6] = result.HorizontalResolution;

@@ -570,7 +570,7 @@ namespace SOLRERO
         /// <summary>
         /// Format names are compared without regard to case; any other name is saved as PNG.
         /// </summary>
-        private static void SaveImage(Bitmap bmp, string fileName, string imageFormat)
+        internal static void SaveImage(Bitmap bmp, string fileName, string imageFormat)
         {
             switch (imageFormat.ToUpperInvariant())
             {
