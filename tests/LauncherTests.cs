@@ -124,7 +124,7 @@ namespace Tests
             List<string> listed = new List<string>();
             RunMain(f =>
             {
-                ListBox list = (ListBox)f.GetType().GetField("lstProducts", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                ListBox list = Ui.Field<ListBox>(f, "lstProducts");
                 foreach (object item in list.Items) listed.Add(item.ToString());
                 list.SelectedIndex = 1;
                 ((Button)f.AcceptButton).PerformClick();

@@ -30,8 +30,8 @@ namespace Tests
 
         static void Choose(Form notice, string option)
         {
-            ((RadioButton)notice.GetType().GetField(option, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(notice)).Checked = true;
-            ((Button)notice.GetType().GetField("button1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(notice)).PerformClick();
+            Ui.Field<RadioButton>(notice, option).Checked = true;
+            Ui.Field<Button>(notice, "button1").PerformClick();
         }
 
         [Fact]
@@ -69,7 +69,7 @@ namespace Tests
                 Check(f =>
                 {
                     title = f.Text;
-                    ok = ((Button)f.GetType().GetField("button1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text;
+                    ok = Ui.Field<Button>(f, "button1").Text;
                     Choose(f, "op2");
                 });
             }

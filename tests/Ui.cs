@@ -96,6 +96,12 @@ namespace Tests
             Press(dialog, "Open", "Save");
         }
 
+        /// <summary>A control of a window that the window keeps in a private field.</summary>
+        public static T Field<T>(Form window, string name)
+        {
+            return (T)window.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(window);
+        }
+
         /// <summary>All the texts a window shows (its caption and its controls' texts).</summary>
         public static string Texts(Control window)
         {
