@@ -24,7 +24,12 @@ namespace CaptureScreen
             size.cx = PlatformInvokeUSER32.GetSystemMetrics(0);
             size.cy = PlatformInvokeUSER32.GetSystemMetrics(1);
             IntPtr hBmp = PlatformInvokeGDI32.CreateCompatibleBitmap(hSrce, size.cx, size.cy);
-            if (hBmp == IntPtr.Zero) return null;
+            if (hBmp == IntPtr.Zero)
+            {
+                PlatformInvokeGDI32.DeleteDC(hDest);
+                PlatformInvokeUSER32.ReleaseDC(hDesk, hSrce);
+                return null;
+            }
 
             IntPtr hOldBmp = PlatformInvokeGDI32.SelectObject(hDest, hBmp);
             PlatformInvokeGDI32.BitBlt(hDest, 0, 0, size.cx, size.cy, hSrce, 0, 0, PlatformInvokeGDI32.SRCCOPY);
