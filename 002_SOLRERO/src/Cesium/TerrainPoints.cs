@@ -14,7 +14,7 @@ namespace Cesium
 {
     public static class TerrainPoints
     {
-        static TerrainPoint[] terrainPoints;
+        static volatile TerrainPoint[] terrainPoints;
 
         static ThreadRunner threadRunner;
         static WebView webView;
@@ -84,7 +84,7 @@ namespace Cesium
         {
             try
             {
-                if (tpts.Length > 1) ci.DisplayWaitFrm(cs.GetTranslatedMessage(1839, "Reading terrain points elevations.") + "\n" + cs.GetTranslatedMessage(329, "Please wait.."), hWnd, true);
+                ci.DisplayWaitFrm(cs.GetTranslatedMessage(1839, "Reading terrain points elevations.") + "\n" + cs.GetTranslatedMessage(329, "Please wait.."), hWnd, true);
                 terrainPoints = null;
                 MemoryStream stream = new MemoryStream();
                 DataContractJsonSerializer ser = new DataContractJsonSerializer(typeof(TerrainPoint[]));
@@ -105,6 +105,7 @@ namespace Cesium
                 while (terrainPoints == null)
                 {
                     Application.DoEvents();
+                    System.Threading.Thread.Sleep(1);
                     if (ci.m_frmWait != null && ci.m_frmWait.Canceled)
                     {
                         ci.CloseWaitFrm();
@@ -133,6 +134,7 @@ namespace Cesium
                 ci.CloseWaitFrm();
                 IWin32Window window = (hWnd == -1) ? new Form { TopMost = true } : Form.FromHandle(new System.IntPtr(hWnd));
                 MessageBox.Show(window, cs.GetTranslatedMessage(1838, "Error calculating terrain point elevations:") + " " + ex.Message, "CAD-Earth");
+                if (hWnd == -1) ((Form)window).Dispose();
                 return false;
             }
         }
