@@ -45,7 +45,7 @@ namespace SOLRERO
 
 			double  d0;
 
-			if (Parse(this.Text, out d0))
+			if (Parse(this.Text, out d0) && d0 >= (double)this.MinValue && d0 <= (double)this.MaxValue)
 			{
 				this.DoubleValue = d0;
 				
@@ -104,6 +104,8 @@ namespace SOLRERO
 
 				return false;
 			}
+
+			result = double.NaN;
 
 			// Otherwise parse it as a fraction. Character ' ' or '-' separates whole part, '/' separates numerator & denominator.
 			int whole = 0, num = 1, den = 1;
@@ -334,7 +336,7 @@ namespace SOLRERO
 				}
 				else
 				{
-					this.m_Format = this.NumberFormat;
+					this.m_Format = "0";
 				}
 				this.Text = this.m_Value.ToString(this.m_Format, Interface._cInfoEnUS);
 			}
