@@ -169,6 +169,7 @@ namespace SOLRERO
             if (!double.TryParse(inputText, NumberStyles.Number,
                 Interface._cInfoEnUS.NumberFormat, out dblTemp))
             {
+                dblTemp = double.NaN;
 
                 // Space, slash and hyphen are all split points, so "1 1/2" and "1-1/2" give three
                 // parts and "3/4" gives two; more than three parts is rejected.
@@ -233,6 +234,9 @@ namespace SOLRERO
                     if (symDiv != "/")
                         return false;
                 }
+
+                if (i_denominator == 0)
+                    return false;
 
                 // For "1 1/2" this is 1 + 1.0/2 = 1.5; the cast makes the division floating-point,
                 // since 1/2 in int arithmetic would give 0.
@@ -420,8 +424,7 @@ namespace SOLRERO
             {
                 m_decimalPlaces = value;
                 // A positive count builds a fixed format of that many zeros, e.g. 3 gives "0.000";
-                // zero or less keeps the current format, since NumberFormat returns m_format
-                // itself.
+                // zero or less gives the whole-number format "0".
                 if (value > 0)
                 {
                     int ndp = Math.Abs(value);
@@ -435,7 +438,7 @@ namespace SOLRERO
                 }
                 else
                 {
-                    m_format = NumberFormat;
+                    m_format = "0";
                 }
                 // Text is redrawn at once in the new format.
                 this.Text = m_decValue.ToString(m_format,Interface._cInfoEnUS);
