@@ -19,6 +19,7 @@ namespace SOLRERO
         public CPolygonXY(CPolygonXY pol)
         {
             this.color = pol.Color;
+            this.colorIndex = pol.colorIndex;
             this.vertices = new List<CPointXY>();
             foreach (CPointXY xy in pol.vertices)
             {
