@@ -27,6 +27,7 @@ namespace SOLRERO
         public CPolygonXY(CPolygonXY pol)
         {
             this.color = pol.Color;
+            this.nColorIndex = pol.nColorIndex;
             this.vertices = new List<CPointXY>();
             foreach (CPointXY pt in pol.vertices)
             {
