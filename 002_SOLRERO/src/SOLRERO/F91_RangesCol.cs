@@ -48,6 +48,10 @@ namespace SOLRERO
         /// </summary>
         private double _PixPerKm;
         /// <summary>
+        /// Minimum elevation of the axis, kept by SetDims for Hit.
+        /// </summary>
+        private double _MinEl;
+        /// <summary>
         /// Reused by every RECT read; Rectangle is a struct, so callers receive a copy.
         /// </summary>
         private Rectangle _Rect;
@@ -111,6 +115,7 @@ namespace SOLRERO
         internal void SetDims(double MinEl, double MaxEl, int num, int Height, int LabelCol, int LabelWidth)
         {
             _LabelCol = LabelCol;
+            _MinEl = MinEl;
             // Maps the elevation span onto 90% of the height less two margins; for example, Height
             // 500, LabelCol 20, MinEl 100 and MaxEl 300 give (450 - 40) / 200 = 2.05 pixels per
             // unit.
@@ -131,9 +136,9 @@ namespace SOLRERO
             // Both edges count as hits, so a row shared by two touching bands hits both.
             if((mo >= _Y0) && (mo <= _Y1))
             {
-                // d is the row divided by the scale alone, with no margin removed and no MinEl
-                // added; with the numbers above, row 122 gives about 59.5.
-                d = mo / _PixPerKm;
+                // d is the row less the margin, divided by the scale, plus MinEl; with the numbers
+                // above, row 122 gives about 150.
+                d = (mo - _LabelCol) / _PixPerKm + _MinEl;
                 return true;
             }
             return false;
