@@ -184,6 +184,8 @@ namespace SOLRERO
 
         private void ReadKML(string DataFile, bool ReadPolyFlag, bool ReadOpenPolyFlag, bool ReadPointFlag)
         {
+            StreamReader sr = null;
+            XmlTextReader xtr = null;
             try
             {
                 FileInfo fInfo = new FileInfo(DataFile);
@@ -208,8 +210,8 @@ namespace SOLRERO
                 waitform.Show(this);
                 // With Namespaces off, element names are compared as written, prefix included.
                 // DTDs are parsed, but with a null resolver no external resource is fetched.
-                StreamReader sr = new StreamReader(DataFile);
-                XmlTextReader xtr = new XmlTextReader(sr);
+                sr = new StreamReader(DataFile);
+                xtr = new XmlTextReader(sr);
                 xtr.Namespaces = false;
                 xtr.DtdProcessing = DtdProcessing.Parse;
                 xtr.XmlResolver = null;
@@ -223,7 +225,11 @@ namespace SOLRERO
                 while (xtr.Read())
                 {
                     if (AbortRead())
+                    {
+                        DialogResult = DialogResult.Cancel;
+                        Close();
                         return;
+                    }
                     if (xtr.NodeType != XmlNodeType.Element) continue;
 
                     if (xtr.Name == "StyleMap")
@@ -296,6 +302,13 @@ namespace SOLRERO
                 cancelGE();
                 DialogResult = DialogResult.Cancel;
                 Close();
+            }
+            finally
+            {
+                if (xtr != null)
+                    xtr.Close();
+                if (sr != null)
+                    sr.Close();
             }
         }
 
@@ -830,8 +843,13 @@ namespace SOLRERO
         }
 
         /// <summary>
+        /// Separators between the numbers of a KML coordinates string: commas and any whitespace.
+        /// </summary>
+        private static readonly char[] CoordinateSeparators = { ',', ' ', '\t', '\r', '\n' };
+
+        /// <summary>
         /// Splits a KML coordinates string into lon,lat,alt tuples, keeping longitude and latitude
-        /// and setting altitude to zero. Commas and spaces are the only separators, so the token
+        /// and setting altitude to zero. Commas and whitespace separate the tokens, so the token
         /// count must be a non-zero multiple of three. Worked case: 10,20,0 11,21,0 gives six
         /// tokens and two points, but 10,20 11,21 gives four tokens and an empty list. A token that
         /// fails to parse stops the loop, and the points parsed before it are returned.
@@ -839,7 +857,7 @@ namespace SOLRERO
         private List<geCoordinates> ParseCoordinates(string cString)
         {
             List<geCoordinates> geCoords = new List<geCoordinates>();
-            string[] uncoords = cString.Trim().Split(new char[] { ',', ' ' });
+            string[] uncoords = cString.Trim().Split(CoordinateSeparators, StringSplitOptions.RemoveEmptyEntries);
             if (uncoords.Length < 3 || uncoords.Length % 3 != 0)
                 return geCoords;
             try
@@ -861,35 +879,40 @@ namespace SOLRERO
         }
 
         /// <summary>
-        /// While the reader sits on a node named LineString, takes that node's own text and adds
-        /// one coordinate when it splits into exactly three tokens, keeping the altitude. It then
-        /// advances past nodes with empty names to the next named node. A failed number parse drops
-        /// only that entry, and a final Read moves one node further before returning.
+        /// While the reader sits on a node named LineString, takes the text of its coordinates
+        /// child and adds one coordinate per three tokens when the count is a multiple of three,
+        /// keeping the altitude. It then advances past nodes with empty names and the LineString
+        /// end tag to the next named node. A failed number parse drops only that tuple, and a
+        /// final Read moves one node further before returning.
         /// </summary>
         private List<geCoordinates> ParseMultiCoordinates(XmlTextReader xtr)
         {
             List<geCoordinates> geCoords = new List<geCoordinates>();
             while (xtr.Name == "LineString")
             {
-                string[] uncoords = xtr.ReadString().Trim().Split(new char[] { ',', ' ' });
-                if (uncoords.Length == 3)
+                xtr.ReadToDescendant("coordinates");
+                string[] uncoords = xtr.ReadString().Trim().Split(CoordinateSeparators, StringSplitOptions.RemoveEmptyEntries);
+                if (uncoords.Length % 3 == 0)
                 {
-                    try
+                    for (int k = 0; k < uncoords.Length; k += 3)
                     {
-                        double lon = Double.Parse(uncoords[0], Interface._cInfoEnUS);
-                        double lat = Double.Parse(uncoords[1], Interface._cInfoEnUS);
-                        float alt = Single.Parse(uncoords[2], Interface._cInfoEnUS);
-                        geCoords.Add(new geCoordinates(new geAngle90(lat), new geAngle180(lon), alt));
-                    }
-                    catch (Exception e)
-                    {
-                        // just return what we have
+                        try
+                        {
+                            double lon = Double.Parse(uncoords[k], Interface._cInfoEnUS);
+                            double lat = Double.Parse(uncoords[k + 1], Interface._cInfoEnUS);
+                            float alt = Single.Parse(uncoords[k + 2], Interface._cInfoEnUS);
+                            geCoords.Add(new geCoordinates(new geAngle90(lat), new geAngle180(lon), alt));
+                        }
+                        catch (Exception e)
+                        {
+                            // just return what we have
+                        }
                     }
                 }
                 bool r = xtr.Read();
                 while (true)
                 {
-                    if (!String.IsNullOrEmpty(xtr.Name)) break;
+                    if (!String.IsNullOrEmpty(xtr.Name) && !(xtr.NodeType == XmlNodeType.EndElement && xtr.Name == "LineString")) break;
                     if (!xtr.Read()) break;
                 }
 
@@ -906,7 +929,7 @@ namespace SOLRERO
         private geCoordinates getPoint(string cString)
         {
             geCoordinates result = null;
-            string[] uncoords = cString.Trim().Split(new char[] { ',', ' ' });
+            string[] uncoords = cString.Trim().Split(CoordinateSeparators, StringSplitOptions.RemoveEmptyEntries);
             if (uncoords.Length < 3 || uncoords.Length % 3 != 0)
                 return result;
             try
@@ -1447,10 +1470,9 @@ namespace SOLRERO
                 }
             }
 
-            // Polylines and points are collected whenever their kind is enabled, without checking
-            // an elevation flag; the write-back uses the same conditions, which keeps the indices
-            // aligned.
-            if (ReadOpenPolyFlag)
+            // Polylines use the polygon elevation flag and points their own; the write-back uses
+            // the same conditions, which keeps the indices aligned.
+            if (ReadOpenPolyFlag && CalcPolyElevationsFlag)
             {
                 if (polyLines != null)
                 {
@@ -1467,7 +1489,7 @@ namespace SOLRERO
                     }
                 }
             }
-            if (ReadPointFlag)
+            if (ReadPointFlag && CalcPMElevationsFlag)
             {
                 if (points != null)
                 {
@@ -1550,7 +1572,7 @@ namespace SOLRERO
                 }
             }
 
-            if (ReadOpenPolyFlag)
+            if (ReadOpenPolyFlag && CalcPolyElevationsFlag)
             {
                 if (polyLines != null)
                 {
@@ -1572,7 +1594,7 @@ namespace SOLRERO
                     }
                 }
             }
-            if (ReadPointFlag)
+            if (ReadPointFlag && CalcPMElevationsFlag)
             {
                 if (points != null)
                 {
