@@ -75,8 +75,8 @@ namespace SOLRERO
             {0,255,255},      {127,255,255},    {0,204,204},      {102,204,204},    {0,153,153}, 
             {76,153,153},     {0,127,127},      {63,127,127},     {0,76,76},        {38,76,76}, 
             {0,191,255},      {127,223,255},    {0 ,153,204},     {102,178,204},    {0,114,153}, 
-            {76,133 ,153},    {0,95,27},        {63,111,127},     {0,57,76},        {38,66,76}, 
-            {0,127,255},      {127,191,255},    {0,102,204},      {102,53, 204},    {0,76,153}, 
+            {76,133 ,153},    {0,95,127},       {63,111,127},     {0,57,76},        {38,66,76}, 
+            {0,127,255},      {127,191,255},    {0,102,204},      {102,153, 204},   {0,76,153}, 
             {76,114,153},     {0,63,127},       {63,95,127 },     {0,38,76},        {38,57, 76}, 
             {0,63,255},       {127,159,255},    {0,51,204},       {102,127,204},    {0,38,153}, 
             {76,95 ,153},     {0,31,127},       {63,79,127},      {0,19,76},        {38,47,76}, 
@@ -94,7 +94,7 @@ namespace SOLRERO
             {153,76,133 },    {127,0,95},       {127,63,111},     {76,0,57},        {76,38,66},
             {255,0,127},      {255, 127,191},   {204, 0, 102},    {204,102,153},    {153,0,76},
             {153,76,114},     {127,0,63},       {127,63,95},      {76,0,38},        {76,38,57},
-            {255,0,63},       {255,127,159},    {204,0,51},       {204,102,207},    {153,0,38}, 
+            {255,0,63},       {255,127,159},    {204,0,51},       {204,102,127},    {153,0,38}, 
             {153,76,95},      {127,0,31},       {127,63,79},      {76,0,19},        {76,38,47}, 
             {51,51,51},      {91,91,91},       {132,132,132},    {173,173,173},    {214,214,214}, 
             {255,255,255}};
@@ -175,7 +175,10 @@ namespace SOLRERO
 
                 stream.Close();
                 stream = null;
-                bitmap = new Bitmap(memoryStream);
+                using (Bitmap downloadedBitmap = new Bitmap(memoryStream))
+                {
+                    bitmap = new Bitmap(downloadedBitmap);
+                }
                 memoryStream.Close();
                 memoryStream = null;
             }
@@ -252,8 +255,8 @@ namespace SOLRERO
 
         public static bool SetParentFrm(IntPtr childHandle, IntPtr parentHandle)
         {
-            Functions.SetParent(childHandle, parentHandle);
-            if (Functions.GetLastError() == 0)
+            IntPtr previousParent = Functions.SetParent(childHandle, parentHandle);
+            if (previousParent != IntPtr.Zero || Marshal.GetLastWin32Error() == 0)
             {
                 return true;
             }
@@ -285,6 +288,7 @@ namespace SOLRERO
             localSoftware = localSoftware.OpenSubKey(@"HARDWARE\DESCRIPTION\System\CentralProcessor\0");
 
             systemInformation = systemInformation + "\r\nCPU: " + (string)localSoftware.GetValue("ProcessorNameString");
+            localSoftware.Close();
 
             systemInformation = systemInformation + "\r\n" + ProductConstants.MAINPRODUCTNAME + "Software License status: ";
             if ((Interface.m_Features & 8) != 0)
@@ -341,6 +345,7 @@ namespace SOLRERO
             float x = objFontSize.Width + 10 * intSpace, y = objFontSize.Height + 10 * intSpace;
             float Left;
             float Top = 0;
+            SolidBrush objBrush2 = new SolidBrush(Color.FromArgb(25, 255, 255, 255));
            
             for (int k=1; Top < imgPhoto.Height; k++)
             {
@@ -352,7 +357,6 @@ namespace SOLRERO
                 for (; Left < imgPhoto.Width; Left = Left+x)
                 {                
                     objGraphic.DrawString(text, objFont, objBrush, new PointF(Left, Top + intSpace), objFormat);
-                    SolidBrush objBrush2 = new SolidBrush(Color.FromArgb(25, 255, 255, 255));
                     objGraphic.DrawString(text, objFont, objBrush2, new PointF(Left, Top), objFormat);
                 }
 
@@ -361,6 +365,9 @@ namespace SOLRERO
             }
 
             objGraphic.Dispose();
+            objBrush.Dispose();
+            objBrush2.Dispose();
+            objFont.Dispose();
         }
 
         public static bool IsWGS84(int EPSG)
@@ -451,21 +458,30 @@ namespace SOLRERO
 
             request.Method = WebRequestMethods.Ftp.DownloadFile;
 
-            Stream reader = request.GetResponse().GetResponseStream();
-            FileStream fileStream = new FileStream(localDestinationFilePath, FileMode.Create);
-
-            while (true)
+            WebResponse response = request.GetResponse();
+            Stream reader = response.GetResponseStream();
+            FileStream fileStream = null;
+            try
             {
-                bytesRead = reader.Read(buffer, 0, buffer.Length);
+                fileStream = new FileStream(localDestinationFilePath, FileMode.Create);
 
-                if (bytesRead == 0)
-                    break;
+                while (true)
+                {
+                    bytesRead = reader.Read(buffer, 0, buffer.Length);
 
-                fileStream.Write(buffer, 0, bytesRead);
+                    if (bytesRead == 0)
+                        break;
+
+                    fileStream.Write(buffer, 0, bytesRead);
+                }
             }
-
-            fileStream.Close();
-            reader.Close();
+            finally
+            {
+                if (fileStream != null)
+                    fileStream.Close();
+                reader.Close();
+                response.Close();
+            }
         }
 
         public static string GetRelativePath(string filespec, string folder)
@@ -474,7 +490,7 @@ namespace SOLRERO
             Uri pathUri = new Uri(folder);
 
             Uri fileUri = new Uri(filespec);
-            return pathUri.MakeRelativeUri(fileUri).ToString().Replace("/", "\\");
+            return Uri.UnescapeDataString(pathUri.MakeRelativeUri(fileUri).ToString()).Replace("/", "\\");
         }
 
         public static string RelativePathFromAbsPath(string absPath, string relTo)
@@ -574,7 +590,7 @@ namespace SOLRERO
                 strGepParams[1] = geoparams[1].ToString("0.00000000000000", Interface._cInfoEnUS);
                 strGepParams[2] = geoparams[2].ToString("0.00000000000000", Interface._cInfoEnUS);
                 strGepParams[3] = geoparams[3].ToString("0.00000000000000", Interface._cInfoEnUS);
-                strGepParams[4] = geoparams[4].ToString();
+                strGepParams[4] = geoparams[4].ToString(Interface._cInfoEnUS);
                 System.IO.File.WriteAllLines(dlgSaveFile.FileName , strGepParams );
             }
         }
@@ -883,11 +899,16 @@ namespace SOLRERO
 
         static void RegisterGETypeLib(string serverPath, Microsoft.Win32.RegistryKey rootKey)
         {
-            RegistryKey registryKey = rootKey.CreateSubKey("TypeLib\\{3476FAB2-687F-4EA6-9AC2-88D72DC7D7FC}").CreateSubKey("1.0");
+            RegistryKey typeLibKey = rootKey.CreateSubKey("TypeLib\\{3476FAB2-687F-4EA6-9AC2-88D72DC7D7FC}");
+            RegistryKey registryKey = typeLibKey.CreateSubKey("1.0");
+            typeLibKey.Close();
             registryKey.SetValue("", "Google Earth 1.0 Type Library");
-            RegistryKey registryKey2 = registryKey.CreateSubKey("0").CreateSubKey("win32");
+            RegistryKey localeKey = registryKey.CreateSubKey("0");
+            RegistryKey registryKey2 = localeKey.CreateSubKey("win32");
+            localeKey.Close();
             registryKey2.SetValue("", "\"" + serverPath + "\"");
             registryKey2.Close();
+            registryKey.Close();
         }
 
         static void RegisterGEServer(string serverPath)
@@ -904,6 +925,7 @@ namespace SOLRERO
                 {
                     registryKey = Microsoft.Win32.RegistryKey.OpenBaseKey(RegistryHive.ClassesRoot, RegistryView.Registry64);
                     RegisterGETypeLib(serverPath, registryKey);
+                    registryKey.Close();
                     registryKey = Microsoft.Win32.RegistryKey.OpenBaseKey(RegistryHive.ClassesRoot, RegistryView.Registry32);
                     RegisterGETypeLib(serverPath, registryKey);
                 }
