@@ -50,6 +50,7 @@ namespace SOLRERO
 			multiContent.Headers.ContentType.MediaType = "multipart/form-data";
 			string value = "{\"cadearthstatus\":" + cadearthStatus.ToString() + ",\"earthstatus\":" + earthStatus.ToString() + "}";
 			multiContent.Add(new StringContent(value), "JSON");
+			using (client)
 			using (FileStream stream = new FileStream(uploadFile, FileMode.Open))
 			{
 				multiContent.Add(new StreamContent(stream), "SCREENSHOT", Path.GetFileName(stream.Name));
@@ -82,7 +83,7 @@ namespace SOLRERO
 					}
 					else if (responseDict["status"] == "201" || responseDict["status"] == "501" || responseDict["status"] == "502")
 					{
-						while (responseDict["status"] == "501" || responseDict["status"] == "502")
+						while (responseDict["status"] == "201" || responseDict["status"] == "501" || responseDict["status"] == "502")
 						{
 							if (!responseDict.ContainsKey("id"))
 							{
