@@ -135,6 +135,8 @@ namespace SOLRERO
                             info.Verb = "runas";
                             info.Arguments = "/out:" + pat2 + " /namespace:GEPlugin /machine:Agnostic /keyfile:" + skPath + " " + pat1;
                             Process pInst = Process.Start(info);
+                            pInst.WaitForExit();
+                            if (pInst.ExitCode != 0) return false;
                             File.WriteAllText(Functions.GetAppPath() + "\\geversion.txt", strver2);
                         }
                 }
@@ -508,7 +510,7 @@ namespace SOLRERO
                 for (int i = 0; i < words.Length; i++)
                 {
                     if (j >= 6) continue;
-                    if (!double.TryParse(words[i].Trim(), out liNum)) continue;
+                    if (!double.TryParse(words[i].Trim(), System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, _cInfoEnUS, out liNum)) continue;
                     liRes[j++] = liNum;
                 }
 
@@ -887,8 +889,11 @@ namespace SOLRERO
             {
                 if (method_0())
                 {
-                    if (System.Windows.Forms.MessageBox.Show(new Form() { TopMost = true }, Functions.GetTranslatedMessage(847, "Google Earth graphics is currently in OpenGL mode. This can cause images to appear completely white when imported.\nDo you want the graphics mode to be changed to DirectX and restart Google Earth to avoid this problem?"),
-                    "CAD-Earth", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
+                    Form owner = new Form() { TopMost = true };
+                    DialogResult res = System.Windows.Forms.MessageBox.Show(owner, Functions.GetTranslatedMessage(847, "Google Earth graphics is currently in OpenGL mode. This can cause images to appear completely white when imported.\nDo you want the graphics mode to be changed to DirectX and restart Google Earth to avoid this problem?"),
+                    "CAD-Earth", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+                    owner.Dispose();
+                    if (res == DialogResult.Yes)
                     {
                         RegistryKey key;
                         key = Registry.CurrentUser.OpenSubKey("Software\\Google\\Google Earth Pro\\Render", true);
