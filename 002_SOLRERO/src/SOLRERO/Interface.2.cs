@@ -258,6 +258,7 @@ namespace SOLRERO
         /// </summary>
         public void CE_SetEditGeoparamsFrm()
         {
+            if (c6e91ca6326f10c4cc47c4b017479ab94 != null) c6e91ca6326f10c4cc47c4b017479ab94.Dispose();
             c6e91ca6326f10c4cc47c4b017479ab94 = null;
             c6e91ca6326f10c4cc47c4b017479ab94 = new frmEditGeoRefParams(-1);
         }
@@ -384,10 +385,13 @@ namespace SOLRERO
 
             if (dlg.DialogResult == DialogResult.OK)
             {
-                return dlg.Geoparams;
+                double[] geoparams = dlg.Geoparams;
+                dlg.Dispose();
+                return geoparams;
             }
             else
             {
+                dlg.Dispose();
                 return null;
             }
         }
@@ -419,10 +423,13 @@ namespace SOLRERO
 
             if (dlg.DialogResult == DialogResult.OK)
             {
-                return dlg.GetGeoparams();
+                double[] geoparams = dlg.GetGeoparams();
+                dlg.Dispose();
+                return geoparams;
             }
             else
             {
+                dlg.Dispose();
                 return null;
             }
         }
@@ -473,6 +480,7 @@ namespace SOLRERO
                             {
                                 DialogResult result = MessageBox.Show(Functions.GetTranslatedMessage(848, "Couldn't turn off OpenGL Mode"));
                                 fail = true;
+                                regKey.Close();
                             }
                             if (!fail)
                             {
@@ -493,9 +501,9 @@ namespace SOLRERO
                 return GetPolygonGEImage(zoomLevel, fileName, convertToGrayScale, imageFormat, marginPercent, xminUTM, yminUTM, xmaxUTM, ymaxUTM, screenFactor, skewImage, showPercentBar, waitSeconds, eval, enh);
             }
 
-            // On the non-GE path only a null form is rejected; the form's own GetPolygonImage does
-            // the capture.
-            if (m_frmGeoRefDWG == null) return null;
+            // On the non-GE path a missing or disposed form is rejected; the form's own
+            // GetPolygonImage does the capture.
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return null;
 
             double[] geoparams = m_frmGeoRefDWG.GetPolygonImage(zoomLevel, fileName, convertToGrayScale, imageFormat, marginPercent, waitSeconds, skewImage, enh);
            
@@ -747,10 +755,13 @@ namespace SOLRERO
             // answer as a missing georeference form.
             if (dlg.DialogResult == DialogResult.OK)
             {
-                return dlg.LispString;
+                string lispString = dlg.LispString;
+                dlg.Dispose();
+                return lispString;
             }
             else
             {
+                dlg.Dispose();
                 return "";
             }
         }
