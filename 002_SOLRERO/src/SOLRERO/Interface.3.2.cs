@@ -155,11 +155,12 @@ namespace SOLRERO
         public int CE_LoadKML(string kmlstr)
         {
             string fileName = System.IO.Path.GetTempFileName();
+            System.IO.File.Delete(fileName);
             fileName = System.IO.Path.ChangeExtension(fileName, "kml");
             FileStream fs;
             if (System.IO.File.Exists(fileName))
             {
-                fs = new FileStream(fileName, FileMode.Open, FileAccess.Write);
+                fs = new FileStream(fileName, FileMode.Create, FileAccess.Write);
             }
             else
             {
@@ -184,7 +185,7 @@ namespace SOLRERO
                 {
                     Process.Start(fileName);
                 }
-                catch { }
+                catch { return 0; }
                 return 1;
             }
             return 0;
@@ -578,7 +579,7 @@ namespace SOLRERO
                 {
                     Process.Start(filePath);
                 }
-                catch { }
+                catch { return 0; }
                 return 1;
             }
             return 0;
@@ -655,7 +656,9 @@ namespace SOLRERO
                     frmTheKMLTree.BringToFront();
                     frmTheKMLTree.ShowDialog();
                 }
-                return frmTheKMLTree.Vertices;
+                double[] vertices = frmTheKMLTree.Vertices;
+                frmTheKMLTree.Dispose();
+                return vertices;
             }
             else
             {
@@ -731,7 +734,9 @@ namespace SOLRERO
                     frmTheKMLTree.ShowDialog();
                 }
 
-                return frmTheKMLTree.LispString;
+                string lispString = frmTheKMLTree.LispString;
+                frmTheKMLTree.Dispose();
+                return lispString;
             }
             else
             {
@@ -773,7 +778,7 @@ namespace SOLRERO
 
             UTMWGS84(sourceCornerPoints[0].Double_0, sourceCornerPoints[0].Double_1, ref swLonUTM, ref swLatUTM, false);
             UTMWGS84(sourceCornerPoints[1].Double_0, sourceCornerPoints[1].Double_1, ref neLonUTM, ref neLatUTM, false);
-            UTMWGS84(sourceCornerPoints[0].Double_0, neLatitude, ref seLonUTM, ref seLatUTM, false);
+            UTMWGS84(sourceCornerPoints[0].Double_0, sourceCornerPoints[1].Double_1, ref seLonUTM, ref seLatUTM, false);
             UTMWGS84(sourceCornerPoints[1].Double_0, sourceCornerPoints[0].Double_1, ref nwLonUTM, ref nwLatUTM, false);
 
             bottom = top = seLatUTM;
