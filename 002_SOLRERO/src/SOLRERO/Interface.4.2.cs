@@ -744,10 +744,11 @@ namespace SOLRERO
         {
             if (File.Exists(archive))
             {
+                ZipFile zf = null;
                 try
                 {
                     CustomStaticDataSource staticfileSource = new CustomStaticDataSource();
-                    ZipFile zf = new ZipFile(archive);
+                    zf = new ZipFile(archive);
                     string[] files = (string[])filenames;
                     foreach (string file in files)
                     {
@@ -774,6 +775,13 @@ namespace SOLRERO
                     {
                         MessageBox.Show(string.Format(Functions.GetTranslatedMessage(1920, "Error adding files to zip: {0}."), e.Message), "CAD-Earth");
 
+                    }
+                }
+                finally
+                {
+                    if (zf != null)
+                    {
+                        zf.Close();
                     }
                 }
             }
