@@ -26,6 +26,7 @@ namespace SOLRERO
             formContent.Add(new StringContent(parameters), "parameters");
             // FileMode.Open throws if the input file is missing. The stream stays open through the
             // upload, the polling and the download, because the using block encloses all three.
+            using (httpClient)
             using (FileStream fileStream = new FileStream(inputPath, FileMode.Open))
             {
                 // Sends only the file name, so "C:\maps\tile.png" goes up as "tile.png".
