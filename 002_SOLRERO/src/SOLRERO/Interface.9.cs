@@ -200,11 +200,10 @@ namespace SOLRERO
                                                                 Encoding.UTF8,
                                                                 "application/x-www-form-urlencoded");
 
-                    // ConfigureAwait(false) lets the rest of the method, including the error box
-                    // in the catch, continue on a thread-pool thread rather than on the caller's
-                    // UI thread.
-                    HttpResponseMessage response = await hClient.PostAsync(GetStripeAPI() + "portal.php", content).ConfigureAwait(continueOnCapturedContext: false);
-                    String responseString = await response.Content.ReadAsStringAsync().ConfigureAwait(continueOnCapturedContext: false);
+                    // The awaits resume on the captured context, so the rest of the method,
+                    // including the error box in the catch, continues on the caller's UI thread.
+                    HttpResponseMessage response = await hClient.PostAsync(GetStripeAPI() + "portal.php", content);
+                    String responseString = await response.Content.ReadAsStringAsync();
                     // UseSimpleDictionaryFormat makes a plain JSON object such as {"url":"..."}
                     // deserialize to key/value pairs. Without it the serializer expects its
                     // default array-of-Key/Value form.
@@ -612,10 +611,11 @@ namespace SOLRERO
         {
             if (!File.Exists(archive))
                 return;
+            ICSharpCode.SharpZipLib.Zip.ZipFile zipfile = null;
             try
             {
                 CustomStaticDataSource source = new CustomStaticDataSource();
-                ICSharpCode.SharpZipLib.Zip.ZipFile zipfile = new ICSharpCode.SharpZipLib.Zip.ZipFile(archive);
+                zipfile = new ICSharpCode.SharpZipLib.Zip.ZipFile(archive);
                 var files = filenames as string[];
                 for (int i = 0; i < files.Length; i++)
                 {
@@ -641,6 +641,8 @@ namespace SOLRERO
             }
             catch (System.Exception ex)
             {
+                if (zipfile != null)
+                    zipfile.Close();
                 if (ex.Message != null)
                     MessageBox.Show(String.Format(Functions.GetTranslatedMessage(1920, "Error al crear archivo ZIP. {0}"), ex.Message), MESSAGEBOX_CAPTION);
             }
