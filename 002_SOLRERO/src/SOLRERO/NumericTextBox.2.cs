@@ -84,11 +84,11 @@ namespace SOLRERO
 			{
 				if (this.Validate())
 				{
-					this.OnEnterKeyPressed(this, new EventArgs());
-					
 					m_Value = decimal.Parse(this.Text, Interface._cInfoEnUS);
 					this.Text = m_Value.ToString(_Format, Interface._cInfoEnUS);
 					bHaveSetDefaultValue = true;
+
+					this.OnEnterKeyPressed(this, new EventArgs());
 				}
 			}
 
@@ -131,6 +131,7 @@ namespace SOLRERO
 		public bool Validate()
 		{
 			bool IsValid = true;
+			decimal dec;
 
 			if( !this.CanParse(this.Text))
 			{
@@ -147,7 +148,7 @@ namespace SOLRERO
 				MessageBox.Show(Functions.GetTranslatedMessage(523, "Please enter a positive real or fractional number."), Functions.GetTranslatedMessage(525, "Invalid value"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				IsValid = false;
 			}
-			else if (decimal.Parse(this.Text, Interface._cInfoEnUS) < this._MinValue || decimal.Parse(this.Text, Interface._cInfoEnUS) > this._MaxValue)
+			else if (!decimal.TryParse(this.Text, System.Globalization.NumberStyles.Number, Interface._cInfoEnUS, out dec) || dec < this._MinValue || dec > this._MaxValue)
 			{ 
 				MessageBox.Show(Functions.GetTranslatedMessage(850, "Value must be between" + _MinValue.ToString(" 0.00") + ", " + _MaxValue.ToString("0.00"))
 					, Functions.GetTranslatedMessage(525, "Invalid value"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -335,7 +336,7 @@ namespace SOLRERO
 					_Format = text;
 				}
 				else
-					_Format = Format;
+					_Format = "0";
 				this.Text = m_Value.ToString(_Format, Interface._cInfoEnUS);
 			}
 		}
