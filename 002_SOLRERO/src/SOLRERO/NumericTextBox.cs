@@ -167,7 +167,7 @@ namespace SOLRERO
             if (AllowZero == false)
             {
                 // "0", "0.00" and "-0" all parse to 0 and are rejected when AllowZero is false.
-                if (double.Parse(this.Text, Interface._cInfoEnUS) == 0)
+                if (double.Parse(this.Text, NumberStyles.Number, Interface._cInfoEnUS) == 0)
                 {
                     DialogResult ds = MessageBox.Show(Functions.GetTranslatedMessage(522,"Value cannot be zero."),
                         Functions.GetTranslatedMessage(525, "Please Note"),
@@ -181,7 +181,7 @@ namespace SOLRERO
             // Check Negative Value violation
             if (AllowNegative == false)
             {
-                if (double.Parse(this.Text, Interface._cInfoEnUS) < 0)
+                if (double.Parse(this.Text, NumberStyles.Number, Interface._cInfoEnUS) < 0)
                 {
                     DialogResult ds = MessageBox.Show(Functions.GetTranslatedMessage(523,"Value cannot be negative."),
                         Functions.GetTranslatedMessage(525, "Please Note"),
@@ -197,7 +197,8 @@ namespace SOLRERO
             {
                 // Both bounds are inclusive; with MinValue 1 and MaxValue 10, "10" passes and "12"
                 // fails.
-                if (decimal.Parse(this.Text, Interface._cInfoEnUS) < m_decMinValue || decimal.Parse(this.Text, Interface._cInfoEnUS) > m_decMaxValue)
+                decimal decText;
+                if (!decimal.TryParse(this.Text, NumberStyles.Number, Interface._cInfoEnUS, out decText) || decText < m_decMinValue || decText > m_decMaxValue)
                 {
                     // The fallback text embeds the current bounds, formatted with
                     // Interface._cInfoEnUS.
@@ -313,8 +314,7 @@ namespace SOLRERO
             set
             {
                 m_format = value;
-                // Unlike DecimalPlaces with a non-positive count, setting Format redraws Text at
-                // once.
+                // Setting Format redraws Text at once, as DecimalPlaces does.
                 this.Text = m_decValue.ToString(m_format,Interface._cInfoEnUS);
             }
         }
@@ -428,7 +428,7 @@ namespace SOLRERO
             {
                 m_decimalPlaces = value;
                 // A positive count builds a fixed format of that many zeros, e.g. 2 gives "0.00";
-                // zero or less keeps the current Format unchanged.
+                // zero or less gives the whole-number format "0".
                 if (value > 0)
                 {
                     int ndp = System.Math.Abs(value);
@@ -441,7 +441,7 @@ namespace SOLRERO
                 }
                 else
                 {
-                    m_format = Format;
+                    m_format = "0";
                 }
 
                 // Text is redrawn immediately so the new precision shows without waiting for
