@@ -81,10 +81,10 @@ namespace SOLRERO
 				else
 					decimalPlaces = value;
 				numberFormat = "0";
-				if (value > 0)
+				if (decimalPlaces > 0)
 				{
 					numberFormat += ".";
-					for(int i=0;i<value;i++)
+					for(int i=0;i<decimalPlaces;i++)
 						numberFormat +="0";
 				}
 				UpdateRanges(); 
@@ -117,7 +117,16 @@ namespace SOLRERO
 		public RangesCol Items 
 		{ 
 			get{ return ranges; }
-			set{ ranges = value; }
+			set
+			{
+				ranges.ItemAdded -= new RangesCol.AddEventHandler(ranges_ItemAdded);
+				ranges.ItemRemoved -= new RangesCol.RemoveEventHandler(ranges_ItemRemoved);
+				ranges = value;
+				ranges.ItemAdded += new RangesCol.AddEventHandler(ranges_ItemAdded);
+				ranges.ItemRemoved += new RangesCol.RemoveEventHandler(ranges_ItemRemoved);
+				UpdateRanges();
+				this.Invalidate();
+			}
 		}
 
 		[Browsable(false), 
@@ -165,7 +174,8 @@ namespace SOLRERO
 			RangeColEditor.Add_Pressed +=new RangeColEditor.MyButtonAddEventHandler(RangeBar_Add_Pressed);
 			RangeColEditor.Remove_Pressed +=new RangeColEditor.MyButtonRemoveEventHandler(RangeBar_Remove_Pressed);
 
-			textHeight = (int)(this.Font.SizeInPoints * this.CreateGraphics().DpiX / 72.0f);
+			using (Graphics graphics = this.CreateGraphics())
+				textHeight = (int)(this.Font.SizeInPoints * graphics.DpiX / 72.0f);
 		}
 
 		private void RangeBar_Resize(object sender, EventArgs e)
@@ -193,13 +203,15 @@ namespace SOLRERO
 					this.Height - rectangle.Y - rectangle.Height,
 					rectangle.Width,			
 					rectangle.Height);
+				brush.Dispose();
+				brush = new SolidBrush(this.ForeColor);
 
 				// annotations
 				if (i == ranges.Count - 1)
 					e.Graphics.DrawString(
 						Prefix+rangeObject.End.ToString(numberFormat, Interface._cInfoEnUS)+Suffix,
 						this.Font, 
-						new SolidBrush(this.ForeColor),
+						brush,
 						rectangle.X + rectangle.Width + textHeight/2,
 						this.Height - rectangle.Y - rectangle.Height - textHeight/2);
 				if (resGt0)
@@ -207,11 +219,12 @@ namespace SOLRERO
 					e.Graphics.DrawString(
 						Prefix+rangeObject.Start.ToString(numberFormat, Interface._cInfoEnUS) + Suffix,
 						this.Font,  
-						new SolidBrush(this.ForeColor),
+						brush,
 						rectangle.X + rectangle.Width + textHeight/2,
 						this.Height - rectangle.Y - textHeight/2);
 					resGt0 = false;
 				}
+				brush.Dispose();
 
 				// frame selected range
 				if (i == selectedIndex)
@@ -229,6 +242,7 @@ namespace SOLRERO
 					points[1] = new Point(rectangle.X + 1, this.Height - rectangle.Y - rectangle.Height + 1);
 					points[2] = new Point(rectangle.X + 1,this.Height - rectangle.Y);
 					e.Graphics.DrawLines(pen, points);
+					pen.Dispose();
 				}
 			}		
 		}
@@ -330,12 +344,12 @@ namespace SOLRERO
 				return;
 
 			// reduce ventana sig se se borra una anterior a la última
-			if (SelectedIndex < ranges.Count - 2)
+			if (SelectedIndex < ranges.Count - 2 || SelectedIndex == 0)
 				ranges[selectedIndex+1].Start = ranges[selectedIndex].Start;
 
 			// si hay menos de 3 ventanas, la seleccionada debe ser la penúltima
 			// en caso contrario, ajustar ventana anterior para que su final sea igual que la anterior a la borrrada
-			if (SelectedIndex == ranges.Count - 2) // la última ventana no es borrable
+			if (SelectedIndex == ranges.Count - 2 && SelectedIndex > 0) // la última ventana no es borrable
 				Maximum = ranges[SelectedIndex-1].End;
 
 			ranges.Remove(ranges[selectedIndex]);
@@ -364,7 +378,7 @@ namespace SOLRERO
                 return;
             }
             ranges[ranges.Count - 1].Start = ranges[ranges.Count - 2].End;
-            ranges[ranges.Count - 1].End = (masterRange.End - masterRange.Start) / 0.9;     
+            ranges[ranges.Count - 1].End = masterRange.Start + (masterRange.End - masterRange.Start) / 0.9;     
         }
 
 		/// <summary>
@@ -384,7 +398,7 @@ namespace SOLRERO
 			else
 			{
 				d_start = ranges[ranges.Count-1].End;
-				d_end =(masterRange.End-masterRange.Start) /0.9;
+				d_end = masterRange.Start + (masterRange.End-masterRange.Start) /0.9;
 			}
 
 			RangeObject newRange = new RangeObject(d_start, d_end);
@@ -405,6 +419,8 @@ namespace SOLRERO
 		public void InsertSelectedRange(double interval, Color rangeColor)
 		{
 			if (interval <= 0.0)
+				return;
+			if (selectedIndex < 0)
 				return;
 			RangeObject newRange = new RangeObject(ranges[selectedIndex].Start, ranges[selectedIndex].Start + interval);
 			newRange.RangeColor = rangeColor;
@@ -483,6 +499,13 @@ namespace SOLRERO
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				RangeColEditor.MyFormClosed -= new RangeColEditor.MyFormClosedEventHandler(RangeBar_MyFormClosed);
+				RangeColEditor.MyPropertyValueChanged -= new RangeColEditor.MyPropertyValueChangedEventHandler(RangeBar_MyPropertyValueChanged);
+				RangeColEditor.Add_Pressed -= new RangeColEditor.MyButtonAddEventHandler(RangeBar_Add_Pressed);
+				RangeColEditor.Remove_Pressed -= new RangeColEditor.MyButtonRemoveEventHandler(RangeBar_Remove_Pressed);
+			}
 			if(disposing && components != null)
 			{
 				components.Dispose();
