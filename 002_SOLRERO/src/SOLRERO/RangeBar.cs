@@ -66,7 +66,8 @@ namespace SOLRERO
 			RangeColEditor.Add_Pressed+=new RangeColEditor.MyButtonAddEventHandler(RangeColEditor_Add_Pressed);
 			RangeColEditor.Remove_Pressed+=new RangeColEditor.MyButtonRemoveEventHandler(RangeColEditor_Remove_Pressed);
 
-			FontSize= (int)(this.Font.SizeInPoints*this.CreateGraphics().DpiX/72);
+			using(Graphics g= this.CreateGraphics())
+				FontSize= (int)(this.Font.SizeInPoints*g.DpiX/72);
 		}
 		#endregion
 
@@ -157,15 +158,15 @@ namespace SOLRERO
 				}
 				else decimalPlaces= value;
 
-				// "N" alone for zero places, otherwise "N." followed by one N per place, so 2
-				// gives "N.NN".
-				nfi= "N";
+				// "0" alone for zero places, otherwise "0." followed by one 0 per place, so 2
+				// gives "0.00".
+				nfi= "0";
 
-				if(value > 0)
+				if(decimalPlaces > 0)
 				{
 					nfi+=".";
-					for(int i=0; i<value; i++)
-						nfi+="N";
+					for(int i=0; i<decimalPlaces; i++)
+						nfi+="0";
 				}
 
 				UpdateRangeEntries();
@@ -211,7 +212,22 @@ namespace SOLRERO
 		public RangesCol Items
 		{
 			get {return listRanges;}
-			set{listRanges= value;}
+			set
+			{
+				if(listRanges != null)
+				{
+					listRanges.ItemAdded -= new RangesCol.AddEventHandler(Range_ItemAdded);
+					listRanges.ItemRemoved -= new RangesCol.RemoveEventHandler(Range_ItemRemoved);
+				}
+				listRanges= value;
+				if(listRanges != null)
+				{
+					listRanges.ItemAdded += new RangesCol.AddEventHandler(Range_ItemAdded);
+					listRanges.ItemRemoved += new RangesCol.RemoveEventHandler(Range_ItemRemoved);
+					UpdateRangeEntries();
+					this.Invalidate();
+				}
+			}
 		}
 
 
@@ -284,13 +300,14 @@ namespace SOLRERO
 				// screen pixels.
 				rect= range.PosRect;
 				//draw the range
-				Brush myBrush= new SolidBrush(range.RangeColor);
-				e.Graphics.FillRectangle(myBrush, rect.X, this.Height - rect.Y - rect.Height, rect.Width, rect.Height);
+				using(Brush myBrush= new SolidBrush(range.RangeColor))
+					e.Graphics.FillRectangle(myBrush, rect.X, this.Height - rect.Y - rect.Height, rect.Width, rect.Height);
 
 				//draw the annotation for the last range
 				if(i == (listRanges.Count-1))
-					e.Graphics.DrawString(this.Prefix + range.End.ToString(nfi, Interface._cInfoEnUS) + this.Suffix, this.Font, new SolidBrush(this.ForeColor),
-						rect.X + rect.Width + FontSize/2, this.Height - rect.Y - rect.Height - FontSize/2);
+					using(Brush textBrush= new SolidBrush(this.ForeColor))
+						e.Graphics.DrawString(this.Prefix + range.End.ToString(nfi, Interface._cInfoEnUS) + this.Suffix, this.Font, textBrush,
+							rect.X + rect.Width + FontSize/2, this.Height - rect.Y - rect.Height - FontSize/2);
 
 				//draw the annotation for the first range
 				if(showDefaultHStart)
@@ -298,8 +315,9 @@ namespace SOLRERO
 					// Labels sit FontSize/2 to the right of the band and are raised by FontSize/2
 					// so the text straddles the edge it names; the End label of the last band uses
 					// the same offsets at its top edge.
-					e.Graphics.DrawString(this.Prefix + range.Start.ToString(nfi, Interface._cInfoEnUS) + this.Suffix, this.Font, new SolidBrush(this.ForeColor),
-						rect.X + rect.Width + FontSize/2, this.Height - rect.Y - FontSize/2);
+					using(Brush textBrush= new SolidBrush(this.ForeColor))
+						e.Graphics.DrawString(this.Prefix + range.Start.ToString(nfi, Interface._cInfoEnUS) + this.Suffix, this.Font, textBrush,
+							rect.X + rect.Width + FontSize/2, this.Height - rect.Y - FontSize/2);
 					showDefaultHStart= false;
 				}
 
@@ -320,6 +338,7 @@ namespace SOLRERO
 					items[1]= new Point(rect.X + 1, this.Height - rect.Y - rect.Height+1);
 					items[2]= new Point(rect.X + 1, this.Height - rect.Y);
 					e.Graphics.DrawLines(rangePen, items);
+					rangePen.Dispose();
 				}
 			}
 		}
@@ -420,11 +439,11 @@ namespace SOLRERO
 			// The next band's Start drops to the removed band's Start so no gap opens; for
 			// example, removing [10,20] from [0,10],[10,20],[20,30],[30,..] leaves
 			// [0,10],[10,30],[30,..].
-			if(SelectedIndex < listRanges.Count - 2)
+			if(SelectedIndex < listRanges.Count - 2 || SelectedIndex == 0)
 				listRanges[selectedIndex+1].Start= listRanges[selectedIndex].Start;
-			// Removing the second-to-last band instead pulls Maximum down to the End of the band
-			// before it, and UpdateLastRange then starts the last band there.
-			if(SelectedIndex == listRanges.Count - 2)
+			// Removing a second-to-last band that has a band before it instead pulls Maximum down
+			// to the End of that band, and UpdateLastRange then starts the last band there.
+			if(SelectedIndex == listRanges.Count - 2 && SelectedIndex > 0)
 				Maximum= listRanges[SelectedIndex-1].End;
 
 			listRanges.Remove(listRanges[selectedIndex]);
@@ -445,9 +464,9 @@ namespace SOLRERO
 				return;
 
 			listRanges[listRanges.Count-1].Start= listRanges[listRanges.Count-2].End;
-			// The last band ends at (Maximum − Minimum)/0.9 rather than at Maximum; with Minimum 0
-			// and Maximum 90 it ends at 100.
-			listRanges[listRanges.Count-1].End= (defaultRange.End - defaultRange.Start)/0.9;
+			// The last band ends at Minimum + (Maximum − Minimum)/0.9 rather than at Maximum; with
+			// Minimum 0 and Maximum 90 it ends at 100.
+			listRanges[listRanges.Count-1].End= defaultRange.Start + (defaultRange.End - defaultRange.Start)/0.9;
 		}
 
 
@@ -464,7 +483,7 @@ namespace SOLRERO
 			else
 			{
 				rStart= listRanges[listRanges.Count-1].End;
-				rEnd= (defaultRange.End - defaultRange.Start)/0.9;
+				rEnd= defaultRange.Start + (defaultRange.End - defaultRange.Start)/0.9;
 			}
 
 			RangeObject range= new RangeObject(rStart, rEnd);
@@ -563,6 +582,10 @@ namespace SOLRERO
 		{
 			if( disposing )
 			{
+				RangeColEditor.MyFormClosed -= new RangeColEditor.MyFormClosedEventHandler(RangeColEditor_FormClosed);
+				RangeColEditor.MyPropertyValueChanged -= new RangeColEditor.MyPropertyValueChangedEventHandler(RangeColEditor_PropertyValueChanged);
+				RangeColEditor.Add_Pressed-=new RangeColEditor.MyButtonAddEventHandler(RangeColEditor_Add_Pressed);
+				RangeColEditor.Remove_Pressed-=new RangeColEditor.MyButtonRemoveEventHandler(RangeColEditor_Remove_Pressed);
 				if(components != null)
 					components.Dispose();
 			}
