@@ -20,6 +20,7 @@ namespace SOLRERO
 		double scale; // Scale
 		Rectangle rectangle; // Rectángulo
 		int margin; // Margen (altura del texto)
+		double d_Minimum; // Mínimo del universo
 		Color color_0 = Color.Red; // color de la contenedora
         
         /// <summary>
@@ -96,6 +97,7 @@ namespace SOLRERO
 			int rightMargin)
 		{
 			margin = textMargin;
+			d_Minimum = minimum;
 			this.scale = (controlHeight*0.9-2*margin) / (maximum-minimum);
 			// En Y la posición del inicio y fin del rango
 			// es la posición en universo por el incremento y acumulado con el margen
@@ -119,7 +121,7 @@ namespace SOLRERO
             value = 0;
             if (position < startEdge || position > endEdge)
                 return false;
-            value = position / scale;
+            value = (position - margin) / scale + d_Minimum;
             return true;
         }
         /// <summary>
