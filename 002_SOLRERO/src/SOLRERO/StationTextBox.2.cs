@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace SOLRERO
@@ -131,6 +132,7 @@ namespace SOLRERO
 		{
 			if (!needsValidation)
 			{
+				base.OnValidating(e);
 				return;
 			}
 			if (!Validate())
@@ -142,7 +144,7 @@ namespace SOLRERO
 
 		public bool Validate()
 		{
-			if (!double.TryParse(base.Text, out double result))
+			if (!double.TryParse(base.Text, NumberStyles.Float | NumberStyles.AllowThousands, Interface._cInfoEnUS, out double result))
 			{
 				MessageBox.Show(Functions.GetTranslatedMessage(526, "Please enter a numeric value."), Functions.GetTranslatedMessage(525, "Invalid value"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				Select();
