@@ -79,7 +79,10 @@ namespace SOLRERO
         {
             // An untouched field is left without parsing or showing any message.
             if (!Modified)
+            {
+                base.OnValidating(e);
                 return;
+            }
             // Cancelling keeps focus in the box until the value is accepted.
             if (!Validate())
                 e.Cancel = true;
@@ -94,7 +97,7 @@ namespace SOLRERO
         public bool Validate()
         {
             double d;
-            if (!double.TryParse(Text, out d))
+            if (!double.TryParse(Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Interface._cInfoEnUS, out d))
             {
                 DialogResult r = MessageBox.Show(Functions.GetTranslatedMessage(526, "Not a valid number"), Functions.GetTranslatedMessage(525, "Error"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.Select();
