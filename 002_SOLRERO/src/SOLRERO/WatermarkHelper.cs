@@ -14,6 +14,7 @@ namespace SOLRERO
             image.SetResolution(sourceImage.HorizontalResolution, sourceImage.VerticalResolution);
             Graphics graphics = Graphics.FromImage(image);
             graphics.SmoothingMode = SmoothingMode.AntiAlias;
+            graphics.DrawImage(sourceImage, new Rectangle(0, 0, width, height));
             SolidBrush brush = new SolidBrush(Color.FromArgb(0x99, 0, 0, 0));
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Near;
@@ -26,10 +27,14 @@ namespace SOLRERO
                     graphics.DrawString(text, font, brush, new PointF(j, i + 1f), format);
                     SolidBrush brush2 = new SolidBrush(Color.FromArgb(0x99, 0xff, 0xff, 0xff));
                     graphics.DrawString(text, font, brush2, new PointF(j, i), format);
+                    brush2.Dispose();
                 }
             }
             sourceImage = image;
             graphics.Dispose();
+            brush.Dispose();
+            format.Dispose();
+            font.Dispose();
             sourceImage.Save(Functions.GetAppPath() + @"\watermark_final.jpg", ImageFormat.Jpeg);
             sourceImage.Dispose();
         }
