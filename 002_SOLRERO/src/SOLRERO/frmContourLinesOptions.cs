@@ -226,7 +226,7 @@ namespace SOLRERO {
             // passes. 25 / 2 = 12.5 truncates to 12, which differs, so the warning is shown, focus
             // moves to acNumericFBox4 and the method returns with the dialog open and nothing
             // saved.
-            tmpR = (this.acNumericFBox4.DoubleValue / this.acNumericFBox2.DoubleValue);
+            tmpR = (double)(this.acNumericFBox4.DecimalValue / this.acNumericFBox2.DecimalValue);
             tmpRI = ((int)(tmpR));
             if ((tmpR != tmpRI)) {
                 DialogResult tmpRes;
