@@ -4,8 +4,8 @@
  * folder plus a file name fetched from Strings.Get, then calls SetValue once per setting, with
  * every section and entry name also fetched from Strings.Get by numeric id. Each colour picker is
  * stored twice over: as a colour index and as separate red, green and blue components. Any
- * exception thrown anywhere in the sequence is caught and discarded, so the method never tells its
- * caller whether the profile was written.
+ * exception thrown anywhere in the sequence is caught and its message shown to the user; the
+ * caller is still not told whether the profile was written.
  */
 using System.Windows.Forms;
 using AMS.Profile;
@@ -171,8 +171,9 @@ namespace SOLRERO
 				// one that failed partway through look the same to the caller.
 				xml.SetValue(Strings.Get(41908), Strings.Get(46682), this.textBox22.Text);
 			}
-			catch
+			catch (System.Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}
