@@ -125,7 +125,7 @@ namespace SOLRERO
             m_GeneratedCommandString += "" + txtValue1.Text + "";
             m_GeneratedCommandString += @"," + cbIntValue1.IntValue;
             m_GeneratedCommandString += cbOption2.Checked ? ",TRUE" : ",FALSE";
-            m_GeneratedCommandString += @"," + cbValue1.DoubleVal.ToString(Interface._cInfoEnUS) + @"," +
+            m_GeneratedCommandString += @"," + cbValue1.DoubleValue.ToString(Interface._cInfoEnUS) + @"," +
                                         cbValue2.DoubleValue.ToString(Interface._cInfoEnUS);
             m_GeneratedCommandString += "" + txtValue2.Text + "";
             // State controls such as cbState1 are written as the integer their Value casts to, not
