@@ -268,6 +268,7 @@ namespace SOLRERO
 			cboStaLineTextLayer.Text = currentLayer;
 			cboStationLineLayer.Text = currentLayer;
             cboElevOffsetTxLayer.Text = currentLayer;
+			cboSectScaleTxLayer.Text = currentLayer;
 
 			//fill text styles comboboxes
 			foreach( string name in textStyles )
@@ -287,6 +288,7 @@ namespace SOLRERO
 			cboOffsetTextStyle.SelectedIndex = cboOffsetTextStyle.FindString(currentStyle);
 			cboStaLineTextStyle.SelectedIndex = cboStaLineTextStyle.FindString(currentStyle);
             cboElevOffsetTxStyle.SelectedIndex = cboElevOffsetTxStyle.FindString(currentStyle);
+			cboSectScaleTxStyle.SelectedIndex = cboSectScaleTxStyle.FindString(currentStyle);
 
 			//update ui to messages language selection
 			UpdateLanguage();
@@ -299,9 +301,9 @@ namespace SOLRERO
 		/// </summary>
 		private void SaveSettings()
 		{
-			// An exception at any key ends the save with no message, and the keys after it are not
-			// written. btnAccept_Click never learns of it, so the dialog still closes as accepted
-			// with a complete LispString.
+			// An exception at any key ends the save with its message shown, and the keys after it
+			// are not written. btnAccept_Click never learns of it, so the dialog still closes as
+			// accepted with a complete LispString.
 			try
 			{
 				// This must name the same file as LoadSettings, or saved values will not come back
@@ -351,6 +353,7 @@ namespace SOLRERO
 				// Stored through IntValue because the box has DecimalPlaces 0.
 				_profile.SetValue("CrossSections", "OffsetTxDistance", ntxbDistBetweenOffsetText.IntValue);
 				_profile.SetValue("CrossSections", "OffsetTxSize", ntxbOffsetTextSize.DoubleValue);
+				_profile.SetValue("CrossSections", "OffsetTxDecPlaces", numOffsetDecimalPlaces.Value);
 				_profile.SetValue("CrossSections", "OffsetTxIndexColor", cboOffsetTextColor.ColorIndex);
 				_profile.SetValue("CrossSections", "OffsetTxRed", cboOffsetTextColor.AcColor.R);
 				_profile.SetValue("CrossSections", "OffsetTxGreen", cboOffsetTextColor.AcColor.G);
@@ -370,6 +373,7 @@ namespace SOLRERO
 				_profile.SetValue("CrossSections", "ElevationTxLayer", cboElevationTextLayer.Text);
 				_profile.SetValue("CrossSections", "ElevationTxStyle", cboElevationTextStyle.Text);
 				_profile.SetValue("CrossSections", "GridDraw", chkbDrawGrid.Checked);
+				_profile.SetValue("CrossSections", "GridFrameDraw", chkDrawGridFrame.Checked);
 				// The grid spacings are stored as whole numbers. They are the divisors
 				// btnAccept_Click checks every offset text distance, elevation text distance and
 				// padding against.
@@ -443,7 +447,10 @@ namespace SOLRERO
 				_profile.SetValue("CrossSections", "ScaleTxLayer", cboSectScaleTxLayer.Text);
 				_profile.SetValue("CrossSections", "ScaleTxStyle", cboSectScaleTxStyle.Text);
 			}
-			catch{}
+			catch (System.Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 
@@ -589,6 +596,8 @@ namespace SOLRERO
                 Functions.SetComboBoxColor(cboSectScaleTxColor, int.Parse(((string)_profile.GetValue("CrossSections", "ScaleTxColorIndex"))), int.Parse(((string)_profile.GetValue("CrossSections", "ScaleTxColorRed"))), int.Parse(((string)_profile.GetValue("CrossSections", "ScaleTxColorGreen"))), int.Parse(((string)_profile.GetValue("CrossSections", "ScaleTxColorBlue"))) );
                 cboSectScaleTxLayer.Text = (string)_profile.GetValue("CrossSections", "ScaleTxLayer");
                 cboSectScaleTxStyle.Text = (string)_profile.GetValue("CrossSections", "ScaleTxStyle");
+				numOffsetDecimalPlaces.Value = decimal.Parse(((string)_profile.GetValue("CrossSections", "OffsetTxDecPlaces")), Interface._cInfoEnUS);
+				chkDrawGridFrame.Checked = bool.Parse(((string)_profile.GetValue("CrossSections", "GridFrameDraw")));
             }
 			catch{}
 		}
@@ -3203,7 +3212,7 @@ namespace SOLRERO
 										//distance between stations
 										this._lispString += " " + ntxbDistBetweenStations.DoubleValue.ToString( Interface._cInfoEnUS );
 										//station text prefix
-										this._lispString += " \"" + txbStationPrefix.Text + "\"";
+										this._lispString += " \"" + EscapeLisp(txbStationPrefix.Text) + "\"";
 										//station text size
 										this._lispString += " " + ntxbStationTextSize.DoubleValue.ToString( Interface._cInfoEnUS );
 										//station text number of decimal places
@@ -3319,17 +3328,17 @@ namespace SOLRERO
 										//is elevation offset annotations stacked
 										this._lispString += (chkbStackedElevOffAnnotations.Checked ? " 1" : " 0");
                                         //elevation offset annotation text prefix
-                                        this._lispString += " \"" + this.txbElevAnnotationTxPrefix.Text + "\"";
+                                        this._lispString += " \"" + EscapeLisp(this.txbElevAnnotationTxPrefix.Text) + "\"";
                                         //horizontal offset annotation text prefix
-                                        this._lispString += " \"" + txbOffAnnotationTxPrefix.Text + "\"";
+                                        this._lispString += " \"" + EscapeLisp(txbOffAnnotationTxPrefix.Text) + "\"";
                                         //is horizontal scale annotated
                                         this._lispString += (chkbAnnotateSectHScale.Checked == true ? " 1" : " 0");
                                         //is vertical scale annotated
                                         this._lispString += (chkbAnnotateSectVScale.Checked == true ? " 1" : " 0");
                                         //horizontal scale text prefix
-                                        this._lispString += " \"" + txbSectHScaleTxPrefix.Text + "\"";
+                                        this._lispString += " \"" + EscapeLisp(txbSectHScaleTxPrefix.Text) + "\"";
                                         //vertical scale text prefix
-                                        this._lispString += " \"" + txbSectVScaleTxPrefix.Text + "\"";
+                                        this._lispString += " \"" + EscapeLisp(txbSectVScaleTxPrefix.Text) + "\"";
                                         //size of text
                                         this._lispString += " " + ntxbSectScaleTxSize.DoubleValue.ToString(Interface._cInfoEnUS);
                                         //annotation color
@@ -3339,9 +3348,9 @@ namespace SOLRERO
                                         //annotation style
                                         this._lispString += " \"" + cboSectScaleTxStyle.Text + "\"";
                                         //elevation offset annotation text suffix
-                                        this._lispString += " \"" + this.txbElevAnnotationTxSuffix.Text + "\"";
+                                        this._lispString += " \"" + EscapeLisp(this.txbElevAnnotationTxSuffix.Text) + "\"";
                                         //horizontal offset annotation text suffix
-                                        this._lispString += " \"" + txbOffAnnotationTxSuffix.Text + "\"";
+                                        this._lispString += " \"" + EscapeLisp(txbOffAnnotationTxSuffix.Text) + "\"";
                                         // Closes the single outer list opened before the section
                                         // scales. Items carry no names, so only their position
                                         // tells them apart, and inserting or moving one shifts
@@ -3624,6 +3633,11 @@ namespace SOLRERO
 				txbSectVScaleTxPrefix.Text = Functions.GetTranslatedMessage(110,"");
 				txbStationPrefix.Text = Functions.GetTranslatedMessage(111,"");
 			}
+		}
+
+		private static string EscapeLisp(string text)
+		{
+			return text.Replace("\\", "\\\\").Replace("\"", "\\\"");
 		}
 
 		private void groupBox16_Enter(object sender, System.EventArgs e)
