@@ -6,6 +6,7 @@
  * dialog for picking and describing. OK will not close while the code is zero.
  */
 using System;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -144,9 +145,9 @@ namespace SOLRERO
 			int k = 0;
 			for (k = 0; k <= 5 - 1; k++)
 			{
-				// Parsing uses the current culture. Any bad line aborts before a box changes, so a
+				// Parsing uses the invariant culture. Any bad line aborts before a box changes, so a
 				// faulty file leaves the dialog untouched.
-				if (!double.TryParse(allLines[k], out t))
+				if (!double.TryParse(allLines[k], NumberStyles.Float, CultureInfo.InvariantCulture, out t))
 				{
 					DialogResult result = MessageBox.Show(this, "Invalid wld file.", Functions.GetTranslatedMessage(665, "Warning"), MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
