@@ -80,7 +80,7 @@ namespace SOLRERO
 			lblULLong.Text = Functions.GetTranslatedMessage(646, "Upper left longitude:");
 			lblULLat.Text = Functions.GetTranslatedMessage(647, "Upper left latitude:");
 			lblLRLat.Text = Functions.GetTranslatedMessage(648, "Lower right latitude:");
-			lblCoordSyst.Text = Functions.GetTranslatedMessage(650, "Coordinate system:");
+			lblCoordSystCaption.Text = Functions.GetTranslatedMessage(650, "Coordinate system:");
 			CMD_OK.Text = Functions.GetTranslatedMessage(5, "Ok");
 			CMD_CANCEL.Text = Functions.GetTranslatedMessage(6, "Cancel");
 			CMD_HELP.Text = Functions.GetTranslatedMessage(253, "Help");

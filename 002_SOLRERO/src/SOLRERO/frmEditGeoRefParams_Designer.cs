@@ -79,7 +79,7 @@ namespace SOLRERO
 			this.lblCoordSyst.Name = "lblULLong";
 			this.lblCoordSyst.Size = new System.Drawing.Size(118, 18);
 			this.lblCoordSyst.TabIndex = 36;
-			this.lblCoordSyst.Text = "Coordinate system:";
+			this.lblCoordSyst.Text = "Lower right longitude:";
 			this.lblCoordSyst.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// lblLRLat
