@@ -80,7 +80,8 @@ namespace SOLRERO
 			}
 			try
 			{
-				MailMessage message = new MailMessage();
+				using (MailMessage message = new MailMessage())
+				{
 				MailAddress from;
 				if (this.chkNotification.Checked)
 				{
@@ -99,13 +100,17 @@ namespace SOLRERO
 					message.Body = message.Body + "\r\nNotification Email: " + this.txbEmail.Text;
 				}
 				message.IsBodyHtml = false;
-				SmtpClient smtpClient = new SmtpClient("sm14.internetmailserver.net");
+				using (SmtpClient smtpClient = new SmtpClient("sm14.internetmailserver.net"))
+				{
 				smtpClient.Port = 587;
+				smtpClient.EnableSsl = true;
 				smtpClient.Credentials = new NetworkCredential("support@" + Class27.MAINPRODUCTLNAME + ".com", "SMTP_PASSWORD_PLACEHOLDER");
 				smtpClient.Send(message);
 				this.lblSendingError.Visible = false;
 				MessageBox.Show(this, Functions.GetTranslatedMessage(357, "Error report successfully sent."), Functions.GetTranslatedMessage(358, "Error Report"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				base.Close();
+				}
+				}
 			}
 			catch
 			{
