@@ -198,7 +198,7 @@ public class frmExportImageGEOptions : Form
 			this.rbtnChangeBackColor.Enabled = false;
 			this.pboxBackGColor.Enabled = false;
 			this.btnDefineBackGColor.Enabled = false;
-			this.chkMakeBackGColorTransparent.Enabled = true;
+			this.chkMakeBackGColorTransparent.Enabled = (this.cboImageFormat.Text == "PNG");
 		}
 	}
 
@@ -211,7 +211,7 @@ public class frmExportImageGEOptions : Form
 			this.rbtnChangeBackColor.Enabled = false;
 			this.pboxBackGColor.Enabled = false;
 			this.btnDefineBackGColor.Enabled = false;
-			this.chkMakeBackGColorTransparent.Enabled = true;
+			this.chkMakeBackGColorTransparent.Enabled = (this.cboImageFormat.Text == "PNG");
 		}
 	}
 
@@ -224,7 +224,7 @@ public class frmExportImageGEOptions : Form
 			this.rbtnChangeBackColor.Enabled = true;
 			this.pboxBackGColor.Enabled = true;
 			this.btnDefineBackGColor.Enabled = true;
-			this.chkMakeBackGColorTransparent.Enabled = true;
+			this.chkMakeBackGColorTransparent.Enabled = (this.cboImageFormat.Text == "PNG");
 		}
 	}
 
