@@ -197,8 +197,8 @@ namespace SOLRERO
 
     /// <summary>
     /// Order matters here. TranslateUI writes a translated default into txbName, and LoadSettings
-    /// runs after it so a saved name replaces that default. InitIconAndColors runs last, so its
-    /// color labels and icon fallback are what the dialog opens with.
+    /// runs after it so a saved name replaces that default. InitIconAndColors runs last and fills
+    /// in the icon and color modes that were not loaded.
     /// </summary>
     public frmExportObjectsToGEOptions()
     {
@@ -231,7 +231,7 @@ namespace SOLRERO
         {
           try
           {
-            FileStream fileStream = new FileStream(iconPath, FileMode.Open);
+            FileStream fileStream = new FileStream(iconPath, FileMode.Open, FileAccess.Read);
             this.picbPMIcon.Image = new Bitmap(fileStream);
             this.lblIconDescription.Text = fileName + ", " + this.picbPMIcon.Image.Size.Width.ToString() + "x" + this.picbPMIcon.Image.Size.Height.ToString();
             fileStream.Close();
@@ -243,10 +243,10 @@ namespace SOLRERO
       }
       // These calls also set each label's Tag. BuildLispString and SaveSettings cast that Tag to
       // int, so every color label must pass through SetColorLabel before Accept.
-      this.SetColorLabel(this.lblLineColor, this.pboxLineColor, ColorType.ByObject);
-      this.SetColorLabel(this.lblFillColor, this.pboxFillColor, ColorType.ByObject);
-      this.SetColorLabel(this.lblPointColor, this.pboxPointColor, ColorType.ByObject);
-      this.SetColorLabel(this.lblTagColor, this.pboxTagColor, ColorType.Defined);
+      this.SetColorLabel(this.lblLineColor, this.pboxLineColor, (ColorType)(this.lblLineColor.Tag ?? ColorType.ByObject));
+      this.SetColorLabel(this.lblFillColor, this.pboxFillColor, (ColorType)(this.lblFillColor.Tag ?? ColorType.ByObject));
+      this.SetColorLabel(this.lblPointColor, this.pboxPointColor, (ColorType)(this.lblPointColor.Tag ?? ColorType.ByObject));
+      this.SetColorLabel(this.lblTagColor, this.pboxTagColor, (ColorType)(this.lblTagColor.Tag ?? ColorType.Defined));
     }
 
     /// <summary>
@@ -413,14 +413,16 @@ namespace SOLRERO
     {
       // The current key and link are passed in so the picker can open on the current icon. On
       // Cancel, nothing changes here.
-      frmPlaceMarkIconPicker frmPlaceMarkIconPicker = new frmPlaceMarkIconPicker(this.iconKey, this.iconLink);
-      frmPlaceMarkIconPicker.ShowDialog(this);
-      if (frmPlaceMarkIconPicker.DialogResult == DialogResult.OK)
+      using (frmPlaceMarkIconPicker frmPlaceMarkIconPicker = new frmPlaceMarkIconPicker(this.iconKey, this.iconLink))
       {
-        this.picbPMIcon.Image = frmPlaceMarkIconPicker.IconImage;
-        this.iconKey = frmPlaceMarkIconPicker.IconKey;
-        this.iconLink = frmPlaceMarkIconPicker.IconLink;
-        this.lblIconDescription.Text = frmPlaceMarkIconPicker.IconDescription;
+        frmPlaceMarkIconPicker.ShowDialog(this);
+        if (frmPlaceMarkIconPicker.DialogResult == DialogResult.OK)
+        {
+          this.picbPMIcon.Image = frmPlaceMarkIconPicker.IconImage;
+          this.iconKey = frmPlaceMarkIconPicker.IconKey;
+          this.iconLink = frmPlaceMarkIconPicker.IconLink;
+          this.lblIconDescription.Text = frmPlaceMarkIconPicker.IconDescription;
+        }
       }
     }
 
@@ -429,20 +431,22 @@ namespace SOLRERO
     /// </summary>
     private void SelectColor(Label label, PictureBox pictureBox)
     {
-      frmSelectObjectColor frmSelectObjectColor = new frmSelectObjectColor();
-      frmSelectObjectColor.ShowDialog(this);
-      if (frmSelectObjectColor.DialogResult == DialogResult.OK)
+      using (frmSelectObjectColor frmSelectObjectColor = new frmSelectObjectColor())
       {
-        this.SetColorLabel(label, pictureBox, frmSelectObjectColor.ObjectColorType);
-        // Only a Defined choice replaces the swatch color. Other modes keep the previous
-        // BackColor, which is still saved and written into the list.
-        if (frmSelectObjectColor.ObjectColorType == ColorType.Defined)
+        frmSelectObjectColor.ShowDialog(this);
+        if (frmSelectObjectColor.DialogResult == DialogResult.OK)
         {
-          pictureBox.Visible = true;
-          pictureBox.BackColor = frmSelectObjectColor.DefinedColor;
-          return;
+          this.SetColorLabel(label, pictureBox, frmSelectObjectColor.ObjectColorType);
+          // Only a Defined choice replaces the swatch color. Other modes keep the previous
+          // BackColor, which is still saved and written into the list.
+          if (frmSelectObjectColor.ObjectColorType == ColorType.Defined)
+          {
+            pictureBox.Visible = true;
+            pictureBox.BackColor = frmSelectObjectColor.DefinedColor;
+            return;
+          }
+          pictureBox.Visible = false;
         }
-        pictureBox.Visible = false;
       }
     }
 
@@ -585,7 +589,7 @@ namespace SOLRERO
           // description. The remaining settings still load.
           try
           {
-            FileStream fileStream = new FileStream(iconPath, FileMode.Open);
+            FileStream fileStream = new FileStream(iconPath, FileMode.Open, FileAccess.Read);
             this.picbPMIcon.Image = new Bitmap(fileStream);
             this.lblIconDescription.Text = fileName + ", " + this.picbPMIcon.Image.Size.Width.ToString() + "x" + this.picbPMIcon.Image.Size.Height.ToString();
             fileStream.Close();
