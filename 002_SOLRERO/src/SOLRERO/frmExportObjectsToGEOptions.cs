@@ -159,8 +159,8 @@ namespace SOLRERO
         }
 
         /// <summary>
-        /// Applies a fallback icon when none was loaded and shows its preview. It then resets the
-        /// color-source display for all four color pairs.
+        /// Applies a fallback icon when none was loaded and shows its preview. It then shows the
+        /// color-source display for all four color pairs, keeping the sources the profile supplied.
         /// </summary>
         private void LoadInitialState()
         {
@@ -190,7 +190,7 @@ namespace SOLRERO
                     // preview and description keep their previous contents.
                     try
                     {
-                        System.IO.FileStream fs = new FileStream(original, FileMode.Open);
+                        System.IO.FileStream fs = new FileStream(original, FileMode.Open, FileAccess.Read);
                         peIcon.Image = new Bitmap(fs);
                         // The caption is the file name followed by width x height, for example
                         // "red-dot.png 32x32" for a 32-pixel square image.
@@ -203,15 +203,15 @@ namespace SOLRERO
                 }
             }
 
-            // Line, second line and icon start as ByObject, while the point color starts as
-            // Defined.
-            ColorType ln = ColorType.ByObject;
-            ColorType ln2 = ColorType.ByObject;
-            ColorType ln3 = ColorType.ByObject;
-            ColorType ln4 = ColorType.Defined;
+            // Line, second line and icon fall back to ByObject, and the point color to Defined,
+            // when the profile supplied no color source.
+            ColorType ln = lblLineColor.Tag is ColorType ? (ColorType)lblLineColor.Tag : ColorType.ByObject;
+            ColorType ln2 = lblLine2Color.Tag is ColorType ? (ColorType)lblLine2Color.Tag : ColorType.ByObject;
+            ColorType ln3 = lblIconColor.Tag is ColorType ? (ColorType)lblIconColor.Tag : ColorType.ByObject;
+            ColorType ln4 = lblPointColor.Tag is ColorType ? (ColorType)lblPointColor.Tag : ColorType.Defined;
 
-            // Because this runs after LoadDefualtValues, these calls replace any color sources the
-            // profile supplied. The RGB values already in the picture boxes are kept.
+            // Color sources the profile supplied are kept. The RGB values already in the picture
+            // boxes are kept too.
             SetLabelsColor(lblLineColor, pbLineColor, ln);
             SetLabelsColor(lblLine2Color, pbLine2Color, ln2);
             SetLabelsColor(lblIconColor, pbIconColor, ln3);
@@ -351,6 +351,7 @@ namespace SOLRERO
                 _mapLinkPath = frm.IconLink;
                 lblIconDescription.Text = frm.IconDescription;
             }
+            frm.Dispose();
         }
 
         /// <summary>
@@ -375,6 +376,7 @@ namespace SOLRERO
                     pbBox.Visible = false;
                 }
             }
+            frm.Dispose();
         }
 
         private void selectLineColor_Click(object sender, EventArgs e)
@@ -500,7 +502,7 @@ namespace SOLRERO
                 {
                     try
                     {
-                        System.IO.FileStream fs = new FileStream(original, FileMode.Open);
+                        System.IO.FileStream fs = new FileStream(original, FileMode.Open, FileAccess.Read);
                         peIcon.Image = new Bitmap(fs);
                         lblIconDescription.Text = tempFilename + " " + peIcon.Image.Size.Width.ToString() + "x" + peIcon.Image.Size.Height.ToString();
                         fs.Close();
