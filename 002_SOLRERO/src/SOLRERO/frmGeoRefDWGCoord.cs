@@ -79,7 +79,7 @@ namespace SOLRERO
 
 		private void btnUTMZoneCally_Click(object sender, EventArgs e)
 		{
-			frmUTMZoneCalc frmUTMZoneCalc = new frmUTMZoneCalc();
+			using (frmUTMZoneCalc frmUTMZoneCalc = new frmUTMZoneCalc())
 			if (frmUTMZoneCalc.ShowDialog(this) == DialogResult.OK)
 			{
 				// Setting Value fires numUpDownUTMZone_ValueChanged, but only if the zone actually
@@ -157,10 +157,15 @@ namespace SOLRERO
 			try
 			{
 				Profile profile = new Xml(Functions.GetAppPath() + "FlexPanel.xml");
-				// A missing file or key throws here, and the catch then skips the name lookup.
-				// Both names stay null, so the label shows just ", ".
+				// A missing file or key throws here; the catch keeps the designer defaults.
 				this.rbUS.Checked = bool.Parse((string)profile.GetValue("GeoReferenceSettings", "IsNorth"));
 				this.rbMetric.Checked = bool.Parse((string)profile.GetValue("GeoReferenceSettings", "IsMetric"));
+			}
+			catch
+			{
+			}
+			try
+			{
 				this.m_countryName = "";
 				this.m_gridName = "";
 				string ePSGDescription = this.GetEPSGDescription(this.m_EPSG);
@@ -255,6 +260,7 @@ namespace SOLRERO
 				this.m_countryName = frmSelectWGS84CoordSist.m_countryName;
 				this.UpdateWKIDSelection();
 			}
+			frmSelectWGS84CoordSist.Dispose();
 		}
 
 		/// <summary>
