@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace SOLRERO
@@ -318,10 +319,10 @@ namespace SOLRERO
 			// Coordinates and angle are written with eight decimals, and the EPSG code is rounded
 			// to an integer.
 			_strLisp = "(command \"_.data\" ";
-			_strLisp = _strLisp + _geoParams[0].ToString("F8") + ",";
-			_strLisp = _strLisp + _geoParams[1].ToString("F8") + ",";
-			_strLisp = _strLisp + _geoParams[2].ToString("F8") + ",";
-			_strLisp = _strLisp + _geoParams[3].ToString("F8") + ",";
+			_strLisp = _strLisp + _geoParams[0].ToString("F8", CultureInfo.InvariantCulture) + ",";
+			_strLisp = _strLisp + _geoParams[1].ToString("F8", CultureInfo.InvariantCulture) + ",";
+			_strLisp = _strLisp + _geoParams[2].ToString("F8", CultureInfo.InvariantCulture) + ",";
+			_strLisp = _strLisp + _geoParams[3].ToString("F8", CultureInfo.InvariantCulture) + ",";
 			_strLisp = _strLisp + _geoParams[4].ToString("0") + ",";
 			_strLisp += ")";
 
