@@ -279,11 +279,11 @@ namespace SOLRERO
 			this.LispString = this.LispString + " " + this.numDeflectionAngle.Value.ToString();
 			this.LispString += this.chkHideImageFrame.Checked ? " 1" : " 0";
 			this.LispString += this.chkCreateWorldFile.Checked ? " 1" : " 0";
-			this.LispString = this.LispString + " " + this.txbConvToMeterFac.Text;
-			this.LispString = this.LispString + " " + this.txbScreenScaleFactor.Text;
+			this.LispString = this.LispString + " " + this.txbConvToMeterFac.DoubleValue.ToString(this.txbConvToMeterFac.Format, Interface._cInfoEnUS);
+			this.LispString = this.LispString + " " + this.txbScreenScaleFactor.DoubleValue.ToString(this.txbScreenScaleFactor.Format, Interface._cInfoEnUS);
 			this.LispString += this.rbtnSkewImage.Checked ? " 1" : " 0";
 			this.LispString += this.chkShowPercentBar.Checked ? " 1" : " 0";
-			this.LispString = this.LispString + " " + this.numWaitSeconds.Text;
+			this.LispString = this.LispString + " " + this.numWaitSeconds.DoubleValue.ToString(this.numWaitSeconds.Format, Interface._cInfoEnUS);
 			this.LispString += this.chkBindImage.Checked ? " 1" : " 0";
 			this.LispString += this.chkEnhanceImage.Checked ? " 1" : " 0";
 			this.LispString += ")";
@@ -323,7 +323,7 @@ namespace SOLRERO
 				xml.SetValue("GEImage", "ImageProvider", this.cboServiceProvider.SelectedIndex);
 				xml.SetValue("GEImage", "ImageFormatIndex", (int)this.imageFormat);
 				xml.SetValue("GEImage", "UnitIndex", this.cboUnits.SelectedIndex);
-				xml.SetValue("GEImage", "CustomUnitCFac", this.txbConvToMeterFac.DoubleValue);
+				xml.SetValue("GEImage", "CustomUnitCFac", (this.cboUnits.SelectedIndex == this.cboUnits.Items.Count - 1) ? this.txbConvToMeterFac.DoubleValue : ((Class18)this.cboUnits.Items[this.cboUnits.Items.Count - 1]).Double_0);
 				xml.SetValue("GEImage", "WaitSeconds", this.numWaitSeconds.DoubleValue);
 				xml.SetValue("GEImage", "ShowPercentageBar", this.chkShowPercentBar.Checked);
 				xml.SetValue("GEImage", "SkewImage", this.rbtnSkewImage.Checked);
@@ -465,12 +465,14 @@ namespace SOLRERO
 		{
 			int serviceProvider = this.cboServiceProvider.SelectedIndex;
 			ImageMode imageMode = (ImageMode)this.cboImageType.SelectedIndex;
-			frmPreviewPolygonImage frmPreviewPolygonImage = new frmPreviewPolygonImage((ServiceProvider)serviceProvider, imageMode, this.polygonColorIndex, this.polygonCoords, this.geoRefParams);
-			frmPreviewPolygonImage.ShowDialog();
-			if (frmPreviewPolygonImage.DialogResult == DialogResult.OK)
+			using (frmPreviewPolygonImage frmPreviewPolygonImage = new frmPreviewPolygonImage((ServiceProvider)serviceProvider, imageMode, this.polygonColorIndex, this.polygonCoords, this.geoRefParams))
 			{
-				this.cboServiceProvider.SelectedIndex = (int)frmPreviewPolygonImage.GetServiceProvider();
-				this.cboImageType.SelectedIndex = (int)frmPreviewPolygonImage.GetImageMode();
+				frmPreviewPolygonImage.ShowDialog();
+				if (frmPreviewPolygonImage.DialogResult == DialogResult.OK)
+				{
+					this.cboServiceProvider.SelectedIndex = (int)frmPreviewPolygonImage.GetServiceProvider();
+					this.cboImageType.SelectedIndex = (int)frmPreviewPolygonImage.GetImageMode();
+				}
 			}
 		}
 
