@@ -290,11 +290,13 @@ namespace SOLRERO
 					DialogResult = DialogResult.OK;
 					Close();
 				}
+				KmlTreeForm.Dispose();
 				return;
 			}
 
 			// close the tree form since no valid nodes were found
 			if (!KmlTreeForm.IsDisposed) KmlTreeForm.Close();
+			KmlTreeForm.Dispose();
 		}
 
 		/// <summary>
@@ -382,10 +384,9 @@ namespace SOLRERO
 			this.LispString = this.LispString + KmlTreeForm.LispString;
 
 			//set the point scale
-			this.LispString = this.LispString + "\" " + this.txtPointScale.Text;
+			this.LispString = this.LispString + "\" " + this.txtPointScale.DoubleValue.ToString(Interface._cInfoEnUS);
 
-			// Closes the string after the point scale, which is appended as typed text rather than
-			// reformatted.
+			// Closes the string after the point scale.
 			this.LispString = this.LispString + "\" \"";
 		}
 
@@ -611,11 +612,12 @@ namespace SOLRERO
 				{
 					if (File.Exists(Functions.GetAppPath() + "\\Icons\\" + this.lblBlock.Text + ".gif"))
 					{
-						FileStream fs = new FileStream(Functions.GetAppPath() + "\\Icons\\" + this.lblBlock.Text + ".gif", FileMode.Open);
-						Bitmap Bmp0 = new Bitmap(fs);
-						Size Sx = new Size(64, 64);
-						this.picSelBlock.Image = Functions.resizeImage(Bmp0, Sx);
-						fs.Close();
+						using (FileStream fs = new FileStream(Functions.GetAppPath() + "\\Icons\\" + this.lblBlock.Text + ".gif", FileMode.Open))
+						using (Bitmap Bmp0 = new Bitmap(fs))
+						{
+							Size Sx = new Size(64, 64);
+							this.picSelBlock.Image = Functions.resizeImage(Bmp0, Sx);
+						}
 					}
 				}
 				// The saved scale goes into the "other" item before the saved index is selected,
