@@ -118,6 +118,7 @@ namespace SOLRERO
 				string[] strArrays1 = new string[fileNames.Length];
 				fileNames.CopyTo(strArrays1, 0);
 				this.lastFolder = Path.GetDirectoryName(fileNames[0]);
+				this.filterIndex = openFileDialog.FilterIndex;
 				string str = "";
 				for (int i = 0; i < openFileDialog.FileNames.Length; i++)
 				{
@@ -144,6 +145,7 @@ namespace SOLRERO
 							MessageBox.Show(string.Concat(string.Concat(Functions.GetTranslatedMessage(799, "Relative path can't be extracted from current drawing file path. "), Functions.GetTranslatedMessage(587, "File"), ": "), openFileDialog.FileNames[i]), "CAD-Earth", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							return;
 						}
+						strArrays1[i] = str;
 					}
 					else if (!this.rbtnSaveImgNoPath.Checked)
 					{
