@@ -131,6 +131,8 @@ namespace SOLRERO
 
                             return;
                         }
+                        else
+                            RealFiles[i] = strRelPath;
                     }
                     else if (this.rdoAbsolutePath.Checked)
                     {
