@@ -62,7 +62,8 @@ namespace SOLRERO
                     result = false;
                     return result;
                 }
-                var connection = new System.Data.SqlClient.SqlConnection(strConnection);
+                using (var connection = new System.Data.SqlClient.SqlConnection(strConnection))
+                {
                 // NOLOCK reads without shared locks and may return uncommitted rows.
                 var sqlDataAdapter = new System.Data.SqlClient.SqlDataAdapter("SELECT url,title,message,ID FROM " + _tableName + " WITH(NOLOCK) WHERE alert='True'",connection);
 
@@ -83,6 +84,7 @@ namespace SOLRERO
                 // The message text is rendered as HTML in the browser pane.
                 this.WBrowser.DocumentText = row["message"].ToString();
                 connection.Close();
+                }
             }
             catch
             {
