@@ -165,6 +165,10 @@ namespace SOLRERO
         private void SetupIconContents(string key)
         {
             string iconFileName = "";
+            foreach (ButtonItem oldItem in this.ipIconList.Items)
+            {
+                if (oldItem.Image != null && oldItem.Image != this.picIcon.Image) oldItem.Image.Dispose();
+            }
             this.ipIconList.Items.Clear();
             this.ipIconList.Invalidate();
 
@@ -228,14 +232,13 @@ namespace SOLRERO
                     }
                     else
                     {
-                        FileStream imgFile = new FileStream(appCustomIconKey, FileMode.Open);
-                        img = new Bitmap(imgFile);
-                        imgFile.Close();
+                        img = new Bitmap(new MemoryStream(File.ReadAllBytes(appCustomIconKey)));
                     }
 
                     // CreateIconItem clones img, so the bitmap in _dictCustomIcons stays owned by
-                    // the dictionary.
+                    // the dictionary, and a bitmap read from file is disposed once cloned.
                     this.CreateIconItem(img, key, itemKey);
+                    if (key != "imported-icons") img.Dispose();
                 }
                 catch
                 {
@@ -478,7 +481,7 @@ namespace SOLRERO
                     "AIRPLANE_UP_JET_AIRLINER_MEDIUM.png",
                     "AIRPLANE_UP_JET_AIRLINER_SMALL.png",
                     "AIRPLANE_UP_JET_HEAVY.png",
-                    "AIRPLANG_UP_JET_MEDIUM.png",
+                    "AIRPLANE_UP_JET_MEDIUM.png",
                     "AIRPLANE_UP_JET_SMALL.png",
                     "AIRPLANE_UP_REGIONAL.png",
                     "AIRPLANE_UP_ROTOR.png",
@@ -551,7 +554,7 @@ namespace SOLRERO
                     "DRAKE_OPEN.png",
                     "DRAKE_OPEN_INTENSE_RED.png",
                     "DROP_POINT.png",
-                    "EXCLAMATION",
+                    "EXCLAMATION.png",
                     "EXCLAMATION_INTENSE_RED.png"
                 });
 
@@ -580,11 +583,11 @@ namespace SOLRERO
             {
                 string imgFilePath = files[i];
 
-                FileStream imgFile = new FileStream(imgFilePath, FileMode.Open);
-                Bitmap img = new Bitmap(imgFile);
+                // The bitmap reads from an in-memory copy of the file, which stays open for its
+                // lifetime.
+                Bitmap img = new Bitmap(new MemoryStream(File.ReadAllBytes(imgFilePath)));
 
                 this._dictCustomIcons.Add(Path.GetFileName(imgFilePath), img);
-                imgFile.Close();
             }
 
             this.dictIconKeyIconList.Add("imported-icons", customIconFiles);
