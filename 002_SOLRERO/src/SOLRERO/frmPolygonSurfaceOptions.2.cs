@@ -77,6 +77,7 @@ namespace SOLRERO
         }
 
         string stringLisp = "";
+        private int meshResIndex = 0;
         public string LispString
         {
             get { return stringLisp; }
@@ -116,7 +117,7 @@ namespace SOLRERO
             this.stringLisp += this.ntxbDistToRight.DoubleValue.ToString(Interface._cInfoEnUS) + " ";
             this.stringLisp += this.ntxbDistToLeft.DoubleValue.ToString(Interface._cInfoEnUS) + " ";
             this.stringLisp += this.rbtnMeshInsidePolygon.Checked ? "1" : "0";
-            this.stringLisp += " " + this.txbConvToMeterFac.Text;
+            this.stringLisp += " " + this.txbConvToMeterFac.DoubleValue.ToString(Interface._cInfoEnUS);
             this.stringLisp += ")";
 
             try
@@ -170,6 +171,7 @@ namespace SOLRERO
                 pboxColor.BackColor = dlg.Color;
                 rbtnDefinedColor.Checked = true;
             }
+            dlg.Dispose();
         }  
 
         private void InitializeUnits()
@@ -201,15 +203,15 @@ namespace SOLRERO
                 ntxbElevationOffset.DoubleValue = double.Parse((string)xml.GetValue("GETerrainMesh", "MeshElevationOffset"), Interface._cInfoEnUS);
                 ntxbMaxSegLength.DoubleValue = double.Parse((string)xml.GetValue("GETerrainMesh", "DatumCurveMaxSegLength"), Interface._cInfoEnUS);
                 numDeflectionAngle.Value = decimal.Parse((string)xml.GetValue("GETerrainMesh", "DatumCurveMaxDefAngle"), Interface._cInfoEnUS);
-                cboMeshRes.SelectedIndex = int.Parse((string)xml.GetValue("GETerrainMesh", "MeshResolution"), Interface._cInfoEnUS);
+                meshResIndex = int.Parse((string)xml.GetValue("GETerrainMesh", "MeshResolution"), Interface._cInfoEnUS);
                 ntxbRotation.DoubleValue = double.Parse((string)xml.GetValue("GETerrainMesh", "Rotation"), Interface._cInfoEnUS);
                 ntxbDistBetweenSta.DoubleValue = double.Parse((string)xml.GetValue("GETerrainMesh", "DistBetweenSta"), Interface._cInfoEnUS);
                 ntxbDistBetweenPoints.DoubleValue = double.Parse((string)xml.GetValue("GETerrainMesh", "DistBetweenPoints"), Interface._cInfoEnUS);
                 ntxbDistToRight.DoubleValue = double.Parse((string)xml.GetValue("GETerrainMesh", "DistToRight"), Interface._cInfoEnUS);
                 ntxbDistToLeft.DoubleValue = double.Parse((string)xml.GetValue("GETerrainMesh", "DistToLeft"), Interface._cInfoEnUS);
-                txbConvToMeterFac.DoubleValue = double.Parse((string)xml.GetValue("GEImage", "CustomUnitCFac"), Interface._cInfoEnUS);
+                txbConvToMeterFac.DoubleValue = double.Parse((string)xml.GetValue("GETerrainMesh", "CustomUnitCFac"), Interface._cInfoEnUS);
                 ((Unit)cboUnits.Items[cboUnits.Items.Count - 1]).ConversionFactor = txbConvToMeterFac.DoubleValue;
-                int unitIndex = int.Parse((string)xml.GetValue("GEImage", "UnitIndex"));
+                int unitIndex = int.Parse((string)xml.GetValue("GETerrainMesh", "UnitIndex"));
                 if (unitIndex >= 0)
                     cboUnits.SelectedIndex = unitIndex;
             }
@@ -349,7 +351,7 @@ namespace SOLRERO
             this.cboMeshRes.Items.Add(Functions.GetTranslatedMessage(683, "Medium"));                  
             this.cboMeshRes.Items.Add(Functions.GetTranslatedMessage(684, "High"));                    
             this.cboMeshRes.Items.Add(Functions.GetTranslatedMessage(685, "Highest"));
-            this.cboMeshRes.SelectedIndex = 0;
+            this.cboMeshRes.SelectedIndex = this.meshResIndex;
         }
 
         private void cboUnits_SelectedIndexChanged(object sender, EventArgs e)
