@@ -117,10 +117,10 @@ namespace SOLRERO
             }
             // Every unit must be added before LoadSettings, which writes to the last item ("User")
             // and selects index 7 or 1 outside its try block.
-            _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(633, "Instrument survey feet"), 0.0254));
+            _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(633, "Inch"), 0.0254));
             _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(634, "International foot"), 0.3048));
-            _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(635, "International yard"), 0.304800609601219));
-            _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(636, "International surveyor's yard"), 0.9144));
+            _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(635, "US survey foot"), 0.304800609601219));
+            _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(636, "International yard"), 0.9144));
             _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(637, "Statute mile"), 1609.344));
             _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(638, "Millimeter"), 0.001));
             _cbrSize.Items.Add(new UOM(Functions.GetTranslatedMessage(639, "Centimeter"), 0.01));
@@ -204,17 +204,17 @@ namespace SOLRERO
 
             _lispString = "";
 
-            _lispString += _chkSmoothInterpolation.Checked ? "T" : "nil";
+            _lispString += (_chkSmoothInterpolation.Checked ? "T" : "nil") + " ";
             _lispString += _txtSmoothInterpolationLength.DoubleValue.ToString(Interface._cInfoEnUS) + " ";
 
             // Gives T only when the box is both checked and enabled, so it is nil whenever smooth
             // interpolation is off, even if it was left checked.
-            _lispString += _chkInterpolationClosed.Checked && _chkInterpolationClosed.Enabled ? "T" : "nil";
+            _lispString += (_chkInterpolationClosed.Checked && _chkInterpolationClosed.Enabled ? "T" : "nil") + " ";
             _lispString += _txtSlopeDistance.DoubleValue.ToString(Interface._cInfoEnUS) + " ";
 
             _lispString += _nudPercentToKeep.Value.ToString() + " ";
 
-            _lispString += _rdoClosedPolyline.Checked ? "T" : "nil";
+            _lispString += (_rdoClosedPolyline.Checked ? "T" : "nil") + " ";
             _lispString += _rdoDefaultFill.Checked ? "T" : "nil";
 
             // Each colour component is a byte, so these three tokens fall in 0–255.
@@ -229,9 +229,8 @@ namespace SOLRERO
             _lispString += _txtSampleGridWidth.DoubleValue.ToString(Interface._cInfoEnUS) + " ";
             _lispString += _txtSampleGridHeight.DoubleValue.ToString(Interface._cInfoEnUS) + " ";
             _lispString += _rdoClosedPolyline.Checked ? "T" : "nil";
-            // The Z factor comes from the raw text box content, not from a culture-formatted
-            // number.
-            _lispString += " " + _txtMeshZFactor.Text;
+            // The Z factor is formatted with the en-US culture like the other numbers.
+            _lispString += " " + _txtMeshZFactor.DoubleValue.ToString(Interface._cInfoEnUS);
 
             // Globals.iConstellation is added at the very end.
             _lispString += Globals.iConstellation;
@@ -548,7 +547,7 @@ namespace SOLRERO
         private void _btnHelp_Click(object sender, EventArgs e)
         {
             // Opens one topic page of the help file named by Functions._helpProv.
-            Help.ShowHelp(this, Functions._helpProv.HelpNamespace, HelpNavigator.TopicId, "CreateNetworkGrid.html");
+            Help.ShowHelp(this, Functions._helpProv.HelpNamespace, HelpNavigator.Topic, "CreateNetworkGrid.html");
         }
 
         /// <summary>
