@@ -4,7 +4,7 @@
  * class and then calls SetValue once for each control property, in a fixed sequence. Every entry
  * uses the same section name, so entries are told apart only by their key strings. Each colour
  * picker adds four entries: its colour index and the R, G and B parts of its AcColor. The whole
- * sequence runs inside one try block, so the first exception ends it and the caller is never told.
+ * sequence runs inside one try block, so the first exception ends it and its message is shown.
  */
 using System.Windows.Forms;
 using AMS.Profile;
@@ -22,8 +22,8 @@ namespace SOLRERO
 		{
 			// The try covers both opening the file and every write. A failure at any step, such as
 			// a locked or read-only file, skips every SetValue after it, and entries written
-			// before it are not undone here. The catch has no body and no exception variable, so
-			// nothing is logged or rethrown.
+			// before it are not undone here. The catch shows the exception's message, so the user
+			// learns that the save did not complete, and the dialog still closes with OK.
 			try
 			{
 				// The file name is appended straight onto GetAppPath's result with no separator
@@ -192,8 +192,9 @@ namespace SOLRERO
 				// relies on SetValue itself to put each entry into the file before it returns.
 				xml.SetValue(section, A.c70fc0dafe510d05d670ec1ec5f20e7bd.c68315257dd015e72e833242b15296989(46682), this.comboBox4.Text);
 			}
-			catch
+			catch (System.Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}
