@@ -125,7 +125,7 @@ namespace SOLRERO
                 xml.SetValue("Options", "lighttextlayer", comboTextLayer.Text);
                 xml.SetValue("Options", "lighttextnodata", textEmptySpaces.Text);
                 xml.SetValue("Options", "lighttextnodatakota", textCovertText.Text);
-                xml.SetValue("Options", "lighttextdistance", numDistancesRord.DoubleValue);
+                xml.SetValue("Options", "lighttextdistance", numDistancesRord.DoubleValue.ToString(Interface._cInfoEnUS));
                 xml.SetValue("Options", "lighttextborder", numBackgroundOffset.Value);
                 xml.SetValue("Options", "linecolor", comboLineColor.ColorIndex);
                 xml.SetValue("Options", "linecRed", comboLineColor.AcColor.R);
