@@ -34,6 +34,7 @@ namespace SOLRERO
 		{
 			this.pgrBar.Increment(value);
 			this.UpdateStatus();
+			this.counter += value - this.pgrBar.Step;
 		}
 
 		public string Description
