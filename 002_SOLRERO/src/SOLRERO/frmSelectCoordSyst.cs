@@ -177,7 +177,10 @@ namespace SOLRERO
                     this.dataGridView1.Rows.Clear();
                 }
                 int num = objArray.Length / 3;
-                this.dataGridView1.Rows.Add(num);
+                if (num > 0)
+                {
+                    this.dataGridView1.Rows.Add(num);
+                }
                 for (int i = 0; i < num; i++)
                 {
                     for (int j = 0; j < 3; j++)
