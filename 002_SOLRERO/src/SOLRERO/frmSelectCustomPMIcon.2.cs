@@ -98,14 +98,16 @@ namespace SOLRERO
 
 		private void btnBrowse_Click(object sender, EventArgs e)
 		{
-			OpenFileDialog openFileDialog = new OpenFileDialog();
-			openFileDialog.Title = Functions.GetTranslatedMessage(483, "Select icon file");
-			openFileDialog.Filter = Functions.GetTranslatedMessage(484, "Images") + "(*.jpg *.bmp *.tif *.tga *.png *.jpeg *.gif *.tiff *.ppm *.pgm)|*.jpg;*.bmp;*.tif;*.tga;*.png;*.jpeg;*.gif;*.tiff;*.ppm;*.pgm";
-			openFileDialog.FilterIndex = 5;
-			openFileDialog.DefaultExt = "png";
-			if (openFileDialog.ShowDialog(this) == DialogResult.OK)
+			using (OpenFileDialog openFileDialog = new OpenFileDialog())
 			{
-				this.txtbIconLocation.Text = openFileDialog.FileName;
+				openFileDialog.Title = Functions.GetTranslatedMessage(483, "Select icon file");
+				openFileDialog.Filter = Functions.GetTranslatedMessage(484, "Images") + "(*.jpg *.bmp *.tif *.tga *.png *.jpeg *.gif *.tiff *.ppm *.pgm)|*.jpg;*.bmp;*.tif;*.tga;*.png;*.jpeg;*.gif;*.tiff;*.ppm;*.pgm";
+				openFileDialog.FilterIndex = 5;
+				openFileDialog.DefaultExt = "png";
+				if (openFileDialog.ShowDialog(this) == DialogResult.OK)
+				{
+					this.txtbIconLocation.Text = openFileDialog.FileName;
+				}
 			}
 		}
 
