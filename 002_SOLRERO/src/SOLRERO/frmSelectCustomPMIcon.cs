@@ -105,12 +105,13 @@ namespace SOLRERO
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Title = Functions.GetTranslatedMessage(483, "Select custom icon");
 			openFileDialog.Filter = Functions.GetTranslatedMessage(484, "All supported files") + "|*.png;*.bmp;*.gif;*.tif;*.jpg;*.jpeg|PNG (*.png)|*.png|BMP (*.bmp)|*.bmp|GIF (*.gif)|*.gif|TIF (*.tif)|*.tif|JPG (*.jpg;*.jpeg)|*.jpg;*.jpeg";
-			openFileDialog.FilterIndex = 5;
+			openFileDialog.FilterIndex = 1;
 			openFileDialog.DefaultExt = ".png";
 			if (openFileDialog.ShowDialog((IWin32Window)this) == DialogResult.OK)
 			{
 				textBoxFile.Text = openFileDialog.FileName;
 			}
+			openFileDialog.Dispose();
 		}
 
 		private void TranslateForm()
