@@ -182,15 +182,25 @@ namespace SOLRERO
 
                     if (!File.Exists(fileImage))
                         continue;
-                    FileStream fsImage = new FileStream(fileImage, FileMode.Open);
-                    Bitmap bmp = new Bitmap(fsImage);
-                    fsImage.Close();
+                    FileStream fsImage = new FileStream(fileImage, FileMode.Open, FileAccess.Read);
+                    Bitmap bmp;
+                    try
+                    {
+                        bmp = new Bitmap(fsImage);
+                    }
+                    finally
+                    {
+                        fsImage.Close();
+                    }
 
-                    String desc = "";
-                    if (File.Exists(fileText))
-                        desc = File.ReadAllText(fileText);
+                    using (bmp)
+                    {
+                        String desc = "";
+                        if (File.Exists(fileText))
+                            desc = File.ReadAllText(fileText);
 
-                    AddElement(bmp, Path.GetFileNameWithoutExtension(lsString), desc);
+                        AddElement(bmp, Path.GetFileNameWithoutExtension(lsString), desc);
+                    }
                     any = true;
                 }
                 catch { }
