@@ -167,7 +167,7 @@ namespace SOLRERO
             object obj = Interface.InvokeGEMethod("v24", new object[] {strProj, strUnits});
             if (obj != null)
                 vStr = (string[])obj;
-            if (vStr != null && vStr.Length > 0)
+            if (vStr != null && vStr.Length > 2)
                 strGridName = vStr[2];
         }
 
@@ -208,12 +208,14 @@ namespace SOLRERO
 
         private void cmdUTMZone_Click(object sender, EventArgs e)
         {
-            frmUTMZoneCalc zoneForm = new frmUTMZoneCalc();
-            if (zoneForm.ShowDialog(this) == DialogResult.OK)
+            using (frmUTMZoneCalc zoneForm = new frmUTMZoneCalc())
             {
-                // Setting Value raises ValueChanged when the zone differs, which recomputes the
-                // code. NumericUpDown rejects any value outside 1–60.
-                utmZone.Value = zoneForm.m_utmZone;
+                if (zoneForm.ShowDialog(this) == DialogResult.OK)
+                {
+                    // Setting Value raises ValueChanged when the zone differs, which recomputes the
+                    // code. NumericUpDown rejects any value outside 1–60.
+                    utmZone.Value = zoneForm.m_utmZone;
+                }
             }
         }
 
