@@ -290,13 +290,13 @@ namespace SOLRERO
 				
 					this.ConfigureControls();
 				}
+				f.Dispose();
 			}
 
 			/// <summary>
 			/// Scans every range and compares Color values; with excludeSelectedRange the selected
-			/// range is skipped, so keeping a range's own colour is not a clash. Color.Equals also
-			/// compares how a colour was made, so Color.Red and the same RGB from Color.FromArgb do
-			/// not match.
+			/// range is skipped, so keeping a range's own colour is not a clash. Colours are compared
+			/// by their ARGB value, so Color.Red and the same RGB from Color.FromArgb match.
 			/// </summary>
 			public bool ExistingColor(Color newColor, bool excludeSelectedRange)
 			{
@@ -305,7 +305,7 @@ namespace SOLRERO
 					if (excludeSelectedRange && (i == rangeBar.SelectedIndex))
 						continue;
 
-					if (rangeBar.Items[i].RangeColor.Equals(newColor))
+					if (rangeBar.Items[i].RangeColor.ToArgb() == newColor.ToArgb())
 						return true;
 				}
 
@@ -351,6 +351,7 @@ namespace SOLRERO
 				if (txtEnd.DoubleValue <= r.Start)
 				{
 					DialogResult result = MessageBox.Show(this,Functions.GetTranslatedMessage(493,""),"AutoCAD",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
+					e.Cancel = true;
 					txtEnd.Focus();
 				}
 				
@@ -569,6 +570,7 @@ namespace SOLRERO
 				{
 					// Any exception while opening or parsing stops the restore at that point and
 					// falls back to the default ranges; options already read keep their values.
+					this.rangeBar.Items.Clear();
 					CreateDefaultRangeBar();
 				}
 			}
@@ -578,7 +580,7 @@ namespace SOLRERO
 			/// </summary>
 			private void btnHelp_Click(object sender, System.EventArgs e)
 			{
-				Help.ShowHelp(this,Functions._helpProv.HelpNamespace ,HelpNavigator.TopicId,"SlopeAnalysisOptions.htm");
+				Help.ShowHelp(this,Functions._helpProv.HelpNamespace ,HelpNavigator.Topic,"SlopeAnalysisOptions.htm");
 			}
 
 			/// <summary>
