@@ -71,8 +71,9 @@ namespace SOLRERO
 				{
 					try
 					{
-						MailMessage mailMessage = new MailMessage();
-						SmtpClient smtpClient = new SmtpClient("sm14.internetmailserver.net");
+						using (MailMessage mailMessage = new MailMessage())
+						using (SmtpClient smtpClient = new SmtpClient("sm14.internetmailserver.net"))
+						{
 						mailMessage.From = new MailAddress(this.txbEmail.Text);
 						mailMessage.To.Add("support@" + ProductInfo.MAINPRODUCTLNAME + ".com");
 						mailMessage.Subject = ProductInfo.MAINPRODUCTNAME + " " + Functions.GetTranslatedMessage(319, "Technical Support Request");
@@ -101,6 +102,7 @@ namespace SOLRERO
 						MessageBox.Show(this, Functions.GetTranslatedMessage(472, "Message successfully sent."), Functions.GetTranslatedMessage(473, "Message Status"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 						base.Close();
 						return;
+						}
 					}
 					catch (Exception)
 					{
@@ -162,7 +164,10 @@ namespace SOLRERO
 			}), Functions.GetTranslatedMessage(480, "Confirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			if (dialogResult == DialogResult.Yes && this.lboxAttachments.SelectedIndex >= 0)
 			{
-				this.lboxAttachments.Items.RemoveAt(this.lboxAttachments.SelectedIndex);
+				while (this.lboxAttachments.SelectedIndices.Count > 0)
+				{
+					this.lboxAttachments.Items.RemoveAt(this.lboxAttachments.SelectedIndices[0]);
+				}
 				if (this.lboxAttachments.Items.Count > 0)
 				{
 					this.lboxAttachments.Enabled = true;
