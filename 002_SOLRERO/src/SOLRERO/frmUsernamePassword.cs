@@ -65,7 +65,7 @@ namespace SOLRERO
             this.Text = this.title;
         }
 
-        public static string MaskEmail(string email) { return Regex.Replace(email, ".", m => new String('*', m.Length)); }
+        public static string MaskEmail(string email) { return Regex.Replace(email, @"(?<=^.)[^@]*(?=@)", m => new String('*', m.Length)); }
 
         private void linkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -126,7 +126,7 @@ namespace SOLRERO
             this.lblExist.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.lblExist.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.lblExist.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.lblExist.Location = new System.Drawing.Point(37, 110);
+            this.lblExist.Location = new System.Drawing.Point(38, 63);
             this.lblExist.Name = "lblReg";
             this.lblExist.Size = new System.Drawing.Size(224, 16);
             this.lblExist.TabIndex = 7;
@@ -146,7 +146,7 @@ namespace SOLRERO
             this.lblReg.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.lblReg.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.lblReg.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.lblReg.Location = new System.Drawing.Point(38, 63);
+            this.lblReg.Location = new System.Drawing.Point(37, 110);
             this.lblReg.Name = "lblExist";
             this.lblReg.Size = new System.Drawing.Size(208, 15);
             this.lblReg.TabIndex = 5;
