@@ -368,7 +368,7 @@ namespace SOLRERO
 
     { 76,133,153} ,
 
-    { 0,95,27} ,
+    { 0,95,127} ,
     { 63,111,127} ,
 
     { 0,57,76} ,
@@ -381,7 +381,7 @@ namespace SOLRERO
 
     { 0,102,204} ,
 
-    { 102,53,204} ,
+    { 102,153,204} ,
 
     { 0,76,153} ,
 
@@ -560,7 +560,7 @@ namespace SOLRERO
 
     { 204,0,51} ,
 
-    { 204,102,207},
+    { 204,102,127},
     { 153,0,38} ,
 
     { 153,76,95} ,
@@ -670,7 +670,8 @@ namespace SOLRERO
                 stream.Close();
                 stream = null;
 
-                bmp = new System.Drawing.Bitmap(ms);
+                using (System.Drawing.Bitmap downloaded = new System.Drawing.Bitmap(ms))
+                    bmp = new System.Drawing.Bitmap(downloaded);
                 ms.Close();
                 ms = null;
 
@@ -774,13 +775,13 @@ namespace SOLRERO
         }
 
         /// <summary>
-        /// Success is decided by the error code read immediately after SetParent, not by the
-        /// returned previous-parent handle, which is discarded.
+        /// Success is a previous-parent handle, or a null one with no error recorded by SetParent
+        /// itself.
         /// </summary>
         public static bool SetParentFrm(IntPtr childHandle, IntPtr parentHandle)
         {
             IntPtr result = SetParent(childHandle, parentHandle);
-            if (GetLastError() != 0) return false;
+            if (result == IntPtr.Zero && System.Runtime.InteropServices.Marshal.GetLastWin32Error() != 0) return false;
             return true;
         }
         /// <summary>
@@ -800,6 +801,7 @@ namespace SOLRERO
             // call would then throw.
             key = key.OpenSubKey(Messages.MSG173);
             s = s + Environment.NewLine + Messages.MSG179 + (string)key.GetValue(Messages.MSG180);
+            key.Close();
             s = s + Environment.NewLine + c_Constants.MAINPRODUCTNAME + Messages.MSG181;
             if ((Interface.m_Features & 8) != 0) s += Messages.MSG185;
             else s += Messages.MSG186;
@@ -873,6 +875,10 @@ namespace SOLRERO
             }
 
             graphics.Dispose();
+            s1.Dispose();
+            semiTransBrush2.Dispose();
+            stringFormat.Dispose();
+            f.Dispose();
         }
         /// <summary>
         /// True only inside the two closed ranges 32601-32660 and 32701-32760, e.g. 32633 gives
@@ -976,21 +982,20 @@ namespace SOLRERO
             System.Net.FtpWebRequest downloadRequest = CreateFtpWebRequest(ftpSourceFilePath, userName, password, true);
             downloadRequest.Method = System.Net.WebRequestMethods.Ftp.DownloadFile;
 
-            System.IO.Stream downloadStream = downloadRequest.GetResponse().GetResponseStream();
-
-            System.IO.FileStream fileStream = new System.IO.FileStream(localDestinationFilePath, System.IO.FileMode.Create);
-
-            while (true)
+            using (System.Net.WebResponse response = downloadRequest.GetResponse())
+            using (System.IO.Stream downloadStream = response.GetResponseStream())
+            using (System.IO.FileStream fileStream = new System.IO.FileStream(localDestinationFilePath, System.IO.FileMode.Create))
             {
-                bytesRead = downloadStream.Read(buffer, 0, buffer.Length);
+                while (true)
+                {
+                    bytesRead = downloadStream.Read(buffer, 0, buffer.Length);
 
-                if (bytesRead == 0)
-                    break;
+                    if (bytesRead == 0)
+                        break;
 
-                fileStream.Write(buffer, 0, bytesRead);
+                    fileStream.Write(buffer, 0, bytesRead);
+                }
             }
-            fileStream.Close();
-            downloadStream.Close();
         }
         /// <summary>
         /// Both arguments must be absolute paths, or the Uri constructors throw. Example: folder
@@ -1003,7 +1008,7 @@ namespace SOLRERO
             if (!folder.EndsWith(@"\")) folder += @"\";
             Uri pathUri = new Uri(folder);
             Uri folderUri = new Uri(filespec);
-            return pathUri.MakeRelativeUri(folderUri).ToString().Replace(@"/", @"\");
+            return Uri.UnescapeDataString(pathUri.MakeRelativeUri(folderUri).ToString()).Replace(@"/", @"\");
         }
         //relpath example: ..\..\Model.azw 
         //refpath example: Model\library.geow
@@ -1119,9 +1124,7 @@ namespace SOLRERO
                 paramstrings[1] = geoparams[1].ToString("R", Interface._cInfoEnUS);
                 paramstrings[2] = geoparams[2].ToString("R", Interface._cInfoEnUS);
                 paramstrings[3] = geoparams[3].ToString("R", Interface._cInfoEnUS);
-                // The fifth value uses default formatting with the current culture, unlike the
-                // four lines above.
-                paramstrings[4] = geoparams[4].ToString();
+                paramstrings[4] = geoparams[4].ToString(Interface._cInfoEnUS);
                 System.IO.File.WriteAllLines(saveparams.FileName, paramstrings);
             }
         }
