@@ -357,8 +357,9 @@ namespace SOLRERO
 
         /// <summary>
         /// Returns false if the helper library's registry entry is missing, offering to open the
-        /// download page first, or on any exception. Otherwise returns true, re-registering the
-        /// library when its file version differs from the one last recorded.
+        /// download page first, on a failed registration, or on any exception. Otherwise returns
+        /// true, re-registering the library when its file version differs from the one last
+        /// recorded.
         /// </summary>
         [ComVisible(true)]
         public bool CE_CheckGEDLLVersion()
@@ -412,8 +413,10 @@ namespace SOLRERO
                     // catch returns false and the new version is not recorded, so the next call
                     // tries again.
                     System.Diagnostics.Process process = System.Diagnostics.Process.Start(new ProcessStartInfo(fullRegFilePath, processStartInfoArgs) { Verb = "runas" });
-                    // The version is recorded without waiting for the started process to finish,
-                    // so later calls skip registration while the version stays the same.
+                    // The version is recorded only once the started process has ended without
+                    // error, so a failed registration is tried again at the next call.
+                    process.WaitForExit();
+                    if (process.ExitCode != 0) return false;
                     File.WriteAllText(Functions.GetAppPath() + "\\-1-.html", DLLVersion);
                 }
                 return true;
@@ -872,9 +875,9 @@ namespace SOLRERO
             {
                 if (i < 6)
                 {
-                    // Parsing uses the current culture, and non-numeric lines are skipped rather
-                    // than rejected.
-                    if (Double.TryParse(strLines[line].Trim(), out dTemp))
+                    // Parsing uses the en-US culture of world files, and non-numeric lines are
+                    // skipped rather than rejected.
+                    if (Double.TryParse(strLines[line].Trim(), System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, _cInfoEnUS, out dTemp))
                         wValues[i++] = dTemp;
                 }
             }
