@@ -456,8 +456,10 @@ namespace SOLRERO
                 if (OpenGLMode())
                 {
                     // The message box gets a new top-most form as its owner, so the question shows
-                    // in front of the host window.
-                    DialogResult result2 = MessageBox.Show(new Form() { TopMost = true }, Functions.GetTranslatedMessage(847, "Post image can't be created while OpenGL mode is turned on. Do you want to turn off OpenGL mode and restart AutoCAD?"), "Geocoordinate", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    // in front of the host window; the owner is disposed once answered.
+                    Form owner = new Form() { TopMost = true };
+                    DialogResult result2 = MessageBox.Show(owner, Functions.GetTranslatedMessage(847, "Post image can't be created while OpenGL mode is turned on. Do you want to turn off OpenGL mode and restart AutoCAD?"), "Geocoordinate", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    owner.Dispose();
                     if (result2 == DialogResult.Yes)
                     {
                         // Opens the per-user key writable, because SetValue on a key opened
