@@ -1072,6 +1072,7 @@ namespace SOLRERO
                 StreamReader sr = new StreamReader(stream);
                 string xmlString = sr.ReadToEnd();
                 sr.Close();
+                client.Dispose();
 
                 // The reply body is parsed with JsonStringToDictionary, which strips the quotes
                 // from keys and values.
@@ -1132,21 +1133,22 @@ namespace SOLRERO
         /// <returns></returns>
         public int CE_LoadKML(string kmlstr)
         {
-            // GetTempFileName creates an empty .tmp file; the name is then given a .kml extension
-            // so the shell opens it with the program registered for KML.
+            // GetTempFileName creates an empty .tmp file, which is deleted; the name is then given
+            // a .kml extension so the shell opens it with the program registered for KML.
             string fName = System.IO.Path.GetTempFileName();
+            System.IO.File.Delete(fName);
             fName = System.IO.Path.ChangeExtension(fName, ".kml");
             FileStream fs;
 
-            // The .kml name normally does not exist yet and is created; if it does, it is opened
-            // for writing from the start without truncation.
+            // The .kml name normally does not exist yet and is created; if it does, it is
+            // truncated and written from the start.
             if (!File.Exists(fName))
             {
                 fs = File.Create(fName);
             }
             else
             {
-                fs = new FileStream(fName, FileMode.Open, FileAccess.Write);
+                fs = new FileStream(fName, FileMode.Create, FileAccess.Write);
             }
 
             StreamWriter s = new StreamWriter(fs);
@@ -1175,13 +1177,13 @@ namespace SOLRERO
 
             try
             {
-                // Opening the file through the shell hands it to the registered KML handler; any
-                // exception here is swallowed and 1 is still returned.
+                // Opening the file through the shell hands it to the registered KML handler; a
+                // failure returns 0.
                 Process p = Process.Start(fName);
             }
             catch
             {
-
+                return 0;
             }
 
             return 1;
