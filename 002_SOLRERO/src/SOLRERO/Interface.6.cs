@@ -42,7 +42,7 @@ namespace SOLRERO
             {
                 Process.Start(filePath);
             }
-            catch { }
+            catch { return 0; }
             return 1;
         }
 
@@ -97,7 +97,9 @@ namespace SOLRERO
                 Control control = Control.FromHandle(new IntPtr(intHwnd));
                 DialogResult result = frmKmlTree.ShowDialog(control);
             }
-            return frmKmlTree.Vertices;
+            double[] vertices = frmKmlTree.Vertices;
+            frmKmlTree.Dispose();
+            return vertices;
         }
 
         [ComVisible(true)]
@@ -143,8 +145,10 @@ namespace SOLRERO
 
                 formWrapper1.Close();
             }
-           
-            return frmKmlTree.LispString;
+
+            string lispString = frmKmlTree.LispString;
+            frmKmlTree.Dispose();
+            return lispString;
         }
 
         /// <summary>
