@@ -64,17 +64,27 @@ namespace SOLRERO
 
         public static bool operator ==(CPointXY pt1, CPointXY pt2)
         {
+            if ((object)pt1 == null || (object)pt2 == null)
+            {
+                return (object)pt1 == (object)pt2;
+            }
             return ((pt1.X == pt2.X) && (pt1.Y == pt2.Y));
         }
 
         public static bool operator !=(CPointXY pt1, CPointXY pt2)
         {
+            if ((object)pt1 == null || (object)pt2 == null)
+            {
+                return (object)pt1 != (object)pt2;
+            }
             return (((pt1.X != pt2.X) || (pt1.Y != pt2.Y)) ? true : false);
         }
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            double hx = (x == 0.0) ? 0.0 : x;
+            double hy = (y == 0.0) ? 0.0 : y;
+            return hx.GetHashCode() ^ (hy.GetHashCode() * 397);
         }
 
         public override bool Equals(object obj)
