@@ -88,45 +88,47 @@ namespace SOLRERO
             }
             try
             {
-                MailMessage _mail = new MailMessage();
-                SmtpClient _client = new SmtpClient("smtp.gmail.com");
-                _mail.From = new MailAddress(txb_Email.Text);
-                // The failure message builds the same recipient string, so the two must be changed
-                // together.
-                _mail.To.Add("to" + c_Constants.MAINPRODUCTLNAME + "@mail.example");
-                _mail.Subject = c_Constants.MAINPRODUCTNAME + " " + Functions.GetTranslatedMessage(319 , "");
-                string _body = txb_Comments.Text;
-                // The separator is added straight after the comment with no line break before it,
-                // so it continues the user's last line unless the comment already ends with one.
-                _body += "-------------------------------\r\n";
-                _body += Functions.GetSystemInformation();
-                if (this._CADVersion != "")
-                    _body = _body + "\r\n" + Functions.GetTranslatedMessage(471, "CAD Extension Version:   ") + " " + this._CADVersion;
-                _mail.Body = _body;
-                _mail.IsBodyHtml = false;
-                // With port 587 and EnableSsl, SmtpClient connects in plain text and switches to
-                // TLS through STARTTLS before it authenticates.
-                _client.Port = 587;
-                _client.EnableSsl = true;
-                _client.Credentials = new NetworkCredential("<smtp-user>", "<smtp-password>");
-                if (this.lst_AttachedFiles.Items.Count > 0)
+                using (MailMessage _mail = new MailMessage())
+                using (SmtpClient _client = new SmtpClient("smtp.gmail.com"))
                 {
-                    foreach (string att in this.lst_AttachedFiles.Items)
+                    _mail.From = new MailAddress(txb_Email.Text);
+                    // The failure message builds the same recipient string, so the two must be changed
+                    // together.
+                    _mail.To.Add("to" + c_Constants.MAINPRODUCTLNAME + "@mail.example");
+                    _mail.Subject = c_Constants.MAINPRODUCTNAME + " " + Functions.GetTranslatedMessage(319 , "");
+                    string _body = txb_Comments.Text;
+                    // The separator is added straight after the comment with no line break before it,
+                    // so it continues the user's last line unless the comment already ends with one.
+                    _body += "-------------------------------\r\n";
+                    _body += Functions.GetSystemInformation();
+                    if (this._CADVersion != "")
+                        _body = _body + "\r\n" + Functions.GetTranslatedMessage(471, "CAD Extension Version:   ") + " " + this._CADVersion;
+                    _mail.Body = _body;
+                    _mail.IsBodyHtml = false;
+                    // With port 587 and EnableSsl, SmtpClient connects in plain text and switches to
+                    // TLS through STARTTLS before it authenticates.
+                    _client.Port = 587;
+                    _client.EnableSsl = true;
+                    _client.Credentials = new NetworkCredential("<smtp-user>", "<smtp-password>");
+                    if (this.lst_AttachedFiles.Items.Count > 0)
                     {
-                        // Every attachment is labelled with the zip media type, whatever the file
-                        // holds. The file is opened when the Attachment is created, so a path that
-                        // has gone missing throws here and is handled by the catch.
-                        Attachment data = new Attachment(att, System.Net.Mime.MediaTypeNames.Application.Zip);
-                        _mail.Attachments.Add(data);
+                        foreach (string att in this.lst_AttachedFiles.Items)
+                        {
+                            // Every attachment is labelled with the zip media type, whatever the file
+                            // holds. The file is opened when the Attachment is created, so a path that
+                            // has gone missing throws here and is handled by the catch.
+                            Attachment data = new Attachment(att, System.Net.Mime.MediaTypeNames.Application.Zip);
+                            _mail.Attachments.Add(data);
+                        }
                     }
+                    // Send blocks until the server answers. Any exception from the sender address, an
+                    // attachment or the send itself goes to the catch, which shows the direct address
+                    // instead.
+                    _client.Send(_mail);
+                    lbl_sending.Visible = false;
+                    MessageBox.Show(this, Functions.GetTranslatedMessage(472, "Your support request has been sent to the CADEarth support team."), Functions.GetTranslatedMessage(473, "Sent Successfully"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.Close();
                 }
-                // Send blocks until the server answers. Any exception from the sender address, an
-                // attachment or the send itself goes to the catch, which shows the direct address
-                // instead.
-                _client.Send(_mail);
-                lbl_sending.Visible = false;
-                MessageBox.Show(this, Functions.GetTranslatedMessage(472, "Your support request has been sent to the CADEarth support team."), Functions.GetTranslatedMessage(473, "Sent Successfully"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                this.Close();
             }
             catch
             {
@@ -174,7 +176,10 @@ namespace SOLRERO
             // The confirmation text puts the selected item's name between two translated pieces.
             if (MessageBox.Show(this, Functions.GetTranslatedMessage(286 , "") + " " + (this.lst_AttachedFiles.SelectedItem != null ? this.lst_AttachedFiles.SelectedItem.ToString() : null) + " " + Functions.GetTranslatedMessage(479, "from the list?"), Functions.GetTranslatedMessage(480, "Removing a File"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                this.lst_AttachedFiles.Items.RemoveAt(this.lst_AttachedFiles.SelectedIndex);
+                while (this.lst_AttachedFiles.SelectedIndices.Count > 0)
+                {
+                    this.lst_AttachedFiles.Items.RemoveAt(this.lst_AttachedFiles.SelectedIndices[0]);
+                }
                 // When the last item goes, the list and the Remove button stay disabled until Add
                 // succeeds again.
                 if (this.lst_AttachedFiles.Items.Count == 0)
