@@ -66,52 +66,55 @@ namespace SOLRERO
             try
             {
                 // Create the message
-                MailMessage mail = new MailMessage();
-                SmtpClient smtp = new SmtpClient("smtp.gmail.com");
-
-                // Set the sender
-                if (cbAutomaticallySend.Checked)
+                using (MailMessage mail = new MailMessage())
+                using (SmtpClient smtp = new SmtpClient("smtp.gmail.com"))
                 {
-                    // Only reached with a validated address, which is also appended to the body
-                    // below.
-                    mail.From = new MailAddress(tbEmail.Text);
+
+                    // Set the sender
+                    if (cbAutomaticallySend.Checked)
+                    {
+                        // Only reached with a validated address, which is also appended to the body
+                        // below.
+                        mail.From = new MailAddress(tbEmail.Text);
+                    }
+                    else
+                    {
+                        mail.From = new MailAddress("noreply." + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example");
+                    }
+
+                    // Set the recipient 
+                    mail.To.Add("" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example");
+
+                    // Add the Subject
+                    mail.Subject = c_Constants.MAINPRODUCTNAME + " Error";
+
+                    // Add the Body
+                    mail.Body = tbError.Text;
+
+                    // The address is added after the report text, so it is kept even if the user
+                    // cleared the box.
+                    if (cbAutomaticallySend.Checked)
+                    {
+                        mail.Body += "\n\nReporter Email: " + tbEmail.Text;
+                    }
+
+                    // Not HTML :(
+                    mail.IsBodyHtml = false;
+
+                    // Configure STMP-server
+                    smtp.Port = 587;
+                    smtp.EnableSsl = true;
+                    smtp.Credentials = new NetworkCredential("" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example", "<SMTP_PASSWORD>");
+
+                    // Send the mail
+                    smtp.Send(mail);
+
+                    lblSendReport.Visible = false;
+                    DialogResult res = MessageBox.Show(this, Functions.GetTranslatedMessage(357, "Error message has been reported successfully."), Functions.GetTranslatedMessage(358, "Success"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // The dialog closes only after a successful send; on failure it stays open so the
+                    // user can retry or cancel.
+                    this.Close();
                 }
-                else
-                {
-                    mail.From = new MailAddress("noreply." + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example");
-                }
-
-                // Set the recipient 
-                mail.To.Add("" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example");
-
-                // Add the Subject
-                mail.Subject = c_Constants.MAINPRODUCTNAME + " Error";
-
-                // Add the Body
-                mail.Body = tbError.Text;
-
-                // The address is added after the report text, so it is kept even if the user
-                // cleared the box.
-                if (cbAutomaticallySend.Checked)
-                {
-                    mail.Body += "\n\nReporter Email: " + tbEmail.Text;
-                }
-
-                // Not HTML :(
-                mail.IsBodyHtml = false;
-
-                // Configure STMP-server
-                smtp.Port = 587;
-                smtp.Credentials = new NetworkCredential("" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example", "<SMTP_PASSWORD>");
-
-                // Send the mail
-                smtp.Send(mail);
-
-                lblSendReport.Visible = false;
-                DialogResult res = MessageBox.Show(this, Functions.GetTranslatedMessage(357, "Error message has been reported successfully."), Functions.GetTranslatedMessage(358, "Success"), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // The dialog closes only after a successful send; on failure it stays open so the
-                // user can retry or cancel.
-                this.Close();
             }
             catch
             {
