@@ -2,6 +2,7 @@
 // (hWnd -1), returns the LispString its form builds from the values it was given or shows when the
 // user presses OK, and "" on Cancel.
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -41,6 +42,33 @@ namespace Tests
         {
             Assert.Contains(holds, Open(line, "OK", "Accept"));
             Assert.Equal("", Open(line, "Cancel"));
+        }
+
+        [Fact]
+        public void PolygonMeshOptionsComeBackAsSeparateLispAtoms()
+        {
+            string[] atoms = Open("CE_ImportPolygonMeshFromGEOptions -1 0", "OK", "Accept").Split(' ');
+            Assert.Equal(18, atoms.Length);
+            foreach (string atom in atoms)
+                Assert.True(atom == "T" || atom == "nil" || double.TryParse(atom, NumberStyles.Float, CultureInfo.InvariantCulture, out _), atom);
+        }
+
+        [Fact]
+        public void ContourSpacingsInTenthsAreAcceptedAsMultiples()
+        {
+            string lisp = (string)Ui.Run(() => CadHost.Program.Call(addin, "CE_ContourLinesOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1"), f =>
+            {
+                // A warning that the spacings are no multiples is answered, leaving the dialog open.
+                if (!(f is SOLRERO.frmContourLinesOptions))
+                {
+                    Ui.Press(f, "OK");
+                    return;
+                }
+                Ui.Field<SOLRERO.AcNumericFBox>(f, "acNumericFBox2").DoubleValue = 0.1;
+                Ui.Field<SOLRERO.AcNumericFBox>(f, "acNumericFBox4").DoubleValue = 0.3;
+                Ui.Press(f, "OK");
+            });
+            Assert.StartsWith("0.1 \"L1\"", lisp);
         }
 
         [Fact]

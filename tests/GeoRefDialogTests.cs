@@ -164,6 +164,31 @@ namespace Tests
             Assert.Equal(lisp.Split('(').Length, lisp.Split(')').Length);
         }
 
+        // A keyword that matches no coordinate system empties the list of the selector that the
+        // georeference edit dialog opens, and the selector stays usable.
+        [Fact]
+        public void CoordinateSearchWithoutAMatchEmptiesTheList()
+        {
+            int rows = -1;
+            Call("CE_SetEditGeoparamsFrm");
+            Call("CE_SetEditGeoparamsFrmParams (500000 4982950 0.01 1.5 32633)");
+            Ui.Run(() => Call("CE_ShowEditGeoparamsFrm -1"), f =>
+            {
+                if (!(f is SOLRERO.frmSelectCoordSyst))
+                {
+                    Ui.Press(f, "Select...");
+                    return;
+                }
+                Ui.Field<TextBox>(f, "txbSearch").Text = "no such grid";
+                Ui.Field<Button>(f, "btnSearch").PerformClick();
+                rows = Ui.Field<DataGridView>(f, "dataGridView1").Rows.Count;
+                Form edit = f.Owner;
+                Ui.Press(f, "Cancel");
+                edit.BeginInvoke(new Action(() => Ui.Press(edit, "Cancel")));
+            });
+            Assert.Equal(0, rows);
+        }
+
         // A world file's six values are read also without a line break after the last, and the
         // five georeference values saved through the save dialog come back through the open dialog.
         [Fact]
@@ -172,6 +197,18 @@ namespace Tests
             string world = AddinTests.Temp("a.jgw");
             File.WriteAllText(world, "1\r\n0\r\n0\r\n-1\r\n100\r\n200");
             Assert.Equal(new double[] { 1, 0, 0, -1, 100, 200 }, (double[])Call("CE_ReadWorldFile \"" + world + "\""));
+            // Its decimal points are read as such also where the user's culture writes commas.
+            File.WriteAllText(world, "0.5\r\n0\r\n0\r\n-0.5\r\n100.25\r\n200.75");
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(new[] { 0.5, 0, 0, -0.5, 100.25, 200.75 }, (double[])Call("CE_ReadWorldFile \"" + world + "\""));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
             string file = Path.ChangeExtension(world, ".txt");
             Ui.Run(() => Call("CE_SaveGeoparamsToFile (500000.25 4982950.5 0.01 1.5 32633) -1"), f => Ui.ChooseFile(f, file));
             double[] loaded = (double[])Ui.Run(() => Call("CE_LoadGeoparamsFromFile -1"), f => Ui.ChooseFile(f, file));
