@@ -258,6 +258,7 @@ namespace SOLRERO
         /// </summary>
         public void CE_SetEditGeoparamsFrm()
         {
+            if (c6e91ca6326f10c4cc47c4b017479ab94 != null) c6e91ca6326f10c4cc47c4b017479ab94.Dispose();
             c6e91ca6326f10c4cc47c4b017479ab94 = null;
             c6e91ca6326f10c4cc47c4b017479ab94 = new frmEditGeoRefParams(-1);
         }
@@ -384,10 +385,13 @@ namespace SOLRERO
 
             if (dlg.DialogResult == DialogResult.OK)
             {
-                return dlg.Geoparams;
+                double[] geoparams = dlg.Geoparams;
+                dlg.Dispose();
+                return geoparams;
             }
             else
             {
+                dlg.Dispose();
                 return null;
             }
         }
@@ -419,10 +423,13 @@ namespace SOLRERO
 
             if (dlg.DialogResult == DialogResult.OK)
             {
-                return dlg.GetGeoparams();
+                double[] geoparams = dlg.GetGeoparams();
+                dlg.Dispose();
+                return geoparams;
             }
             else
             {
+                dlg.Dispose();
                 return null;
             }
         }
@@ -449,8 +456,10 @@ namespace SOLRERO
                 if (OpenGLMode())
                 {
                     // The message box gets a new top-most form as its owner, so the question shows
-                    // in front of the host window.
-                    DialogResult result2 = MessageBox.Show(new Form() { TopMost = true }, Functions.GetTranslatedMessage(847, "Post image can't be created while OpenGL mode is turned on. Do you want to turn off OpenGL mode and restart AutoCAD?"), "Geocoordinate", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    // in front of the host window; the owner is disposed once answered.
+                    Form owner = new Form() { TopMost = true };
+                    DialogResult result2 = MessageBox.Show(owner, Functions.GetTranslatedMessage(847, "Post image can't be created while OpenGL mode is turned on. Do you want to turn off OpenGL mode and restart AutoCAD?"), "Geocoordinate", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    owner.Dispose();
                     if (result2 == DialogResult.Yes)
                     {
                         // Opens the per-user key writable, because SetValue on a key opened
@@ -473,6 +482,7 @@ namespace SOLRERO
                             {
                                 DialogResult result = MessageBox.Show(Functions.GetTranslatedMessage(848, "Couldn't turn off OpenGL Mode"));
                                 fail = true;
+                                regKey.Close();
                             }
                             if (!fail)
                             {
@@ -493,9 +503,9 @@ namespace SOLRERO
                 return GetPolygonGEImage(zoomLevel, fileName, convertToGrayScale, imageFormat, marginPercent, xminUTM, yminUTM, xmaxUTM, ymaxUTM, screenFactor, skewImage, showPercentBar, waitSeconds, eval, enh);
             }
 
-            // On the non-GE path only a null form is rejected; the form's own GetPolygonImage does
-            // the capture.
-            if (m_frmGeoRefDWG == null) return null;
+            // On the non-GE path a missing or disposed form is rejected; the form's own
+            // GetPolygonImage does the capture.
+            if (m_frmGeoRefDWG == null || m_frmGeoRefDWG.IsDisposed) return null;
 
             double[] geoparams = m_frmGeoRefDWG.GetPolygonImage(zoomLevel, fileName, convertToGrayScale, imageFormat, marginPercent, waitSeconds, skewImage, enh);
            
@@ -747,10 +757,13 @@ namespace SOLRERO
             // answer as a missing georeference form.
             if (dlg.DialogResult == DialogResult.OK)
             {
-                return dlg.LispString;
+                string lispString = dlg.LispString;
+                dlg.Dispose();
+                return lispString;
             }
             else
             {
+                dlg.Dispose();
                 return "";
             }
         }

@@ -6,6 +6,7 @@
  * dialog for picking and describing. OK will not close while the code is zero.
  */
 using System;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -79,7 +80,7 @@ namespace SOLRERO
 			lblULLong.Text = Functions.GetTranslatedMessage(646, "Upper left longitude:");
 			lblULLat.Text = Functions.GetTranslatedMessage(647, "Upper left latitude:");
 			lblLRLat.Text = Functions.GetTranslatedMessage(648, "Lower right latitude:");
-			lblCoordSyst.Text = Functions.GetTranslatedMessage(650, "Coordinate system:");
+			lblCoordSystCaption.Text = Functions.GetTranslatedMessage(650, "Coordinate system:");
 			CMD_OK.Text = Functions.GetTranslatedMessage(5, "Ok");
 			CMD_CANCEL.Text = Functions.GetTranslatedMessage(6, "Cancel");
 			CMD_HELP.Text = Functions.GetTranslatedMessage(253, "Help");
@@ -144,9 +145,9 @@ namespace SOLRERO
 			int k = 0;
 			for (k = 0; k <= 5 - 1; k++)
 			{
-				// Parsing uses the current culture. Any bad line aborts before a box changes, so a
+				// Parsing uses the invariant culture. Any bad line aborts before a box changes, so a
 				// faulty file leaves the dialog untouched.
-				if (!double.TryParse(allLines[k], out t))
+				if (!double.TryParse(allLines[k], NumberStyles.Float, CultureInfo.InvariantCulture, out t))
 				{
 					DialogResult result = MessageBox.Show(this, "Invalid wld file.", Functions.GetTranslatedMessage(665, "Warning"), MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
