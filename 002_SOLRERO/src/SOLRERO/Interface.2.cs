@@ -36,22 +36,22 @@ namespace SOLRERO
         // The georeference form created by CE_SetGeoRefDWGFrm, and the host window handle given
         // with it (-1 while no host window is known).
         private frmGeoRefDWG m_frmGeoRefDWG;
-        private int c6453edfb22e2e829ae2211d4efc4b006 = -1;
+        private int m_frmGeoRefDWGHwnd = -1;
         // Dialogs kept between calls, so what they hold carries over: edit georeference
         // parameters, georeference by two points, grid datum, and the mesh options dialog whose
         // rotation CE_SetMeshRotation sets.
-        private frmEditGeoRefParams c6e91ca6326f10c4cc47c4b017479ab94;
-        private frmGeoRefDwgPts c3685febdc40e0142e315f0ec60ee250d;
+        private frmEditGeoRefParams m_frmEditGeoRefParams;
+        private frmGeoRefDwgPts m_frmGeoRefDwgPts;
         private frmSelectGridDatum m_frmSelectGridDatum;
-        private frmPolygonSurfaceOptions c22686ae9c8261e6815d7f15c4edc601f;
+        private frmPolygonSurfaceOptions m_frmPolygonSurfaceOptions;
         // Grids of points (x, y, z) and of horizontal and vertical segments (x, y, z, x1, y1, z1).
-        private double[,][] ccd717529b5dc512ce8a9874ca20de7e1;
-        private double[,][] c833e89c60674ac100974b37eb8543585;
-        private double[,][] cd225d47bbedc63eb3e5568ed71118180;
+        private double[,][] m_ptArray;
+        private double[,][] m_lineHArray;
+        private double[,][] m_lineVArray;
 
         // SetForegroundWindow: brings the window to the front and activates it.
         [DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
-        private static extern bool c85554b97df8af4d220dd6d7f1ed12852(IntPtr hWnd);
+        private static extern bool SetForegroundWindow(IntPtr hWnd);
 
         /// <summary>
         /// Passes a picked insertion point into the georeference form. Returns 0 when the form was
@@ -79,13 +79,13 @@ namespace SOLRERO
 
             // A value of -1 in this handle field means no host window is known, and the else
             // branch shows the form on its own as top-most.
-            if (c6453edfb22e2e829ae2211d4efc4b006 != -1)
+            if (m_frmGeoRefDWGHwnd != -1)
             {
                 // The wrapper form exists only to be the owner of the dialog. Showing it with the
                 // host window as owner and then hiding it ties the modal dialog to the host window
                 // without leaving an extra visible window behind.
                 var parentForm = new frmWrapper();
-                parentForm.Show(GetAcadWindow(c6453edfb22e2e829ae2211d4efc4b006));
+                parentForm.Show(GetAcadWindow(m_frmGeoRefDWGHwnd));
                 parentForm.Visible = false;
               
                
@@ -168,18 +168,18 @@ namespace SOLRERO
         public double[] CE_ShowEditGeoparamsFrm(int intHwnd)
         {
 
-            if (c6e91ca6326f10c4cc47c4b017479ab94 == null || c6e91ca6326f10c4cc47c4b017479ab94.IsDisposed)
+            if (m_frmEditGeoRefParams == null || m_frmEditGeoRefParams.IsDisposed)
             {
                 // The handle is passed to the constructor only when a new instance is built; a
                 // later call with a different handle reuses the existing instance.
-                c6e91ca6326f10c4cc47c4b017479ab94 = new frmEditGeoRefParams(intHwnd);
+                m_frmEditGeoRefParams = new frmEditGeoRefParams(intHwnd);
             }
 
             if (intHwnd == -1)
             {
-                c6e91ca6326f10c4cc47c4b017479ab94.TopMost = true;
-                c6e91ca6326f10c4cc47c4b017479ab94.BringToFront();
-                c6e91ca6326f10c4cc47c4b017479ab94.ShowDialog();
+                m_frmEditGeoRefParams.TopMost = true;
+                m_frmEditGeoRefParams.BringToFront();
+                m_frmEditGeoRefParams.ShowDialog();
             }
             else
             {
@@ -187,15 +187,15 @@ namespace SOLRERO
                 parentForm.Show(GetAcadWindow(intHwnd));
                 parentForm.Visible = false;
 
-                DialogResult result = c6e91ca6326f10c4cc47c4b017479ab94.ShowDialog(parentForm);
+                DialogResult result = m_frmEditGeoRefParams.ShowDialog(parentForm);
 
                 parentForm.Close();
             }
 
 
-            if (c6e91ca6326f10c4cc47c4b017479ab94.DialogResult == DialogResult.OK)
+            if (m_frmEditGeoRefParams.DialogResult == DialogResult.OK)
             {
-                return c6e91ca6326f10c4cc47c4b017479ab94.GetGeoRefParams();
+                return m_frmEditGeoRefParams.GetGeoRefParams();
             }
             else
             {
@@ -211,17 +211,17 @@ namespace SOLRERO
         /// </summary>
         public int CE_SetEditGeoparamsFrmParams(object vals)
         {
-            if (c6e91ca6326f10c4cc47c4b017479ab94 == null || c6e91ca6326f10c4cc47c4b017479ab94.IsDisposed) return 0;
+            if (m_frmEditGeoRefParams == null || m_frmEditGeoRefParams.IsDisposed) return 0;
             double[] geoparams = (double[])vals;
             if (geoparams.Length < 5) return 0;
-            c6e91ca6326f10c4cc47c4b017479ab94.SetGeoRefParams(geoparams);
+            m_frmEditGeoRefParams.SetGeoRefParams(geoparams);
             return 1;
         }
 
         public double[] CE_GetEditGeoparamsFrmParams()
         {
-            if (c6e91ca6326f10c4cc47c4b017479ab94 == null || c6e91ca6326f10c4cc47c4b017479ab94.IsDisposed) return null;
-            return c6e91ca6326f10c4cc47c4b017479ab94.GetGeoRefParams();
+            if (m_frmEditGeoRefParams == null || m_frmEditGeoRefParams.IsDisposed) return null;
+            return m_frmEditGeoRefParams.GetGeoRefParams();
         }
 
         /// <summary>
@@ -258,9 +258,9 @@ namespace SOLRERO
         /// </summary>
         public void CE_SetEditGeoparamsFrm()
         {
-            if (c6e91ca6326f10c4cc47c4b017479ab94 != null) c6e91ca6326f10c4cc47c4b017479ab94.Dispose();
-            c6e91ca6326f10c4cc47c4b017479ab94 = null;
-            c6e91ca6326f10c4cc47c4b017479ab94 = new frmEditGeoRefParams(-1);
+            if (m_frmEditGeoRefParams != null) m_frmEditGeoRefParams.Dispose();
+            m_frmEditGeoRefParams = null;
+            m_frmEditGeoRefParams = new frmEditGeoRefParams(-1);
         }
 
         /// <summary>
@@ -272,35 +272,35 @@ namespace SOLRERO
         public string CE_ShowGeoRefPtsFrm(int intHwnd)
         {
  
-            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) c3685febdc40e0142e315f0ec60ee250d = new frmGeoRefDwgPts();
+            if (m_frmGeoRefDwgPts == null || m_frmGeoRefDwgPts.IsDisposed) m_frmGeoRefDwgPts = new frmGeoRefDwgPts();
 
             if (intHwnd == -1)
             {
-                c3685febdc40e0142e315f0ec60ee250d.TopMost = true;
-                c3685febdc40e0142e315f0ec60ee250d.BringToFront();
-                DialogResult result = c3685febdc40e0142e315f0ec60ee250d.ShowDialog();
+                m_frmGeoRefDwgPts.TopMost = true;
+                m_frmGeoRefDwgPts.BringToFront();
+                DialogResult result = m_frmGeoRefDwgPts.ShowDialog();
             }
             else
             {
                 var parentForm = new frmWrapper();
                 parentForm.Show(GetAcadWindow(intHwnd));
                 parentForm.Visible = false;
-                DialogResult result = c3685febdc40e0142e315f0ec60ee250d.ShowDialog(parentForm);
+                DialogResult result = m_frmGeoRefDwgPts.ShowDialog(parentForm);
 
                 parentForm.Close();
             }
 
-            if (c3685febdc40e0142e315f0ec60ee250d.DialogResult == DialogResult.OK)
+            if (m_frmGeoRefDwgPts.DialogResult == DialogResult.OK)
             {
-                return c3685febdc40e0142e315f0ec60ee250d.LispString;
+                return m_frmGeoRefDwgPts.LispString;
             }
             else
             {
-                if (c3685febdc40e0142e315f0ec60ee250d.FormAction == FormAction.SelectFirstPt)
+                if (m_frmGeoRefDwgPts.FormAction == FormAction.SelectFirstPt)
                 {
                     return Functions.GetTranslatedMessage(11455);
                 }
-                else if (c3685febdc40e0142e315f0ec60ee250d.FormAction == FormAction.SelectSecondPt)
+                else if (m_frmGeoRefDwgPts.FormAction == FormAction.SelectSecondPt)
                 {
                     return Functions.GetTranslatedMessage(11482);
                 }
@@ -317,17 +317,17 @@ namespace SOLRERO
         /// </summary>
         public int CE_SetGeoRefPtsFrmVisible()
         {
-            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) return 0;
+            if (m_frmGeoRefDwgPts == null || m_frmGeoRefDwgPts.IsDisposed) return 0;
 
-            c3685febdc40e0142e315f0ec60ee250d.Visible = true;
+            m_frmGeoRefDwgPts.Visible = true;
 
             return 1;
         }
 
         public int CE_CloseGeoRefPtsFrm()
         {
-            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) return 0;
-            c3685febdc40e0142e315f0ec60ee250d.Close();
+            if (m_frmGeoRefDwgPts == null || m_frmGeoRefDwgPts.IsDisposed) return 0;
+            m_frmGeoRefDwgPts.Close();
             return 1;
         }
 
@@ -337,9 +337,9 @@ namespace SOLRERO
         /// </summary>
         public int CE_SetFirstPtCoords(double x, double y)
         {
-            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) return 0;
+            if (m_frmGeoRefDwgPts == null || m_frmGeoRefDwgPts.IsDisposed) return 0;
 
-            c3685febdc40e0142e315f0ec60ee250d.SetFirstPtCoords(x, y);
+            m_frmGeoRefDwgPts.SetFirstPtCoords(x, y);
 
             return 1;
         }
@@ -349,9 +349,9 @@ namespace SOLRERO
         /// </summary>
         public int CE_SetSecondPtCoords(double x, double y)
         {
-            if (c3685febdc40e0142e315f0ec60ee250d == null || c3685febdc40e0142e315f0ec60ee250d.IsDisposed) return 0;
+            if (m_frmGeoRefDwgPts == null || m_frmGeoRefDwgPts.IsDisposed) return 0;
 
-            c3685febdc40e0142e315f0ec60ee250d.SetSecondPtCoords(x, y);
+            m_frmGeoRefDwgPts.SetSecondPtCoords(x, y);
 
             return 1;
         }
@@ -794,8 +794,8 @@ namespace SOLRERO
         /// </summary>
         public void CE_InitPtArray(int nrows, int ncols)
         {
-            ccd717529b5dc512ce8a9874ca20de7e1 = null;
-            ccd717529b5dc512ce8a9874ca20de7e1 = new double[nrows, ncols][];
+            m_ptArray = null;
+            m_ptArray = new double[nrows, ncols][];
         }
 
         /// <summary>
@@ -805,15 +805,15 @@ namespace SOLRERO
         /// </summary>
         public int CE_AddPtArray(double x, double y, double z, int i, int j)
         {
-            if (ccd717529b5dc512ce8a9874ca20de7e1 == null) return 0;
+            if (m_ptArray == null) return 0;
 
-            if (i >= ccd717529b5dc512ce8a9874ca20de7e1.GetLength(0)) return 0;
-            if (j >= ccd717529b5dc512ce8a9874ca20de7e1.GetLength(1)) return 0;
+            if (i >= m_ptArray.GetLength(0)) return 0;
+            if (j >= m_ptArray.GetLength(1)) return 0;
 
-            ccd717529b5dc512ce8a9874ca20de7e1[i, j] = new double[3];
-            ccd717529b5dc512ce8a9874ca20de7e1[i, j][0] = x;
-            ccd717529b5dc512ce8a9874ca20de7e1[i, j][1] = y;
-            ccd717529b5dc512ce8a9874ca20de7e1[i, j][2] = z;
+            m_ptArray[i, j] = new double[3];
+            m_ptArray[i, j][0] = x;
+            m_ptArray[i, j][1] = y;
+            m_ptArray[i, j][2] = z;
 
             return 1;
         }
@@ -824,14 +824,14 @@ namespace SOLRERO
         /// </summary>
         public double[] CE_FindPtInArray(int i, int j)
         {
-            if (ccd717529b5dc512ce8a9874ca20de7e1 == null) return null;
+            if (m_ptArray == null) return null;
 
-            if (i >= ccd717529b5dc512ce8a9874ca20de7e1.GetLength(0)) return null;
+            if (i >= m_ptArray.GetLength(0)) return null;
 
-            if (j >= ccd717529b5dc512ce8a9874ca20de7e1.GetLength(1)) return null;
+            if (j >= m_ptArray.GetLength(1)) return null;
 
 
-            return ccd717529b5dc512ce8a9874ca20de7e1[i, j];
+            return m_ptArray[i, j];
         }
 
         /// <summary>
@@ -840,8 +840,8 @@ namespace SOLRERO
         /// </summary>
         public void CE_InitLineHArray(int nrows, int ncols)
         {
-            c833e89c60674ac100974b37eb8543585 = null;
-            c833e89c60674ac100974b37eb8543585 = new double[nrows, ncols][];
+            m_lineHArray = null;
+            m_lineHArray = new double[nrows, ncols][];
         }
 
         /// <summary>
@@ -850,19 +850,19 @@ namespace SOLRERO
         /// </summary>
         public int CE_AddLineHInArray(double x, double y, double z, double x1, double y1, double z1, int i, int j)
         {
-            if (c833e89c60674ac100974b37eb8543585 == null) return 0;
+            if (m_lineHArray == null) return 0;
 
-            if (i >= c833e89c60674ac100974b37eb8543585.GetLength(0)) return 0;
-            if (j >= c833e89c60674ac100974b37eb8543585.GetLength(1)) return 0;
+            if (i >= m_lineHArray.GetLength(0)) return 0;
+            if (j >= m_lineHArray.GetLength(1)) return 0;
 
 
-            c833e89c60674ac100974b37eb8543585[i, j] = new double[6];
-            c833e89c60674ac100974b37eb8543585[i, j][0] = x;
-            c833e89c60674ac100974b37eb8543585[i, j][1] = y;
-            c833e89c60674ac100974b37eb8543585[i, j][2] = z;
-            c833e89c60674ac100974b37eb8543585[i, j][3] = x1;
-            c833e89c60674ac100974b37eb8543585[i, j][4] = y1;
-            c833e89c60674ac100974b37eb8543585[i, j][5] = z1;
+            m_lineHArray[i, j] = new double[6];
+            m_lineHArray[i, j][0] = x;
+            m_lineHArray[i, j][1] = y;
+            m_lineHArray[i, j][2] = z;
+            m_lineHArray[i, j][3] = x1;
+            m_lineHArray[i, j][4] = y1;
+            m_lineHArray[i, j][5] = z1;
 
             return 1;
         }
@@ -873,25 +873,25 @@ namespace SOLRERO
         /// </summary>
         public int CE_LineHExistsInArray(int i, int j)
         {
-            if (c833e89c60674ac100974b37eb8543585 == null) return 0;
+            if (m_lineHArray == null) return 0;
 
-            if (i >= c833e89c60674ac100974b37eb8543585.GetLength(0)) return 0;
-            if (j >= c833e89c60674ac100974b37eb8543585.GetLength(1)) return 0;
+            if (i >= m_lineHArray.GetLength(0)) return 0;
+            if (j >= m_lineHArray.GetLength(1)) return 0;
 
-            if (c833e89c60674ac100974b37eb8543585[i, j] == null) return 0;
+            if (m_lineHArray[i, j] == null) return 0;
 
             return 1;
         }
 
         public double[] CE_FindLineHInArray(int i, int j)
         {
-            if (c833e89c60674ac100974b37eb8543585 == null) return null;
+            if (m_lineHArray == null) return null;
 
-            if (i >= c833e89c60674ac100974b37eb8543585.GetLength(0)) return null;
-            if (j >= c833e89c60674ac100974b37eb8543585.GetLength(1)) return null;
+            if (i >= m_lineHArray.GetLength(0)) return null;
+            if (j >= m_lineHArray.GetLength(1)) return null;
 
 
-            return c833e89c60674ac100974b37eb8543585[i, j];
+            return m_lineHArray[i, j];
         }
 
         /// <summary>
@@ -900,8 +900,8 @@ namespace SOLRERO
         /// </summary>
         public void CE_InitLineVArray(int nrows, int ncols)
         {
-            cd225d47bbedc63eb3e5568ed71118180 = null;
-            cd225d47bbedc63eb3e5568ed71118180 = new double[nrows, ncols][];
+            m_lineVArray = null;
+            m_lineVArray = new double[nrows, ncols][];
         }
 
         /// <summary>
@@ -910,19 +910,19 @@ namespace SOLRERO
         /// </summary>
         public int CE_AddLineVInArray(double x, double y, double z, double x1, double y1, double z1, int i, int j)
         {
-            if (cd225d47bbedc63eb3e5568ed71118180 == null) return 0;
+            if (m_lineVArray == null) return 0;
 
-            if (i >= cd225d47bbedc63eb3e5568ed71118180.GetLength(0)) return 0;
-            if (j >= cd225d47bbedc63eb3e5568ed71118180.GetLength(1)) return 0;
+            if (i >= m_lineVArray.GetLength(0)) return 0;
+            if (j >= m_lineVArray.GetLength(1)) return 0;
 
 
-            cd225d47bbedc63eb3e5568ed71118180[i, j] = new double[6];
-            cd225d47bbedc63eb3e5568ed71118180[i, j][0] = x;
-            cd225d47bbedc63eb3e5568ed71118180[i, j][1] = y;
-            cd225d47bbedc63eb3e5568ed71118180[i, j][2] = z;
-            cd225d47bbedc63eb3e5568ed71118180[i, j][3] = x1;
-            cd225d47bbedc63eb3e5568ed71118180[i, j][4] = y1;
-            cd225d47bbedc63eb3e5568ed71118180[i, j][5] = z1;
+            m_lineVArray[i, j] = new double[6];
+            m_lineVArray[i, j][0] = x;
+            m_lineVArray[i, j][1] = y;
+            m_lineVArray[i, j][2] = z;
+            m_lineVArray[i, j][3] = x1;
+            m_lineVArray[i, j][4] = y1;
+            m_lineVArray[i, j][5] = z1;
 
             return 1;
         }
@@ -932,25 +932,25 @@ namespace SOLRERO
         /// </summary>
         public int CE_LineVExistsInArray(int i, int j)
         {
-            if (cd225d47bbedc63eb3e5568ed71118180 == null) return 0;
+            if (m_lineVArray == null) return 0;
 
-            if (i >= cd225d47bbedc63eb3e5568ed71118180.GetLength(0)) return 0;
-            if (j >= cd225d47bbedc63eb3e5568ed71118180.GetLength(1)) return 0;
+            if (i >= m_lineVArray.GetLength(0)) return 0;
+            if (j >= m_lineVArray.GetLength(1)) return 0;
 
-            if (cd225d47bbedc63eb3e5568ed71118180[i, j] == null) return 0;
+            if (m_lineVArray[i, j] == null) return 0;
 
             return 1;
         }
 
         public double[] CE_FindLineVInArray(int i, int j)
         {
-            if (cd225d47bbedc63eb3e5568ed71118180 == null) return null;
+            if (m_lineVArray == null) return null;
 
-            if (i >= cd225d47bbedc63eb3e5568ed71118180.GetLength(0)) return null;
-            if (j >= cd225d47bbedc63eb3e5568ed71118180.GetLength(1)) return null;
+            if (i >= m_lineVArray.GetLength(0)) return null;
+            if (j >= m_lineVArray.GetLength(1)) return null;
 
 
-            return cd225d47bbedc63eb3e5568ed71118180[i, j];
+            return m_lineVArray[i, j];
         }
 
         /// <summary>
@@ -967,19 +967,19 @@ namespace SOLRERO
             if (checkLicense != 0 && CE_GetLicense(intHwnd, 1) != 0)
                 return "";
 
-            if (c22686ae9c8261e6815d7f15c4edc601f == null || c22686ae9c8261e6815d7f15c4edc601f.IsDisposed
-                || c22686ae9c8261e6815d7f15c4edc601f.FormAction == FormAction.None)
+            if (m_frmPolygonSurfaceOptions == null || m_frmPolygonSurfaceOptions.IsDisposed
+                || m_frmPolygonSurfaceOptions.FormAction == FormAction.None)
             {
-                c22686ae9c8261e6815d7f15c4edc601f = new frmPolygonSurfaceOptions(this, insertMesh != 0);
+                m_frmPolygonSurfaceOptions = new frmPolygonSurfaceOptions(this, insertMesh != 0);
             }
             // Cleared so that closing the re-shown form with its window button is a plain cancel.
-            c22686ae9c8261e6815d7f15c4edc601f.FormAction = FormAction.None;
+            m_frmPolygonSurfaceOptions.FormAction = FormAction.None;
 
-            if (ShowOptionsDialog(c22686ae9c8261e6815d7f15c4edc601f, intHwnd))
-                return c22686ae9c8261e6815d7f15c4edc601f.LispString;
+            if (ShowOptionsDialog(m_frmPolygonSurfaceOptions, intHwnd))
+                return m_frmPolygonSurfaceOptions.LispString;
 
-            if (c22686ae9c8261e6815d7f15c4edc601f.FormAction != FormAction.None)
-                return c22686ae9c8261e6815d7f15c4edc601f.FormAction.ToString();
+            if (m_frmPolygonSurfaceOptions.FormAction != FormAction.None)
+                return m_frmPolygonSurfaceOptions.FormAction.ToString();
 
             return "";
         }
@@ -990,9 +990,9 @@ namespace SOLRERO
         /// </summary>
         public int CE_SetMeshRotation(double rotation)
         {
-            if (c22686ae9c8261e6815d7f15c4edc601f == null || c22686ae9c8261e6815d7f15c4edc601f.IsDisposed) return 0;
+            if (m_frmPolygonSurfaceOptions == null || m_frmPolygonSurfaceOptions.IsDisposed) return 0;
 
-            c22686ae9c8261e6815d7f15c4edc601f.Rotation = rotation;
+            m_frmPolygonSurfaceOptions.Rotation = rotation;
 
             return 1;
         }
@@ -1024,7 +1024,7 @@ namespace SOLRERO
         public int CE_SetForegroundWindow(int intHwnd)
         {
 
-            if (c85554b97df8af4d220dd6d7f1ed12852(new IntPtr(intHwnd)))
+            if (SetForegroundWindow(new IntPtr(intHwnd)))
             {
                 return 1;
             }

@@ -32,15 +32,15 @@ namespace SOLRERO
         private GpsGridParametersClass m_gpsGEGridParameters;
         private GpsGridParametersClass m_gpsGEZoneGridParameters;
         // The same drawing, WGS84 and zone grids as the references TransformGrid takes by ref.
-        private GpsGridParameters c6104558f638bd192bab8b5ac90cb6dd2;
-        private GpsGridParameters cd896bd2902d5eeea0c533f9194b560e8;
-        private GpsGridParameters c92e2806fa91a716c93f871c91f7a22be;
+        private GpsGridParameters m_drawingGrid;
+        private GpsGridParameters m_wgs84Grid;
+        private GpsGridParameters m_zoneGrid;
         // The drawing's georeference set by CE_SetGeoRefParams: translation, pivot of scale and
         // rotation, rotation, scale and EPSG id. Until then drawing and grid coordinates are equal.
-        private CVectorXY c62e97c66a7eebe4db2f3631a6bb9ea3f = new CVectorXY(0, 0);
-        private CPointXY c53234ea168dc16800ec617f3558b4180 = new CPointXY(0, 0);
-        private double ce2ede2666fae23a99becec0d97ce3e98 = 0;
-        private double c1fcf83df10237407f0127ecc90f0c4ee = 1;
+        private CVectorXY m_translation = new CVectorXY(0, 0);
+        private CPointXY m_pivot = new CPointXY(0, 0);
+        private double m_rotation = 0;
+        private double m_scale = 1;
         private int m_EPSG;
 
         /// <summary>
@@ -147,14 +147,14 @@ namespace SOLRERO
 
         public double CE_GetGroundAltitude(double lat, double lon)
         {
-            // When c2cad0bde12800df4b821f0dc2eb3abed() is false the method returns 0, which
+            // When IsGEInitialized() is false the method returns 0, which
             // callers cannot tell apart from a real altitude of 0.
-            if (!c2cad0bde12800df4b821f0dc2eb3abed())
+            if (!IsGEInitialized())
                 return 0;
             double x, y;
-            // c13e74be18344c31d6e7c056d1e9947d3 turns lat and lon into x and y. Those values go to
+            // LatLonToViewPoint turns lat and lon into x and y. Those values go to
             // GetPointOnTerrainFromScreenCoords, whose Altitude is the result.
-            c13e74be18344c31d6e7c056d1e9947d3(lat, lon, out x, out y);
+            LatLonToViewPoint(lat, lon, out x, out y);
             double res = m_geApp.GetPointOnTerrainFromScreenCoords(x, y).Altitude;            
             return res;
         }
@@ -346,7 +346,7 @@ namespace SOLRERO
                 // after loading so that CheckUTMGPS sees a nonzero value.
                 m_gpsGEGridParameters.LoadFromId(4326);
                 m_gpsGEGridParameters.Id = 4326;
-                cd896bd2902d5eeea0c533f9194b560e8 = m_gpsGEGridParameters;
+                m_wgs84Grid = m_gpsGEGridParameters;
             }
             // The drawing grid is created empty here and receives a datum only through
             // CE_SetGeoRefParams or CE_DefineUTM.
@@ -355,7 +355,7 @@ namespace SOLRERO
             if (m_gpsGEZoneGridParameters == null)
             {
                 m_gpsGEZoneGridParameters = new GpsGridParametersClass();
-                c92e2806fa91a716c93f871c91f7a22be = m_gpsGEZoneGridParameters;
+                m_zoneGrid = m_gpsGEZoneGridParameters;
             }
         }
 
@@ -382,10 +382,10 @@ namespace SOLRERO
             m_gpsProjection.Latitude = latitude;
             m_gpsProjection.Longitude = longitude;
 
-            // cd896bd2902d5eeea0c533f9194b560e8 is the WGS84 grid and
-            // c6104558f638bd192bab8b5ac90cb6dd2 the drawing grid, so this call projects geographic
+            // m_wgs84Grid is the WGS84 grid and
+            // m_drawingGrid the drawing grid, so this call projects geographic
             // coordinates into grid coordinates.
-            m_gpsProjection.TransformGrid(ref cd896bd2902d5eeea0c533f9194b560e8, ref c6104558f638bd192bab8b5ac90cb6dd2);
+            m_gpsProjection.TransformGrid(ref m_wgs84Grid, ref m_drawingGrid);
 
             xUTM = m_gpsProjection.Easting;
             yUTM = m_gpsProjection.Northing;
@@ -395,11 +395,11 @@ namespace SOLRERO
                 // Example with translation (1000, 2000), scale 2 and no rotation: grid point
                 // (1020, 2010) becomes (1000, 2000) + (20, 10) / 2 = (1010, 2005), then (10, 5)
                 // after the translation is subtracted.
-                if (ce2ede2666fae23a99becec0d97ce3e98 != 0)
-                    p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180).Rotate(-ce2ede2666fae23a99becec0d97ce3e98);
-                if (c1fcf83df10237407f0127ecc90f0c4ee != 1)
-                    p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180) / c1fcf83df10237407f0127ecc90f0c4ee;
-                p -= c62e97c66a7eebe4db2f3631a6bb9ea3f;
+                if (m_rotation != 0)
+                    p = m_pivot + (p - m_pivot).Rotate(-m_rotation);
+                if (m_scale != 1)
+                    p = m_pivot + (p - m_pivot) / m_scale;
+                p -= m_translation;
             }
             xUTM = p.X;
             yUTM = p.Y;
@@ -412,12 +412,12 @@ namespace SOLRERO
             // scale when it is 1, or the rotation when it is 0, only saves work.
             pres = p;
             // translation 
-            pres = pres + c62e97c66a7eebe4db2f3631a6bb9ea3f;
+            pres = pres + m_translation;
             // scale + pivot rotation
-            if (c1fcf83df10237407f0127ecc90f0c4ee != 1)
-                pres = c53234ea168dc16800ec617f3558b4180 + (pres - c53234ea168dc16800ec617f3558b4180) * c1fcf83df10237407f0127ecc90f0c4ee;
-            if (ce2ede2666fae23a99becec0d97ce3e98 != 0)
-                pres = c53234ea168dc16800ec617f3558b4180 + (pres - c53234ea168dc16800ec617f3558b4180).Rotate(ce2ede2666fae23a99becec0d97ce3e98);                          
+            if (m_scale != 1)
+                pres = m_pivot + (pres - m_pivot) * m_scale;
+            if (m_rotation != 0)
+                pres = m_pivot + (pres - m_pivot).Rotate(m_rotation);                          
         }
 
         // internal transform: UTM to WGS84
@@ -432,16 +432,16 @@ namespace SOLRERO
             {
                 // Example with translation (1000, 2000), scale 2 and no rotation: drawing point
                 // (10, 5) gives (1010, 2005), then (1000, 2000) + (10, 5) * 2 = (1020, 2010).
-                p += c62e97c66a7eebe4db2f3631a6bb9ea3f;
-                if (c1fcf83df10237407f0127ecc90f0c4ee != 1)
-                    p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180) * c1fcf83df10237407f0127ecc90f0c4ee;
-                if (ce2ede2666fae23a99becec0d97ce3e98 != 0)
-                    p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180).Rotate(ce2ede2666fae23a99becec0d97ce3e98);
+                p += m_translation;
+                if (m_scale != 1)
+                    p = m_pivot + (p - m_pivot) * m_scale;
+                if (m_rotation != 0)
+                    p = m_pivot + (p - m_pivot).Rotate(m_rotation);
             }
             // transform GPS coordinates
             m_gpsProjection.Easting = p.X;
             m_gpsProjection.Northing = p.Y;
-            m_gpsProjection.TransformGrid(ref c6104558f638bd192bab8b5ac90cb6dd2, ref cd896bd2902d5eeea0c533f9194b560e8);
+            m_gpsProjection.TransformGrid(ref m_drawingGrid, ref m_wgs84Grid);
             lon = m_gpsProjection.Longitude;
             lat = m_gpsProjection.Latitude;
         }
@@ -564,19 +564,19 @@ namespace SOLRERO
             double[] geoparams = (double[])lstGeoparams;
             if (geoparams.Length < 5)
                 return 0; // failed
-            c62e97c66a7eebe4db2f3631a6bb9ea3f = null; 
-            c62e97c66a7eebe4db2f3631a6bb9ea3f = new CVectorXY(geoparams[0], geoparams[1]);
+            m_translation = null; 
+            m_translation = new CVectorXY(geoparams[0], geoparams[1]);
             // The pivot for scaling and rotation is the translation itself, taken as a point.
-            c53234ea168dc16800ec617f3558b4180 = c62e97c66a7eebe4db2f3631a6bb9ea3f.AsPoint();
-            ce2ede2666fae23a99becec0d97ce3e98 = geoparams[2] ;
+            m_pivot = m_translation.AsPoint();
+            m_rotation = geoparams[2] ;
             // The scale must be nonzero because the grid-to-drawing paths divide by it.
-            c1fcf83df10237407f0127ecc90f0c4ee = geoparams[3];
+            m_scale = geoparams[3];
             m_EPSG = (int)geoparams[4];
             initGPS();               
             // Loading the EPSG id into m_gpsGridParameters and aliasing it as the drawing-grid
             // argument of TransformGrid must come after initGPS, which creates the object.
             m_gpsGridParameters.LoadFromId(m_EPSG);
-            c6104558f638bd192bab8b5ac90cb6dd2 = m_gpsGridParameters;
+            m_drawingGrid = m_gpsGridParameters;
             return 1; // ok
         }
         [ComVisible(true)]
@@ -586,7 +586,7 @@ namespace SOLRERO
             // their values, so CE_GetGeoRefParams still reports the earlier EPSG.
             initGPS();
             m_gpsGridParameters.LoadFromId(datum);     
-            c6104558f638bd192bab8b5ac90cb6dd2 = m_gpsGridParameters;            
+            m_drawingGrid = m_gpsGridParameters;            
         }
 
         /// <summary>
@@ -597,7 +597,7 @@ namespace SOLRERO
         public void CE_CloseUTM()
         {
             m_gpsGridParameters = null;
-            c6104558f638bd192bab8b5ac90cb6dd2 = null;
+            m_drawingGrid = null;
         }
 
         /// <summary>
@@ -607,7 +607,7 @@ namespace SOLRERO
         public void CE_CloseWGS84()
         {
             m_gpsGEGridParameters = null;
-            cd896bd2902d5eeea0c533f9194b560e8 = null;
+            m_wgs84Grid = null;
             m_gpsProjection = null;
         }
 
@@ -726,12 +726,12 @@ namespace SOLRERO
         {
             double[] cres = new double[2];
             CPointXY p = new CPointXY(xUTM, yUTM);
-            p = p + c62e97c66a7eebe4db2f3631a6bb9ea3f;
+            p = p + m_translation;
 
-            if (c1fcf83df10237407f0127ecc90f0c4ee != 1)
-                p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180) * c1fcf83df10237407f0127ecc90f0c4ee;
-            if (ce2ede2666fae23a99becec0d97ce3e98 != 0)
-                p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180).Rotate(ce2ede2666fae23a99becec0d97ce3e98);
+            if (m_scale != 1)
+                p = m_pivot + (p - m_pivot) * m_scale;
+            if (m_rotation != 0)
+                p = m_pivot + (p - m_pivot).Rotate(m_rotation);
             cres[0] = p.X;
             cres[1] = p.Y;
             return cres;
@@ -746,11 +746,11 @@ namespace SOLRERO
             double[] cres = new double[2];
             CPointXY p = new CPointXY(xUTM, yUTM);
 
-            if (ce2ede2666fae23a99becec0d97ce3e98 != 0)
-                p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180).Rotate(-ce2ede2666fae23a99becec0d97ce3e98);
-            if (c1fcf83df10237407f0127ecc90f0c4ee != 1)
-                p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180) / c1fcf83df10237407f0127ecc90f0c4ee;
-            p = p - c62e97c66a7eebe4db2f3631a6bb9ea3f;
+            if (m_rotation != 0)
+                p = m_pivot + (p - m_pivot).Rotate(-m_rotation);
+            if (m_scale != 1)
+                p = m_pivot + (p - m_pivot) / m_scale;
+            p = p - m_translation;
             cres[0] = p.X;
             cres[1] = p.Y;
             return cres;
@@ -760,7 +760,7 @@ namespace SOLRERO
         {
             // Returns the values in the layout CE_SetGeoRefParams accepts, so the array can be
             // passed back to restore the georeference.
-            return new double[5] { c62e97c66a7eebe4db2f3631a6bb9ea3f.X, c62e97c66a7eebe4db2f3631a6bb9ea3f.Y, ce2ede2666fae23a99becec0d97ce3e98, c1fcf83df10237407f0127ecc90f0c4ee, m_EPSG };
+            return new double[5] { m_translation.X, m_translation.Y, m_rotation, m_scale, m_EPSG };
         }
 
         public bool CE_SetGEZoneGridParameters(double lat, double lng)
@@ -797,15 +797,15 @@ namespace SOLRERO
             CPointXY p = new CPointXY(xUTM, yUTM);
             if (drawingCoords)
             {
-                p += c62e97c66a7eebe4db2f3631a6bb9ea3f;
-                if (c1fcf83df10237407f0127ecc90f0c4ee != 1)
-                    p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180) * c1fcf83df10237407f0127ecc90f0c4ee;
-                if (ce2ede2666fae23a99becec0d97ce3e98 != 0)
-                    p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180).Rotate(ce2ede2666fae23a99becec0d97ce3e98);
+                p += m_translation;
+                if (m_scale != 1)
+                    p = m_pivot + (p - m_pivot) * m_scale;
+                if (m_rotation != 0)
+                    p = m_pivot + (p - m_pivot).Rotate(m_rotation);
             }
             m_gpsProjection.Easting = p.X;
             m_gpsProjection.Northing = p.Y;            
-            m_gpsProjection.TransformGrid(ref c6104558f638bd192bab8b5ac90cb6dd2, ref c92e2806fa91a716c93f871c91f7a22be);
+            m_gpsProjection.TransformGrid(ref m_drawingGrid, ref m_zoneGrid);
             return new double[] { m_gpsProjection.Easting, m_gpsProjection.Northing };
         }
 
@@ -818,18 +818,18 @@ namespace SOLRERO
             CheckUTMGPS();
             m_gpsProjection.Easting = xUTMGE;
             m_gpsProjection.Northing = yUTMGE;
-            m_gpsProjection.TransformGrid(ref c92e2806fa91a716c93f871c91f7a22be, ref c6104558f638bd192bab8b5ac90cb6dd2);
+            m_gpsProjection.TransformGrid(ref m_zoneGrid, ref m_drawingGrid);
             double x = m_gpsProjection.Easting;
             double y = m_gpsProjection.Northing;
             CPointXY p = new CPointXY(x, y);
             if (drawingCoords)
             {
 
-                if (ce2ede2666fae23a99becec0d97ce3e98 != 0)
-                    p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180).Rotate(-ce2ede2666fae23a99becec0d97ce3e98);
-                if (c1fcf83df10237407f0127ecc90f0c4ee != 1)
-                    p = c53234ea168dc16800ec617f3558b4180 + (p - c53234ea168dc16800ec617f3558b4180) / c1fcf83df10237407f0127ecc90f0c4ee;
-                p -= c62e97c66a7eebe4db2f3631a6bb9ea3f;
+                if (m_rotation != 0)
+                    p = m_pivot + (p - m_pivot).Rotate(-m_rotation);
+                if (m_scale != 1)
+                    p = m_pivot + (p - m_pivot) / m_scale;
+                p -= m_translation;
                 x = p.X;
                 y = p.Y;
             }
@@ -845,7 +845,7 @@ namespace SOLRERO
             CheckUTMGPS();
             m_gpsProjection.Easting = xUTMGE;
             m_gpsProjection.Northing = yUTMGE;
-            m_gpsProjection.TransformGrid(ref c92e2806fa91a716c93f871c91f7a22be, ref cd896bd2902d5eeea0c533f9194b560e8);
+            m_gpsProjection.TransformGrid(ref m_zoneGrid, ref m_wgs84Grid);
             double lat = m_gpsProjection.Latitude;
             double lon = m_gpsProjection.Longitude;
             return new double[]{lat, lon};
@@ -872,7 +872,7 @@ namespace SOLRERO
             CheckUTMGPS();
             m_gpsProjection.Latitude = lat;
             m_gpsProjection.Longitude = lng;
-            m_gpsProjection.TransformGrid(ref cd896bd2902d5eeea0c533f9194b560e8, ref c92e2806fa91a716c93f871c91f7a22be);
+            m_gpsProjection.TransformGrid(ref m_wgs84Grid, ref m_zoneGrid);
             return new double[] { m_gpsProjection.Easting, m_gpsProjection.Northing };
         }
 
@@ -959,7 +959,7 @@ namespace SOLRERO
         /// <summary>
         /// True when a viewer is attached and reports itself initialised, so its terrain can be read.
         /// </summary>
-        private bool c2cad0bde12800df4b821f0dc2eb3abed()
+        private bool IsGEInitialized()
         {
             return m_geApp != null && m_geApp.IsInitialized() != 0;
         }
@@ -968,7 +968,7 @@ namespace SOLRERO
         /// Places lat/lon in the viewer's screen coordinates, which run from -1 to 1 across the view
         /// with (-1, -1) at its lower left corner; points outside the view give values beyond that.
         /// </summary>
-        private void c13e74be18344c31d6e7c056d1e9947d3(double lat, double lon, out double x, out double y)
+        private void LatLonToViewPoint(double lat, double lon, out double x, out double y)
         {
             EARTHLIB.ViewExtentsGE view = m_geApp.ViewExtents;
             x = 2 * (lon - view.West) / (view.East - view.West) - 1;

@@ -37,7 +37,7 @@ namespace SOLRERO
         // CE_UpgradeLicense a complete upgrade.
         private LicenseErrorStatus LastErrorEstatus;
         // The privacy-policy window ShowPrivacyPolicy keeps open.
-        private static frmMessageHTML cf21f6539ab528f0448f48b5e62bec446;
+        private static frmMessageHTML m_frmPrivacyPolicy;
         // The host CAD version given by CE_SetCADVer.
         public static string m_CADVer = "";
 
@@ -307,10 +307,10 @@ namespace SOLRERO
                 PrivacyPolicyHtml = SOLRERO.Properties.Resources.PRIVACYPOLICY_ES;
             else
                 PrivacyPolicyHtml = SOLRERO.Properties.Resources.PRIVACYPOLICY_EN;
-            if (cf21f6539ab528f0448f48b5e62bec446 == null || cf21f6539ab528f0448f48b5e62bec446.IsDisposed)
+            if (m_frmPrivacyPolicy == null || m_frmPrivacyPolicy.IsDisposed)
             {
-                cf21f6539ab528f0448f48b5e62bec446 = new frmMessageHTML(Functions.GetTranslatedMessage(1848, "Política de Privacidad"), PrivacyPolicyHtml);
-                cf21f6539ab528f0448f48b5e62bec446.Show(owner);
+                m_frmPrivacyPolicy = new frmMessageHTML(Functions.GetTranslatedMessage(1848, "Política de Privacidad"), PrivacyPolicyHtml);
+                m_frmPrivacyPolicy.Show(owner);
             }
         }
 

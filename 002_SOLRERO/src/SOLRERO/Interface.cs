@@ -30,14 +30,14 @@ namespace SOLRERO
         // Evaluation flag reported by CE_IsEvaluationDemo; IsEvaluationDemo also honours the Demo bit.
         private static bool cb7b66af977b7c576021747ec28c82701;
         // Length in characters of the buffer ShortenPath hands to GetShortPathName.
-        private const int c82177de1b3bf8edc228c1e5be30a7326 = 512;
+        private const int MaxPath = 512;
 
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
         private static extern int GetShortPathName(string lpszLongPath, StringBuilder lpszShortPath, int cchBuffer);
 
         // ClientToScreen: turns a point in the client area of hWnd into screen coordinates.
         [DllImport("user32.dll", EntryPoint = "ClientToScreen")]
-        private static extern bool c42342d6b5bac2cfba75505a8155fbd01(IntPtr hWnd, ref Point lpPoint);
+        private static extern bool ClientToScreen(IntPtr hWnd, ref Point lpPoint);
 
         #region Images Section
         public void CE_TakeScreenShot(int xminScreen, int yminScreen, int xmaxScreen, int ymaxScreen,
@@ -51,7 +51,7 @@ namespace SOLRERO
             Bitmap mTempBitmap = new Bitmap(r.Width, r.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 
             // A hWnd of -1 means the coordinates are used directly for a screen copy. Any other
-            // value is passed with each corner to c42342d6b5bac2cfba75505a8155fbd01 before
+            // value is passed with each corner to ClientToScreen before
             // CaptureOuterRectangle captures the area.
             if (hWnd == -1)
             {
@@ -64,9 +64,9 @@ namespace SOLRERO
             else
             {
                 Point a = new Point(xminScreen, yminScreen);
-                bool blRes = c42342d6b5bac2cfba75505a8155fbd01(new IntPtr(hWnd), ref a);
+                bool blRes = ClientToScreen(new IntPtr(hWnd), ref a);
                 Point b = new Point(xmaxScreen, ymaxScreen);
-                blRes = c42342d6b5bac2cfba75505a8155fbd01(new IntPtr(hWnd), ref b);
+                blRes = ClientToScreen(new IntPtr(hWnd), ref b);
 
                 // Only the adjusted corner a gives the origin; the size is still r from the
                 // original coordinates.
@@ -159,9 +159,9 @@ namespace SOLRERO
             else
             {
                 Point a = new Point(xminScreen, yminScreen);
-                bool blRes = c42342d6b5bac2cfba75505a8155fbd01(new IntPtr(hWnd), ref a);
+                bool blRes = ClientToScreen(new IntPtr(hWnd), ref a);
                 Point b = new Point(xmaxScreen, ymaxScreen);
-                blRes = c42342d6b5bac2cfba75505a8155fbd01(new IntPtr(hWnd), ref b);
+                blRes = ClientToScreen(new IntPtr(hWnd), ref b);
 
                 Rectangle rectOuter = new Rectangle(a.X, a.Y, r.Width, r.Height);
                 mTempBitmap = CaptureOuterRectangle(rectOuter, hWnd);
@@ -346,12 +346,12 @@ namespace SOLRERO
 
         /// <summary>
         /// Asks GetShortPathName for the short form of path, using a buffer of
-        /// c82177de1b3bf8edc228c1e5be30a7326 characters, and returns what the buffer holds.
+        /// MaxPath characters, and returns what the buffer holds.
         /// </summary>
         private static string ShortenPath(string path)
         {
-            var shortPath = new StringBuilder(c82177de1b3bf8edc228c1e5be30a7326);
-            var r = GetShortPathName(path, shortPath, c82177de1b3bf8edc228c1e5be30a7326);
+            var shortPath = new StringBuilder(MaxPath);
+            var r = GetShortPathName(path, shortPath, MaxPath);
             return shortPath.ToString();
         }
 
@@ -1023,12 +1023,12 @@ namespace SOLRERO
 
         /// <summary>
         /// Creates a fresh frmGeoRefDWG on every call, replacing any earlier one, and stores the
-        /// host handle in c6453edfb22e2e829ae2211d4efc4b006.
+        /// host handle in m_frmGeoRefDWGHwnd.
         /// </summary>
         public int CE_SetGeoRefDWGFrm(int intHwnd)
         {
             m_frmGeoRefDWG = new frmGeoRefDWG();
-            c6453edfb22e2e829ae2211d4efc4b006 = intHwnd;
+            m_frmGeoRefDWGHwnd = intHwnd;
             return 1;
         }
 
