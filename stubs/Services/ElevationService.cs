@@ -1,6 +1,6 @@
 /*
  * Stand-in for the GPXZ-style elevation web API that ElevationRequest.GetElevationValues
- * (Interface.10.cs) posts to. Request: POST, header X-CE-SnapToTrack with the API key, form body
+ * (Interface.NestedTypes.cs) posts to. Request: POST, header X-CE-SnapToTrack with the API key, form body
  * Locations=lat,lon|lat,lon|...&DataSource=...&Snap=... (degrees, '.' decimals). Reply: JSON
  * {"results":[{"elevation","lat","lon","data_source","resolution"}...],"status":"OK"}, one result per
  * location in the order given. Heights come from elevation-grid.asc, an ESRI ASCII grid of

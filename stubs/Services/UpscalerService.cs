@@ -1,5 +1,5 @@
 /*
- * Stand-in for the image upscaling web API that Interface.StartProcessAI (Interface.5.cs) calls.
+ * Stand-in for the image upscaling web API that Interface.StartProcessAI (Interface.GoogleEarthKml.cs) calls.
  * Upload: POST https://api.deepai.org/api/upscaler, multipart form with the parts image (the file),
  * appVersion, ip, appPath, apiKey, action ("process"), newX and newY (the requested width and
  * height). The image is resized to newX x newY (bicubic) and kept in RESULTSDIR in its own format;
