@@ -1,4 +1,4 @@
-// Test of the import of Google Earth objects (J20): the placemarks of the default Google Earth KML,
+// Tests of the import of Google Earth objects: the placemarks of the default Google Earth KML,
 // found through the user's registry, picked in the add-in's KML tree as a user ticks them.
 using System;
 using System.IO;
