@@ -1049,30 +1049,32 @@ namespace SOLRERO
 
                 mpfd.Add(new StringContent(newY.ToString()), "newY");
 
-                HttpClient client = new HttpClient();
-                client.BaseAddress = new Uri("https://api.deepai.org/");
-
-                var task = client.PostAsync("api/upscaler", mpfd);
-                // The post is awaited synchronously, which is acceptable here only because this
-                // runs on the dedicated worker thread, not the UI thread.
-                task.Wait();
-                var response = task.Result;
-                if (response == null)
+                string xmlString;
+                using (HttpClient client = new HttpClient())
                 {
-                    throw new Exception("No response");
-                }
-                else
-                if (response.Content == null)
-                {
-                    throw new Exception("No response content");
-                }
+                    client.BaseAddress = new Uri("https://api.deepai.org/");
 
-                Stream stream = await response.Content.ReadAsStreamAsync();
+                    var task = client.PostAsync("api/upscaler", mpfd);
+                    // The post is awaited synchronously, which is acceptable here only because this
+                    // runs on the dedicated worker thread, not the UI thread.
+                    task.Wait();
+                    var response = task.Result;
+                    if (response == null)
+                    {
+                        throw new Exception("No response");
+                    }
+                    else
+                    if (response.Content == null)
+                    {
+                        throw new Exception("No response content");
+                    }
 
-                StreamReader sr = new StreamReader(stream);
-                string xmlString = sr.ReadToEnd();
-                sr.Close();
-                client.Dispose();
+                    Stream stream = await response.Content.ReadAsStreamAsync();
+
+                    StreamReader sr = new StreamReader(stream);
+                    xmlString = sr.ReadToEnd();
+                    sr.Close();
+                }
 
                 // The reply body is parsed with JsonStringToDictionary, which strips the quotes
                 // from keys and values.
