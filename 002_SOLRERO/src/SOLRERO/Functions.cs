@@ -1419,5 +1419,13 @@ namespace SOLRERO
             if (input == null) return null;
             return input.Replace("\"", "\\\"");
         }
+        /// <summary>
+        /// Prepares a text for a double-quoted Lisp string: backslashes are doubled first, then
+        /// quotes escaped, so a"b\c becomes a\"b\\c; null gives "".
+        /// </summary>
+        public static String EscapeLisp(String text)
+        {
+            return (text ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"");
+        }
     }
 }

@@ -143,22 +143,17 @@ namespace SOLRERO
 			this.string_0 += this.ntxbElevOffsetTxSize.DoubleValue.ToString(Interface._cInfoEnUS);
 			this.string_0 = this.string_0 + " " + ((int)this.numElevOffsetTxDec.Value).ToString();
 			this.string_0 = this.string_0 + " (" + this.cboElevOffsetTxColor.ColorIndex.ToString() + " " + this.cboElevOffsetTxColor.AcColor.R.ToString() + " " + this.cboElevOffsetTxColor.AcColor.G.ToString() + " " + this.cboElevOffsetTxColor.AcColor.B.ToString() + ")";
-			this.string_0 = this.string_0 + " \"" + EscapeLisp(this.cboElevOffsetTxLayer.Text) + "\"";
-			this.string_0 = this.string_0 + " \"" + EscapeLisp(this.cboElevOffsetTxStyle.Text) + "\"";
+			this.string_0 = this.string_0 + " \"" + Functions.EscapeLisp(this.cboElevOffsetTxLayer.Text) + "\"";
+			this.string_0 = this.string_0 + " \"" + Functions.EscapeLisp(this.cboElevOffsetTxStyle.Text) + "\"";
 			this.string_0 += (this.chkbStackedElevOffAnnotations.Checked ? " 1" : " 0");
-			this.string_0 = this.string_0 + " \"" + EscapeLisp(this.txbElevAnnotationTxPrefix.Text) + "\"";
-			this.string_0 = this.string_0 + " \"" + EscapeLisp(this.txbOffAnnotationTxPrefix.Text) + "\"";
-			this.string_0 = this.string_0 + " \"" + EscapeLisp(this.txbElevAnnotationTxSuffix.Text) + "\"";
-			this.string_0 = this.string_0 + " \"" + EscapeLisp(this.txbOffAnnotationTxSuffix.Text) + "\"";
+			this.string_0 = this.string_0 + " \"" + Functions.EscapeLisp(this.txbElevAnnotationTxPrefix.Text) + "\"";
+			this.string_0 = this.string_0 + " \"" + Functions.EscapeLisp(this.txbOffAnnotationTxPrefix.Text) + "\"";
+			this.string_0 = this.string_0 + " \"" + Functions.EscapeLisp(this.txbElevAnnotationTxSuffix.Text) + "\"";
+			this.string_0 = this.string_0 + " \"" + Functions.EscapeLisp(this.txbOffAnnotationTxSuffix.Text) + "\"";
 			this.string_0 += ")";
 			this.method_0();
 			base.DialogResult = DialogResult.OK;
 			base.Close();
-		}
-
-		private static string EscapeLisp(string s)
-		{
-			return (s ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"");
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)

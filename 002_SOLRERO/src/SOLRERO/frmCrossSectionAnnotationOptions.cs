@@ -167,10 +167,10 @@ namespace SOLRERO
             this.lispStr = this.lispStr + (this.cbDrawSectionLine.Checked ? " T" : " nil");
             // The texts go out as volume, depth, section area, nsl. This order differs from the
             // order of the profile keys, and the LISP side depends on it.
-            this.lispStr = this.lispStr + " " + (char)34 + EscapeLisp(this.tbVolume.Text) + (char)34; 
-            this.lispStr = this.lispStr + " " + (char)34 + EscapeLisp(this.tbDepth.Text) + (char)34; 
-            this.lispStr = this.lispStr + " " + (char)34 + EscapeLisp(this.tbSectionArea.Text) + (char)34;
-            this.lispStr = this.lispStr + " " + (char)34 + EscapeLisp(this.tbNsl.Text) + (char)34; 
+            this.lispStr = this.lispStr + " " + (char)34 + Functions.EscapeLisp(this.tbVolume.Text) + (char)34; 
+            this.lispStr = this.lispStr + " " + (char)34 + Functions.EscapeLisp(this.tbDepth.Text) + (char)34; 
+            this.lispStr = this.lispStr + " " + (char)34 + Functions.EscapeLisp(this.tbSectionArea.Text) + (char)34;
+            this.lispStr = this.lispStr + " " + (char)34 + Functions.EscapeLisp(this.tbNsl.Text) + (char)34; 
             this.lispStr += (char)41;
 
             // The profile is saved only on OK, using the values the user confirmed.
@@ -178,11 +178,6 @@ namespace SOLRERO
 
             this.DialogResult = DialogResult.OK;
             this.Close();
-        }
-
-        private static string EscapeLisp(string text)
-        {
-            return text.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
         private void butCancel_Click(object sender, EventArgs e)

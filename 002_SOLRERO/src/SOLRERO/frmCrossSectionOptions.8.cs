@@ -3212,7 +3212,7 @@ namespace SOLRERO
 										//distance between stations
 										this._lispString += " " + ntxbDistBetweenStations.DoubleValue.ToString( Interface._cInfoEnUS );
 										//station text prefix
-										this._lispString += " \"" + EscapeLisp(txbStationPrefix.Text) + "\"";
+										this._lispString += " \"" + Functions.EscapeLisp(txbStationPrefix.Text) + "\"";
 										//station text size
 										this._lispString += " " + ntxbStationTextSize.DoubleValue.ToString( Interface._cInfoEnUS );
 										//station text number of decimal places
@@ -3328,17 +3328,17 @@ namespace SOLRERO
 										//is elevation offset annotations stacked
 										this._lispString += (chkbStackedElevOffAnnotations.Checked ? " 1" : " 0");
                                         //elevation offset annotation text prefix
-                                        this._lispString += " \"" + EscapeLisp(this.txbElevAnnotationTxPrefix.Text) + "\"";
+                                        this._lispString += " \"" + Functions.EscapeLisp(this.txbElevAnnotationTxPrefix.Text) + "\"";
                                         //horizontal offset annotation text prefix
-                                        this._lispString += " \"" + EscapeLisp(txbOffAnnotationTxPrefix.Text) + "\"";
+                                        this._lispString += " \"" + Functions.EscapeLisp(txbOffAnnotationTxPrefix.Text) + "\"";
                                         //is horizontal scale annotated
                                         this._lispString += (chkbAnnotateSectHScale.Checked == true ? " 1" : " 0");
                                         //is vertical scale annotated
                                         this._lispString += (chkbAnnotateSectVScale.Checked == true ? " 1" : " 0");
                                         //horizontal scale text prefix
-                                        this._lispString += " \"" + EscapeLisp(txbSectHScaleTxPrefix.Text) + "\"";
+                                        this._lispString += " \"" + Functions.EscapeLisp(txbSectHScaleTxPrefix.Text) + "\"";
                                         //vertical scale text prefix
-                                        this._lispString += " \"" + EscapeLisp(txbSectVScaleTxPrefix.Text) + "\"";
+                                        this._lispString += " \"" + Functions.EscapeLisp(txbSectVScaleTxPrefix.Text) + "\"";
                                         //size of text
                                         this._lispString += " " + ntxbSectScaleTxSize.DoubleValue.ToString(Interface._cInfoEnUS);
                                         //annotation color
@@ -3348,9 +3348,9 @@ namespace SOLRERO
                                         //annotation style
                                         this._lispString += " \"" + cboSectScaleTxStyle.Text + "\"";
                                         //elevation offset annotation text suffix
-                                        this._lispString += " \"" + EscapeLisp(this.txbElevAnnotationTxSuffix.Text) + "\"";
+                                        this._lispString += " \"" + Functions.EscapeLisp(this.txbElevAnnotationTxSuffix.Text) + "\"";
                                         //horizontal offset annotation text suffix
-                                        this._lispString += " \"" + EscapeLisp(txbOffAnnotationTxSuffix.Text) + "\"";
+                                        this._lispString += " \"" + Functions.EscapeLisp(txbOffAnnotationTxSuffix.Text) + "\"";
                                         // Closes the single outer list opened before the section
                                         // scales. Items carry no names, so only their position
                                         // tells them apart, and inserting or moving one shifts
@@ -3633,11 +3633,6 @@ namespace SOLRERO
 				txbSectVScaleTxPrefix.Text = Functions.GetTranslatedMessage(110,"");
 				txbStationPrefix.Text = Functions.GetTranslatedMessage(111,"");
 			}
-		}
-
-		private static string EscapeLisp(string text)
-		{
-			return text.Replace("\\", "\\\\").Replace("\"", "\\\"");
 		}
 
 		private void groupBox16_Enter(object sender, System.EventArgs e)

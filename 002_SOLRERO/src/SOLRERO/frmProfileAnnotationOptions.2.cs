@@ -73,11 +73,6 @@ namespace SOLRERO
 			get { return this.lispString; }
 		}
 
-		private static string EscapeLisp(string s)
-		{
-			return s.Replace("\\", "\\\\").Replace("\"", "\\\"");
-		}
-
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
 			this.DialogResult = DialogResult.Cancel;
@@ -140,16 +135,16 @@ namespace SOLRERO
 			{
 				this.lispString += "(";
 				this.lispString = this.lispString + " (" + this.cboElevAnnotationLineColor.ColorIndex.ToString() + " " + this.cboElevAnnotationLineColor.AcColor.R.ToString() + " " + this.cboElevAnnotationLineColor.AcColor.G.ToString() + " " + this.cboElevAnnotationLineColor.AcColor.B.ToString() + ")";
-				this.lispString = this.lispString + " \"" + EscapeLisp(this.cboElevAnnotationLineLayer.Text) + "\"";
-				this.lispString = this.lispString + " \"" + EscapeLisp(this.txbElevAnnotationTxPrefix.Text) + "\"";
-				this.lispString = this.lispString + " \"" + EscapeLisp(this.txbElevAnnotationTxSuffix.Text) + "\"";
+				this.lispString = this.lispString + " \"" + Functions.EscapeLisp(this.cboElevAnnotationLineLayer.Text) + "\"";
+				this.lispString = this.lispString + " \"" + Functions.EscapeLisp(this.txbElevAnnotationTxPrefix.Text) + "\"";
+				this.lispString = this.lispString + " \"" + Functions.EscapeLisp(this.txbElevAnnotationTxSuffix.Text) + "\"";
 				this.lispString = this.lispString + " " + this.ntxbElevAnnotationTxSize.DoubleValue.ToString(Interface._cInfoEnUS);
 				this.lispString = this.lispString + " " + this.numElevAnnotationDecPlaces.Value.ToString(Interface._cInfoEnUS);
 				this.lispString = this.lispString + " (" + this.cboElevAnnotationTxColor.ColorIndex.ToString() + " " + this.cboElevAnnotationTxColor.AcColor.R.ToString() + " " + this.cboElevAnnotationTxColor.AcColor.G.ToString() + " " + this.cboElevAnnotationTxColor.AcColor.B.ToString() + ")";
-				this.lispString = this.lispString + " \"" + EscapeLisp(this.cboElevAnnotationTxLayer.Text) + "\"";
-				this.lispString = this.lispString + " \"" + EscapeLisp(this.cboElevAnnotationTxStyle.Text) + "\"";
-				this.lispString = this.lispString + " \"" + EscapeLisp(this.txbStaAnnotationTxPrefix.Text) + "\"";
-				this.lispString = this.lispString + " \"" + EscapeLisp(this.txbStaAnnotationTxSuffix.Text) + "\"";
+				this.lispString = this.lispString + " \"" + Functions.EscapeLisp(this.cboElevAnnotationTxLayer.Text) + "\"";
+				this.lispString = this.lispString + " \"" + Functions.EscapeLisp(this.cboElevAnnotationTxStyle.Text) + "\"";
+				this.lispString = this.lispString + " \"" + Functions.EscapeLisp(this.txbStaAnnotationTxPrefix.Text) + "\"";
+				this.lispString = this.lispString + " \"" + Functions.EscapeLisp(this.txbStaAnnotationTxSuffix.Text) + "\"";
 				this.lispString += (this.chkbAnnotateElevation.Checked ? " 1" : " 0");
 				this.lispString += (this.chkbAnnotateStation.Checked ? " 1" : " 0");
 				this.lispString += ")";
