@@ -672,7 +672,7 @@ namespace SOLRERO
                 message.Body = messageInfo;
                 message.IsBodyHtml = false;
                 smtpClient.Port = 587;
-                smtpClient.Credentials = new NetworkCredential("geoplugin" + c_Constants.MAINPRODUCTLNAME + "_admin@mail.example", "YOUR_SMTP_PASSWORD");
+                smtpClient.Credentials = new NetworkCredential("geoplugin" + c_Constants.MAINPRODUCTLNAME + "_admin@mail.example", Properties.Settings.Default.AdminMailPassword);
                 if (attachments.Count > 0)
                 {
                     foreach (string attach in attachments)

@@ -104,7 +104,7 @@ namespace SOLRERO
 				{
 				smtpClient.Port = 587;
 				smtpClient.EnableSsl = true;
-				smtpClient.Credentials = new NetworkCredential("support@" + Class27.MAINPRODUCTLNAME + ".com", "SMTP_PASSWORD_PLACEHOLDER");
+				smtpClient.Credentials = new NetworkCredential("support@" + Class27.MAINPRODUCTLNAME + ".com", Properties.Settings.Default.SupportMailPassword);
 				smtpClient.Send(message);
 				this.lblSendingError.Visible = false;
 				MessageBox.Show(this, Functions.GetTranslatedMessage(357, "Error report successfully sent."), Functions.GetTranslatedMessage(358, "Error Report"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -104,7 +104,7 @@ namespace SOLRERO
                     // Configure STMP-server
                     smtp.Port = 587;
                     smtp.EnableSsl = true;
-                    smtp.Credentials = new NetworkCredential("" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example", "<SMTP_PASSWORD>");
+                    smtp.Credentials = new NetworkCredential("" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example", Properties.Settings.Default.ErrorReportMailPassword);
 
                     // Send the mail
                     smtp.Send(mail);

@@ -89,7 +89,7 @@ namespace SOLRERO
 				mailMessage.IsBodyHtml = false;
 				smtpClient.Port = 587;
 				smtpClient.EnableSsl = true;
-				smtpClient.Credentials = new NetworkCredential("support@" + c_Constants.MAINPRODUCTLNAME + ".com", "<SMTP_PASSWORD>");
+				smtpClient.Credentials = new NetworkCredential("support@" + c_Constants.MAINPRODUCTLNAME + ".com", Properties.Settings.Default.SupportMailPassword);
 				if (this.lboxAttachments.Items.Count > 0)
 				{
 					foreach (object item in this.lboxAttachments.Items)

@@ -88,7 +88,7 @@ namespace SOLRERO
 						mailMessage.IsBodyHtml = false;
 						smtpClient.Port = 587;
 						smtpClient.EnableSsl = true;
-						smtpClient.Credentials = new System.Net.NetworkCredential("support@helpdesk.example", "SMTP_PASSWORD_PLACEHOLDER");
+						smtpClient.Credentials = new System.Net.NetworkCredential("support@helpdesk.example", Properties.Settings.Default.SupportMailPassword);
 						if (this.lboxAttachments.Items.Count > 0)
 						{
 							foreach (object current in this.lboxAttachments.Items)

@@ -109,7 +109,7 @@ namespace SOLRERO
                     // TLS through STARTTLS before it authenticates.
                     _client.Port = 587;
                     _client.EnableSsl = true;
-                    _client.Credentials = new NetworkCredential("<smtp-user>", "<smtp-password>");
+                    _client.Credentials = new NetworkCredential("<smtp-user>", Properties.Settings.Default.SupportRequestMailPassword);
                     if (this.lst_AttachedFiles.Items.Count > 0)
                     {
                         foreach (string att in this.lst_AttachedFiles.Items)

@@ -44,5 +44,45 @@ namespace SOLRERO.Properties {
                 return ((string)(this["ElevationServiceApiKey"]));
             }
         }
+
+        // The passwords of the mail accounts the add-in sends from, given by the program's .config
+        // so that they are not part of the code: the admin account (Interface.SendMail), the
+        // error report account (frmError), the support request account (frmSupport) and the
+        // support@ account (frmRequestFeature).
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string AdminMailPassword {
+            get {
+                return ((string)(this["AdminMailPassword"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ErrorReportMailPassword {
+            get {
+                return ((string)(this["ErrorReportMailPassword"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SupportRequestMailPassword {
+            get {
+                return ((string)(this["SupportRequestMailPassword"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SupportMailPassword {
+            get {
+                return ((string)(this["SupportMailPassword"]));
+            }
+        }
     }
 }
