@@ -50,6 +50,24 @@ namespace Tests
                 }
             });
             Assert.EndsWith(" 25830 )", result);
+            // Accepted after a search that matched nothing, the dialog keeps the system it had.
+            Lisp("CE_SetSelectGridDatumFrm");
+            Lisp("CE_SetSelectGridDatumGeoparams (440000 4470000 0 1 25830)");
+            result = (string)Ui.Run(() => CadHost.Program.Call(addin, "CE_ShowSelectGridDatumFrm -1"), f =>
+            {
+                if (f is SOLRERO.frmConfirm)
+                {
+                    Form owner = f.Owner;
+                    Ui.Press(f, "OK");
+                    owner.BeginInvoke(new Action(() =>
+                    {
+                        Ui.Field<TextBox>(owner, "txbSearch").Text = "no such grid";
+                        Ui.Field<Button>(owner, "btnSearch").PerformClick();
+                        Ui.Press(owner, "Accept");
+                    }));
+                }
+            });
+            Assert.EndsWith(" 25830 )", result);
         }
     }
 }

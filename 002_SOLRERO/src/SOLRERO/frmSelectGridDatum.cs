@@ -202,14 +202,18 @@ namespace SOLRERO
            }
         }
         /// <summary>
-        /// Needs a current row. Its cells hold string, int, string as written by FillGrid. This is
-        /// the only path that calls SaveSettings.
+        /// Takes the current row, whose cells hold string, int, string as written by FillGrid; with
+        /// no row (a search that matched nothing) the system chosen before is kept. This is the
+        /// only path that calls SaveSettings.
         /// </summary>
         private void AcceptSelection()
         {
-            m_EPSG = (int)dataGridView1.CurrentRow.Cells[1].Value;
-            m_gridName = (string)dataGridView1.CurrentRow.Cells[2].Value;
-            m_countryName = (string)dataGridView1.CurrentRow.Cells[0].Value;
+            if (dataGridView1.CurrentRow != null)
+            {
+                m_EPSG = (int)dataGridView1.CurrentRow.Cells[1].Value;
+                m_gridName = (string)dataGridView1.CurrentRow.Cells[2].Value;
+                m_countryName = (string)dataGridView1.CurrentRow.Cells[0].Value;
+            }
             this.DialogResult = DialogResult.OK;
             this.FormAction = FormAction.None;
             UpdateGeoRefParams(); //Update georeference params
@@ -525,10 +529,10 @@ namespace SOLRERO
             m_geoParams[1] = ntxbYOffset.DoubleValue; //YOffset
             m_geoParams[2] = ntxbRotation.DoubleValue; //Rotation
             m_geoParams[3] = ntxbScaleFactor.DoubleValue; //ScaleFactor
-            // Index 4 is always taken from the selected row here, so an EPSG ID set by the map or
-            // a loaded file is replaced unless the grid selection matches it. A current row must
-            // exist.
-            m_geoParams[4] = (int)dataGridView1.CurrentRow.Cells[1].Value; //EPSGID colum must be int type
+            // Index 4 is taken from the selected row here, so an EPSG ID set by the map or a
+            // loaded file is replaced unless the grid selection matches it; with no row it stays.
+            if (dataGridView1.CurrentRow != null)
+                m_geoParams[4] = (int)dataGridView1.CurrentRow.Cells[1].Value; //EPSGID colum must be int type
             ctrlGeoRefDWG1.GeoRefParams = m_geoParams;
         }
 
