@@ -291,6 +291,11 @@ namespace Tests
             Assert.Equal("4", Ui.Run(() => Lisp("CE_EnhanceDeepImageAI \"" + file + "\" \"" + enhanced + "\" 1 \"key\" -1"), f => { }));
             using (System.Drawing.Image saved = System.Drawing.Image.FromFile(enhanced))
                 Assert.Equal(new[] { 160, 120 }, new[] { saved.Width, saved.Height });
+            // A result that can't be saved where asked is reported, and the call comes back.
+            List<string> shown = new List<string>();
+            string missing = Path.Combine(Path.GetDirectoryName(enhanced), "no-folder", "enhanced.png");
+            Ui.Run(() => Lisp("CE_EnhanceDeepImageAI \"" + file + "\" \"" + missing + "\" 1 \"key\" -1"), f => { shown.Add(f.Text); f.Close(); });
+            Assert.Contains("DeepImage AI Error", shown);
         }
 
         [Fact]

@@ -900,17 +900,31 @@ namespace SOLRERO
             Thread thRetJob = new Thread(() =>
             {
                 Task cf = StartProcessAI((int)newMaxDimRes, (int)newMinDimRes, imagePath, outPath, token);
-                // The upload and download are given up to one hour (1000*60*60 ms); on timeout a
-                // message is shown and the loop is released the same way as on success.
-                if (!cf.Wait(1000 * 60 * 60))
+                // The upload and download are given up to one hour (1000*60*60 ms); on timeout, or
+                // when they fail, a message is shown and the loop is released the same way as on
+                // success.
+                try
+                {
+                    if (!cf.Wait(1000 * 60 * 60))
+                    {
+                        using (Form frmTop = new Form())
+                        {
+                            frmTop.TopMost = true;
+
+                            DialogResult mr = MessageBox.Show(frmTop, Functions.GetTranslatedMessage(849,
+                                                                    "An error occurred while upscaling the image 1: Timeout exceeded")
+                                                                    , "DeepImage AI Error");
+                        }
+                    }
+                }
+                catch (AggregateException ex)
                 {
                     using (Form frmTop = new Form())
                     {
                         frmTop.TopMost = true;
 
-                        DialogResult mr = MessageBox.Show(frmTop, Functions.GetTranslatedMessage(849,
-                                                                "An error occurred while upscaling the image 1: Timeout exceeded")
-                                                                , "DeepImage AI Error");
+                        DialogResult mr = MessageBox.Show(frmTop, "An error occurred while upscaling the image: "
+                                                                + ex.InnerException.Message, "DeepImage AI Error");
                     }
                 }
 
@@ -966,7 +980,7 @@ namespace SOLRERO
             }
 
             // Reached only after the worker clears bContinue, whether it downloaded the image, hit
-            // an error status or timed out.
+            // an error status, failed or timed out.
             CloseWaitFrm();
 
             return upscaleFactor;
