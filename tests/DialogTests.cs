@@ -71,6 +71,37 @@ namespace Tests
             Assert.StartsWith("0.1 \"L1\"", lisp);
         }
 
+        // A number box entered by keyboard keeps what the user typed when then clicked, and
+        // refuses a number too large to store with a warning instead of failing.
+        [Fact]
+        public void NumberBoxKeepsTypedTextOnClickAndRefusesNumbersBeyondItsRange()
+        {
+            string typed = null;
+            bool? valid = null;
+            List<string> shown = new List<string>();
+            Ui.Run(() => CadHost.Program.Call(addin, "CE_ContourLinesOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1"), f =>
+            {
+                if (!(f is SOLRERO.frmContourLinesOptions))
+                {
+                    shown.Add(f.Text);
+                    Ui.Press(f, "OK");
+                    return;
+                }
+                SOLRERO.AcNumericFBox box = Ui.Field<SOLRERO.AcNumericFBox>(f, "acNumericFBox2");
+                box.Focus();
+                box.Text = "7";
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+                typed = box.Text;
+                box.Text = new string('9', 33);
+                valid = box.Validate();
+                box.Text = "7";
+                Ui.Press(f, "Cancel");
+            });
+            Assert.Equal("7", typed);
+            Assert.False(valid);
+            Assert.Equal(new[] { "Please Note" }, shown);
+        }
+
         [Fact]
         public void ProfileOptionsAreSavedAndRestored()
         {

@@ -74,6 +74,8 @@ namespace SOLRERO
 		protected override void OnEnter(EventArgs e)
 		{
 			this.SelectAll();
+			// Entered by keyboard, a later click must not put the stored value over typed text.
+			if (Control.MouseButtons == MouseButtons.None) this.m_ResetOnClick = false;
 			base.OnEnter(e);
 		}
 

@@ -37,7 +37,7 @@ namespace SOLRERO
         private decimal m_decMaxValue = 7900000000000000000m;
         /// <summary>
         /// True until the first click after validation; OnValidated sets it back, so later clicks
-        /// move the caret instead of reselecting the whole entry.
+        /// move the caret instead of reselecting the whole entry. Entering by keyboard clears it.
         /// </summary>
         private bool allowValueClick = true;
 
@@ -131,8 +131,10 @@ namespace SOLRERO
         protected override void OnEnter(EventArgs e)
         {
             // Selecting everything on focus means typing replaces the old value rather than
-            // appending to it.
+            // appending to it. Entered by keyboard, the box is already selected, so a later click
+            // must not put the stored value over what the user typed.
             this.SelectAll();
+            if (Control.MouseButtons == MouseButtons.None) allowValueClick = false;
             base.OnEnter(e);
         }
 
@@ -253,6 +255,9 @@ namespace SOLRERO
             {
                 if (!AllowZero) return false;
             }
+            // A number beyond the decimal range can't be stored, so it is refused like bad text.
+            if (Math.Abs(dblTemp) >= (double)decimal.MaxValue)
+                return false;
 
             return true;
         }

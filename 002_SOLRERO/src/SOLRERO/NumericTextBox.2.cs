@@ -178,6 +178,8 @@ namespace SOLRERO
 		{
 			this.Text = m_Value.ToString(_Format, Interface._cInfoEnUS);
 			this.SelectAll();  
+			// Entered by keyboard, a later click must not put the stored value over typed text.
+			if (Control.MouseButtons == MouseButtons.None) bHaveSetDefaultValue = false;
 			base.OnEnter(e);
 		}
 		

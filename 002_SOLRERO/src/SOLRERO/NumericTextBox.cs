@@ -51,7 +51,7 @@ namespace SOLRERO
         private decimal m_decMaxValue = 7900000000000000000m;
         /// <summary>
         /// True until the first click after validation; OnValidated and a successful Enter set it
-        /// back.
+        /// back. Entering the box by keyboard clears it.
         /// </summary>
         private bool allowValueClick = true;
         private string m_format="0";
@@ -231,6 +231,8 @@ namespace SOLRERO
             // format, selected so typing overwrites it.
             this.Text = m_decValue.ToString(m_format,Interface._cInfoEnUS);
             this.SelectAll();
+            // Entered by keyboard, a later click must not put the stored value over typed text.
+            if (Control.MouseButtons == MouseButtons.None) allowValueClick = false;
             base.OnEnter(e);
         }
 

@@ -174,6 +174,8 @@ namespace SOLRERO
 			base.Text = doubleVal.ToString(Interface._cInfoEnUS);
 			needsValidation = false;
 			SelectAll();
+			// Entered by keyboard, a later click must not put the raw number over typed text.
+			if (Control.MouseButtons == MouseButtons.None) selectOnClick = false;
 			base.OnEnter(e);
 		}
 

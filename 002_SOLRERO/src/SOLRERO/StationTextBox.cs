@@ -31,7 +31,7 @@ namespace SOLRERO
         private bool pUnitsFeet = true;
         /// <summary>
         /// When true, the next click replaces the text with the raw number; it is re-armed in
-        /// OnValidated.
+        /// OnValidated and cleared when the box is entered by keyboard.
         /// </summary>
         private bool Clicked = true;
         private bool bAllowZero = true;
@@ -140,6 +140,8 @@ namespace SOLRERO
             // sets Modified.
             Modified = false;
             this.SelectAll();
+            // Entered by keyboard, a later click must not put the raw number over typed text.
+            if (Control.MouseButtons == MouseButtons.None) Clicked = false;
             base.OnEnter(e);
         }
         // mark that the field has been modified
