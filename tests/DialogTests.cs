@@ -71,6 +71,31 @@ namespace Tests
             Assert.StartsWith("0.1 \"L1\"", lisp);
         }
 
+        // With translated captions and no saved choices yet, the layers sent back are the
+        // drawing's current layer, not the combos' captions.
+        [Fact]
+        public void ContourLayersAreTheCurrentLayerAlsoWithTranslatedCaptions()
+        {
+            string prefs = SOLRERO.Functions.GetAppPath() + "\\Prefs.xml";
+            if (File.Exists(prefs))
+                File.Move(prefs, prefs + ".bak");
+            SOLRERO.Interface._messageDoc = new System.Xml.XmlDocument();
+            SOLRERO.Interface._messageDoc.LoadXml("<messages><message number=\"9\">caption-9</message><message number=\"10\">caption-10</message><message number=\"5\">OK</message></messages>");
+            try
+            {
+                string lisp = Open("CE_ContourLinesOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1");
+                Assert.StartsWith("5 \"L1\"", lisp);
+                Assert.DoesNotContain("caption", lisp);
+            }
+            finally
+            {
+                SOLRERO.Interface._messageDoc = null;
+                File.Delete(prefs);
+                if (File.Exists(prefs + ".bak"))
+                    File.Move(prefs + ".bak", prefs);
+            }
+        }
+
         // A number box entered by keyboard keeps what the user typed when then clicked, and
         // refuses a number too large to store with a warning instead of failing.
         [Fact]

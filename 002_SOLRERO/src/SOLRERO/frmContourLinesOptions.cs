@@ -1,8 +1,8 @@
 /*
  * Collects contour-line drawing settings in a two-tab dialog and turns them into one
- * space-separated parameter string. The constructor fills the layer and style lists from the
- * caller's arrays, applies translated captions through SetConstants, and then restores the last
- * saved values through LoadDefaults, so saved preferences win over both. On confirmation,
+ * space-separated parameter string. The constructor applies translated captions through
+ * SetConstants, fills the layer and style lists from the caller's arrays, and then restores the
+ * last saved values through LoadDefaults, so saved preferences win over both. On confirmation,
  * btnOK_Click checks that the second spacing is a whole multiple of the first and builds the
  * string into mLispString. It then writes every setting to Prefs.xml in the application folder
  * through SavePrefs and closes with DialogResult.OK, after which the caller reads LispString. The
@@ -164,6 +164,10 @@ namespace SOLRERO {
         /// </summary>
         public frmContourLinesOptions(string[] layers, string[] textStyles, string currentLayer, string currentStyle) {
             this.InitializeComponent();
+            // Order matters here. SetConstants gives the two layer combos translated captions
+            // when a message document is loaded, so it runs before the caller's current layer is
+            // put in them. LoadDefaults runs last, so saved values override the caller's choices.
+            this.SetConstants();
             string[] tmpArray;
             tmpArray = layers;
             int tmpI;
@@ -195,10 +199,6 @@ namespace SOLRERO {
                 tmpI = (tmpI + 1);
             }
             this.cmbStyleCL.Text = currentStyle;
-            // Order matters here. SetConstants replaces the two layer combo texts with translated
-            // captions when a message document is loaded. LoadDefaults runs last, so saved values
-            // override both the caller's choices and those captions.
-            this.SetConstants();
             this.LoadDefaults();
         }
         
@@ -481,7 +481,7 @@ namespace SOLRERO {
         /// Runs only when Interface._messageDoc is set; otherwise the captions from the form's
         /// resources stay. Some ids are reused: 7 titles the form, GroupBox7 and TabPage1, and 19,
         /// 28 and 29 each label two controls. It also overwrites the layer combos' text, which is
-        /// why LoadDefaults must follow it.
+        /// why the caller's current layer and LoadDefaults must follow it.
         /// </summary>
         private void SetConstants() {
             if ((Interface._messageDoc != null)) {
