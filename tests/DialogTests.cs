@@ -178,6 +178,24 @@ namespace Tests
                 Assert.StartsWith("(\"" + file.Replace('\\', '/') + "\" ", lisp);
             }
             Assert.Equal(chosen, offered[1]);
+            // With the relative path chosen, a file in a subfolder of the drawing's is sent as such.
+            string inFolder = Path.Combine(folder, "maps", "b.jpg");
+            Directory.CreateDirectory(Path.GetDirectoryName(inFolder));
+            bool warned = false;
+            string relative = (string)Ui.Run(() => CadHost.Program.Call(addin, line), f =>
+            {
+                if (f is SOLRERO.frmImportImageGEOptions)
+                    Ui.Field<RadioButton>(f, "rbWithGE").Checked = true;
+                else
+                    warned |= f.GetType().Name.Contains("MessageBox");
+                if (Ui.Press(f, "OK"))
+                    return;
+                if (warned)
+                    Ui.Press(f, "Cancel");
+                else
+                    Ui.ChooseFile(f, inFolder);
+            });
+            Assert.StartsWith("(\"" + inFolder.Replace('\\', '/') + "\" \"maps/b.jpg\" ", relative);
         }
 
         // A block put in the add-in's TOBLOCK folder, picked and confirmed, comes back named with

@@ -150,7 +150,9 @@ namespace SOLRERO
                                 continue;
                             }
                             string relativePath = Functions.GetRelativePath(str, this.dwgFolder);
-                            if (relativePath.Equals(System.IO.Path.GetFileName(str), StringComparison.OrdinalIgnoreCase) || relativePath.Substring(0, 2).Equals(".."))
+                            // A file that can't be reached relatively comes back as an absolute
+                            // file: URI, the only form that holds a colon.
+                            if (relativePath.Equals(System.IO.Path.GetFileName(str), StringComparison.OrdinalIgnoreCase) || relativePath.Substring(0, 2).Equals("..") || !relativePath.Contains(":"))
                             {
                                 str2 = relativePath;
                                 flag = true;

@@ -234,12 +234,13 @@ namespace SOLRERO
 					else
 					{
 						// A file saved directly in the drawing folder yields just its name and is
-						// accepted; otherwise the result is accepted only when its first two
-						// characters match the string-table prefix, and any other result warns and
-						// loops again.
+						// accepted; otherwise the result is accepted when its first two characters
+						// match the string-table prefix or it leads into a subfolder. A file that
+						// can't be reached relatively comes back as an absolute file: URI, the only
+						// form that holds a colon; it warns and loops again.
 						string relativePath = Functions.GetRelativePath(fileName, _dwgFolder);
 						if (!relativePath.Equals(Path.GetFileName(fileName), System.StringComparison.OrdinalIgnoreCase)
-							&& !relativePath.Substring(0, 2).Equals(StringTable.Get(69005)))
+							&& !relativePath.Substring(0, 2).Equals(StringTable.Get(69005)) && relativePath.Contains(":"))
 						{
 							MessageBox.Show(Functions.GetTranslatedMessage(799, StringTable.Get(69010)), StringTable.Get(10059), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						}

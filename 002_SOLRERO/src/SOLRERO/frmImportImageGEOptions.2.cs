@@ -243,7 +243,9 @@ namespace SOLRERO
 								str = relativePath;
 								flag = true;
 							}
-							else if (relativePath.Substring(0, 2).Equals(".."))
+							// A file that can't be reached relatively comes back as an absolute
+							// file: URI, the only form that holds a colon.
+							else if (relativePath.Substring(0, 2).Equals("..") || !relativePath.Contains(":"))
 							{
 								str = relativePath;
 								flag = true;

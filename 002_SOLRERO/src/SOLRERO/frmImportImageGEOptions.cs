@@ -191,10 +191,12 @@ namespace SOLRERO
                     else
                     {
                         string relativePath = Functions.GetRelativePath(fileName, _dwgFolder);
-                        // Accepted only when the relative result equals the bare file name (same
-                        // folder) or starts with "..". For example a result of "..\img.jpg"
-                        // passes; any other form warns and the loop asks for another file.
-                        if (!relativePath.Equals(Path.GetFileName(fileName), StringComparison.OrdinalIgnoreCase) && !relativePath.Substring(0, 2).Equals(".."))
+                        // Accepted when the relative result equals the bare file name (same
+                        // folder), starts with "..", or leads into a subfolder such as
+                        // "maps\img.jpg". A file that can't be reached relatively comes back as an
+                        // absolute file: URI, the only form that holds a colon; it warns and the
+                        // loop asks for another file.
+                        if (!relativePath.Equals(Path.GetFileName(fileName), StringComparison.OrdinalIgnoreCase) && !relativePath.Substring(0, 2).Equals("..") && relativePath.Contains(":"))
                         {
                             MessageBox.Show(Functions.GetTranslatedMessage(799, "A relative path cannot be built for this file. Choose another folder."), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
