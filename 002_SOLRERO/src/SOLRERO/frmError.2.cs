@@ -115,7 +115,7 @@ namespace SOLRERO
 			catch
 			{
 				this.lblSendingError.Visible = false;
-				MessageBox.Show(this, Functions.GetTranslatedMessage(357, "An error as occurred sending information.\nPlease be sure you have a valid Internet connection.\nYou can contact us at") + " support@" + Class27.MAINPRODUCTLNAME + ".com", Functions.GetTranslatedMessage(331, "CAD-Earth"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(this, Functions.GetTranslatedMessage(474, "An error as occurred sending information.") + "\n" + Functions.GetTranslatedMessage(475, "Please be sure you have a valid Internet connection.") + "\n" + Functions.GetTranslatedMessage(476, "You can contact us at") + " support@" + Class27.MAINPRODUCTLNAME + ".com", Functions.GetTranslatedMessage(331, "CAD-Earth"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 

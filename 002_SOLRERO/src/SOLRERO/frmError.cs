@@ -122,7 +122,7 @@ namespace SOLRERO
                 // warning and the form stays open.
                 lblSendReport.Visible = false;
                 DialogResult dlgRes = MessageBox.Show(this
-                    , Functions.GetTranslatedMessage(357, "Error message could not be sent.") + "\nPlease close CADEARTH and re-install.\n" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example"
+                    , Functions.GetTranslatedMessage(474, "Error message could not be sent.") + "\nPlease close CADEARTH and re-install.\n" + c_Constants.MAINPRODUCTLNAME + "dump91@mail.example"
                     , Functions.GetTranslatedMessage(331, "Warning")
                     , MessageBoxButtons.OK
                     , MessageBoxIcon.Warning);

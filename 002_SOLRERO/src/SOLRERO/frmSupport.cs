@@ -133,7 +133,7 @@ namespace SOLRERO
             catch
             {
                 lbl_sending.Visible = false;
-                MessageBox.Show(this, Functions.GetTranslatedMessage(357, "Oops!! Your message to the CADEarth support team was not sent. You can send your request by email to ") + "to" + c_Constants.MAINPRODUCTLNAME + "@mail.example", Functions.GetTranslatedMessage(331, "Sending Failed"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this, Functions.GetTranslatedMessage(474, "Oops!! Your message to the CADEarth support team was not sent. You can send your request by email to ") + "to" + c_Constants.MAINPRODUCTLNAME + "@mail.example", Functions.GetTranslatedMessage(331, "Sending Failed"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
            
         }
