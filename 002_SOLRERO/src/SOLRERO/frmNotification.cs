@@ -179,11 +179,12 @@ namespace SOLRERO
                         flag2 = true;
                         if (strArray.Length >= 2)
                         {
-                            // With valid true, a stored "42 2" counts as changed and becomes "42
-                            // 1"; with valid false, a stored "42 1" is unchanged, so the line is
-                            // skipped and, unless another line sets flag1, the temporary copy is
-                            // thrown away and the file stays as it was.
-                            bool changed = (!valid && strArray[1] != "1") || (valid && strArray[1] != "0");
+                            // The line changes when its stored status differs from the one to
+                            // write (1 when valid, 2 when not): a stored "42 2" becomes "42 1",
+                            // and a stored "42 1" becomes "42 2". An unchanged line is skipped
+                            // and, unless another line sets flag1, the temporary copy is thrown
+                            // away and the file stays as it was.
+                            bool changed = (!valid && strArray[1] != "2") || (valid && strArray[1] != "1");
                             if (!changed)
                                 continue;
                         }
