@@ -145,6 +145,26 @@ namespace Tests
             Assert.Equal(first, again);
         }
 
+        // Stations show their remainder with all its digits, in feet and, with Meters chosen, in
+        // metres.
+        [Fact]
+        public void ProfileStationsShowTheRemainderWithAllItsDigits()
+        {
+            List<string> shown = new List<string>();
+            Ui.Run(() => CadHost.Program.Call(addin, "CE_DrawProfileOptions (\"0\" \"L1\") (\"Standard\") \"L1\" \"Standard\" -1"), f =>
+            {
+                SOLRERO.StationTextBox box = Ui.Field<SOLRERO.StationTextBox>(f, "txtAnnotationInterval");
+                Ui.Field<RadioButton>(f, "rbArc").Checked = true;
+                box.DoubleVal = 1205;
+                shown.Add(box.Text);
+                Ui.Field<RadioButton>(f, "rbLines").Checked = true;
+                box.DoubleVal = 1005;
+                shown.Add(box.Text);
+                Ui.Press(f, "Cancel");
+            });
+            Assert.Equal(new[] { "12.05.00", "1.005.00" }, shown);
+        }
+
         // The image file chosen on OK leads the returned list, and its type is offered again when the
         // dialog is reopened (a type other than the one offered first is chosen, so the check does
         // not depend on what an earlier run saved).

@@ -41,7 +41,7 @@ namespace SOLRERO
         /// </summary>
         public StationTextBox()
         {
-            // With the defaults (feet, no decimals, value 0), the box first shows "0.0".
+            // With the defaults (feet, no decimals, value 0), the box first shows "0.00".
             FormatVal();
         }
 
@@ -169,17 +169,17 @@ namespace SOLRERO
             string sFormat;
             double F, I;
             int Mult;
-            // Feet split the value by 100 with at least one remainder digit; metres split by 1000
-            // with at least two.
+            // Feet split the value by 100 with two remainder digits; metres split by 1000 with
+            // three, so 1205 feet shows as "12.05".
             if (pUnitsFeet)
             {
                 Mult = 100;
-                sFormat = "0";
+                sFormat = "00";
             }
             else
             {
                 Mult = 1000;
-                sFormat = "00";
+                sFormat = "000";
             }
             if (pDP > 0)
             {
