@@ -282,13 +282,11 @@ namespace SOLRERO
                 this._itemDescription = Path.GetFileName(this.txtIconLink.Text)+": "+b.Image.Width.ToString() + "x" + b.Image.Height.ToString();
 
             };
-            // Double-click accepts with OK directly, bypassing btnSaveAndApply_Click, so imported
-            // icons added or removed in this session are not written to disk on this path.
+            // Double-click accepts as the OK button does, so imported icons added or removed in
+            // this session are written to disk before the dialog closes with OK.
             bi.DoubleClick += (o, e) =>
             {
-
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
-                this.Close();
+                this.btnSaveAndApply_Click(o, e);
             };
 
             bi.Name = Path.GetFileName(keyValue);
