@@ -405,14 +405,15 @@ namespace SOLRERO
                 if (DLLVersion != lastVersion)
                 {
                     //Register GE DLL
-                    string fullRegFilePath = Functions.GetAppPath() + "\\CADEarth_v91_Win_x64.reg";
                     string shortFullRegFilePath = ShortenPath(Functions.GetAppPath()) + "\\CADEarth_v91_Win_x64.reg";
-                    string processStartInfoArgs = "/c reg import \"" + regsvr32Path + "\" /reg:32 && \"" + shortFullRegFilePath + "\" \"" + DLLPath;
+                    // The command shell imports the registry file into the 32-bit view, then has
+                    // regsvr32 register the library.
+                    string processStartInfoArgs = "/c reg import \"" + shortFullRegFilePath + "\" /reg:32 && \"" + regsvr32Path + "\" \"" + DLLPath + "\"";
 
                     // The "runas" verb requests elevation. If the user declines, Start throws, the
                     // catch returns false and the new version is not recorded, so the next call
                     // tries again.
-                    System.Diagnostics.Process process = System.Diagnostics.Process.Start(new ProcessStartInfo(fullRegFilePath, processStartInfoArgs) { Verb = "runas" });
+                    System.Diagnostics.Process process = System.Diagnostics.Process.Start(new ProcessStartInfo("cmd.exe", processStartInfoArgs) { Verb = "runas" });
                     // The version is recorded only once the started process has ended without
                     // error, so a failed registration is tried again at the next call.
                     process.WaitForExit();
