@@ -499,11 +499,11 @@ namespace SOLRERO
 
 		public void InsertSelectedRange(double interval, Color rangeColor)
 		{
-			if(interval <= 0)
+			if(interval <= 0 || selectedIndex == -1)
 				return;
 
-			// Expects a selected band; the new band starts at the selected band's Start and is
-			// interval wide.
+			// Needs a selected band, as the other edit methods do; the new band starts at the
+			// selected band's Start and is interval wide.
 			RangeObject para= new RangeObject(listRanges[selectedIndex].Start, listRanges[selectedIndex].Start + interval);
 			para.RangeColor= rangeColor;
 

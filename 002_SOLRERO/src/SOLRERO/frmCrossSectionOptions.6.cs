@@ -206,7 +206,7 @@ namespace SOLRERO
                                         cbColor9.AcColor.G + @"," + cbColor9.AcColor.B + "";
             m_GeneratedCommandString += "" + txtValue13.Text + "";
             m_GeneratedCommandString += "" + txtValue14.Text + "";
-            m_GeneratedCommandString += cbOption12.Checked ? ",TRUE" : (cbOption13.Checked ? "" : "");
+            m_GeneratedCommandString += cbOption12.Checked ? ",TRUE" : ",FALSE";
             // The cbRange3 limits are written the same way as the two range pairs at the start:
             // minimum first, then maximum, both formatted with Interface._cInfoEnUS.
             m_GeneratedCommandString += "" + cbRange3Min.DoubleValue.ToString(Interface._cInfoEnUS) + @"," + cbRange3Max.DoubleValue.ToString(Interface._cInfoEnUS) + "";
