@@ -189,8 +189,8 @@ namespace SOLRERO
         private void butHelp_Click(object sender, EventArgs e)
         {
             // Opens the help file topic for this dialog through the shared help provider's
-            // namespace.
-            Help.ShowHelp((Control)this, Functions._helpProv.HelpNamespace, HelpNavigator.TopicId, (object)"opt_annotation_maxsec");
+            // namespace, by its numeric topic id.
+            Help.ShowHelp((Control)this, Functions._helpProv.HelpNamespace, HelpNavigator.TopicId, (object)"110");
         }
 
         private void frmMaxCsSettings_Load(object sender, EventArgs e)

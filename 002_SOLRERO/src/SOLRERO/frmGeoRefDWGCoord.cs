@@ -134,7 +134,7 @@ namespace SOLRERO
 
 		private void btnHelp_Click(object sender, EventArgs e)
 		{
-			Help.ShowHelp(this, Functions._helpProv.HelpNamespace, HelpNavigator.TopicId, "GeoRefDWGCoord");
+			Help.ShowHelp(this, Functions._helpProv.HelpNamespace, HelpNavigator.TopicId, "200");
 		}
 
 		private void SaveDefaultSettings()
