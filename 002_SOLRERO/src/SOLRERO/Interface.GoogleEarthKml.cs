@@ -903,28 +903,23 @@ namespace SOLRERO
                 // The upload and download are given up to one hour (1000*60*60 ms); on timeout, or
                 // when they fail, a message is shown and the loop is released the same way as on
                 // success.
+                string error = null;
                 try
                 {
                     if (!cf.Wait(1000 * 60 * 60))
-                    {
-                        using (Form frmTop = new Form())
-                        {
-                            frmTop.TopMost = true;
-
-                            DialogResult mr = MessageBox.Show(frmTop, Functions.GetTranslatedMessage(849,
-                                                                    "An error occurred while upscaling the image 1: Timeout exceeded")
-                                                                    , "DeepImage AI Error");
-                        }
-                    }
+                        error = Functions.GetTranslatedMessage(849, "An error occurred while upscaling the image 1: Timeout exceeded");
                 }
                 catch (AggregateException ex)
+                {
+                    error = "An error occurred while upscaling the image: " + ex.InnerException.Message;
+                }
+                if (error != null)
                 {
                     using (Form frmTop = new Form())
                     {
                         frmTop.TopMost = true;
 
-                        DialogResult mr = MessageBox.Show(frmTop, "An error occurred while upscaling the image: "
-                                                                + ex.InnerException.Message, "DeepImage AI Error");
+                        DialogResult mr = MessageBox.Show(frmTop, error, "DeepImage AI Error");
                     }
                 }
 
